@@ -1,0 +1,136 @@
+namespace Tests
+{
+    using System;
+    using System.IO;
+    using System.Text;
+    using System.Web;
+    using System.Web.Hosting;
+
+    // Serves the site's pages in this process the way ./start does: Mono's ASP.NET on the web root
+    // site/, through its bin/*.compiled mapping and the stand-ins, for a mailbox file the test writes.
+    public class Site : MarshalByRefObject
+    {
+        private static Site host;
+
+        public static string Root
+        {
+            get
+            {
+                string directory = AppDomain.CurrentDomain.BaseDirectory;
+                while (!File.Exists(Path.Combine(directory, "site", "web.config")))
+                {
+                    directory = Path.GetDirectoryName(directory.TrimEnd('/'));
+                }
+
+                return Path.Combine(directory, "site");
+            }
+        }
+
+        // Writes a mailbox file holding the given elements and makes it the one the site serves.
+        public static void UseMailbox(string elements)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "mailbox-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(path, "<mailbox>" + elements + "</mailbox>");
+            Environment.SetEnvironmentVariable("MAILBOX_FILE", path);
+        }
+
+        public static string Get(string url, string userAgent = null)
+        {
+            return Host.Process("GET", url, null, userAgent);
+        }
+
+        public static string Post(string url, string form)
+        {
+            return Host.Process("POST", url, form, null);
+        }
+
+        public override object InitializeLifetimeService()
+        {
+            return null;
+        }
+
+        public string Process(string verb, string url, string form, string userAgent)
+        {
+            StringWriter output = new StringWriter();
+            HttpRuntime.ProcessRequest(new Request(verb, url, form, userAgent, output));
+            return output.ToString();
+        }
+
+        private static Site Host
+        {
+            get
+            {
+                if (host == null)
+                {
+                    string assembly = typeof(Site).Assembly.Location;
+                    File.Copy(assembly, Path.Combine(Root, "bin", Path.GetFileName(assembly)), true);
+                    host = (Site)ApplicationHost.CreateApplicationHost(typeof(Site), "/", Root);
+                }
+
+                return host;
+            }
+        }
+
+        private class Request : SimpleWorkerRequest
+        {
+            private readonly string verb;
+            private readonly string path;
+            private readonly byte[] form;
+            private readonly string userAgent;
+
+            public Request(string verb, string url, string form, string userAgent, TextWriter output)
+                : base(url.Split('?')[0].TrimStart('/'), url.Contains("?") ? url.Substring(url.IndexOf('?') + 1) : string.Empty, output)
+            {
+                this.verb = verb;
+                this.path = url.Split('?')[0];
+                this.form = form == null ? null : Encoding.UTF8.GetBytes(form);
+                this.userAgent = userAgent;
+            }
+
+            public override string GetHttpVerbName()
+            {
+                return this.verb;
+            }
+
+            public override string GetUriPath()
+            {
+                return this.path;
+            }
+
+            public override string GetFilePath()
+            {
+                return this.path;
+            }
+
+            public override string GetPathInfo()
+            {
+                return string.Empty;
+            }
+
+            public override string GetKnownRequestHeader(int index)
+            {
+                switch (index)
+                {
+                    case HeaderUserAgent:
+                        return this.userAgent;
+                    case HeaderContentType:
+                        return this.form == null ? null : "application/x-www-form-urlencoded";
+                    case HeaderContentLength:
+                        return this.form == null ? null : this.form.Length.ToString();
+                    default:
+                        return base.GetKnownRequestHeader(index);
+                }
+            }
+
+            public override byte[] GetPreloadedEntityBody()
+            {
+                return this.form;
+            }
+
+            public override bool IsEntireEntityBodyIsPreloaded()
+            {
+                return true;
+            }
+        }
+    }
+}
