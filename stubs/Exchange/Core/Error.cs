@@ -11,7 +11,8 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             {
                 if (this.OwaContext.ErrorInformation == null)
                 {
-                    this.OwaContext.ErrorInformation = new ErrorInformation(new OwaException(LocalizedStrings.GetNonEncoded(IDs.ErrorUnexpectedFailure)));
+                    this.OwaContext.ErrorInformation = new ErrorInformation();
+                    this.OwaContext.ErrorInformation.Message = LocalizedStrings.GetNonEncoded(IDs.ErrorUnexpectedFailure);
                 }
 
                 return this.OwaContext.ErrorInformation;
@@ -30,12 +31,12 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 
         protected bool ShowSendReport
         {
-            get { return false; }
+            get { return this.ErrorInformation.SendWatsonReport && Globals.SendClientWatsonReports; }
         }
 
         protected bool ShowDebugInformation
         {
-            get { return this.Context.IsDebuggingEnabled; }
+            get { return this.Context.IsDebuggingEnabled && !this.ErrorInformation.HideDebugInformation && this.ErrorInformation.Exception != null; }
         }
 
         protected void RenderIcon()

@@ -6,7 +6,16 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 
     public class ErrorInformation
     {
+        public ErrorInformation()
+        {
+            this.Icon = ThemeFileId.RedX;
+            this.SendWatsonReport = true;
+        }
+
+        // An exception that a page threw: an OwaException's own message, or the general one with
+        // the exception's message as details.
         public ErrorInformation(Exception exception)
+            : this()
         {
             this.Exception = exception;
             if (exception is OwaException)
@@ -22,17 +31,18 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 
         public Exception Exception { get; private set; }
 
-        public string Message { get; private set; }
+        public string Message { get; set; }
 
-        public string MessageDetails { get; private set; }
+        public string MessageDetails { get; set; }
 
-        public ThemeFileId Icon
-        {
-            get { return ThemeFileId.Error; }
-        }
+        public ThemeFileId Icon { get; set; }
 
-        public string ExternalPageLink { get; private set; }
+        public string ExternalPageLink { get; set; }
 
-        public bool ShowLogoffAndWorkButton { get; private set; }
+        public bool ShowLogoffAndWorkButton { get; set; }
+
+        public bool HideDebugInformation { get; set; }
+
+        public bool SendWatsonReport { get; set; }
     }
 }

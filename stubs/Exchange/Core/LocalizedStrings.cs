@@ -23,5 +23,20 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             return Utilities.JavascriptEncode(GetNonEncoded(id));
         }
+
+        public static string GetNonEncoded(int id)
+        {
+            return GetNonEncoded((IDs)id);
+        }
+
+        public static string GetHtmlEncoded(int id)
+        {
+            return GetHtmlEncoded((IDs)id);
+        }
+
+        public static string GetJavascriptEncoded(int id)
+        {
+            return GetJavascriptEncoded((IDs)id);
+        }
     }
 }

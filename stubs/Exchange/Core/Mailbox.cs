@@ -1,7 +1,7 @@
 // Stand-in: the mail server's mailbox store. The signed-in user's mailbox is one XML file (its format
 // is in the README) whose path the web.config setting "MailboxFile" gives, or the MAILBOX_FILE
-// environment variable that ./start sets. The file is read once; changes made through pages stay in
-// memory.
+// environment variable that ./start sets: the user and their settings, the folders with their items,
+// and the directory. The file is read once; changes made through pages stay in memory.
 namespace Microsoft.Exchange.Clients.Owa.Core
 {
     using System;
@@ -9,6 +9,7 @@ namespace Microsoft.Exchange.Clients.Owa.Core
     using System.Configuration;
     using System.Globalization;
     using System.IO;
+    using System.Linq;
     using System.Web.Hosting;
     using System.Xml.Linq;
 
@@ -92,6 +93,67 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 
                 return mailbox;
             }
+        }
+
+        public IEnumerable<MailboxFolder> Folders
+        {
+            get { return this.Document.Root.Descendants("folder").Select(folder => new MailboxFolder(this, folder)); }
+        }
+
+        public IEnumerable<MailboxFolder> RootFolders
+        {
+            get { return this.Document.Root.Elements("folder").Select(folder => new MailboxFolder(this, folder)); }
+        }
+
+        public IEnumerable<DirectoryEntry> Directory
+        {
+            get { return this.Document.Root.Elements("directory").Elements().Select(entry => new DirectoryEntry(this, entry)); }
+        }
+
+        // The folder of the given kind (Inbox, Drafts, SentItems, DeletedItems, JunkEmail, Calendar,
+        // Contacts, Tasks, ...), or null where the mailbox has none.
+        public MailboxFolder GetDefaultFolder(string kind)
+        {
+            return this.Folders.FirstOrDefault(folder => folder.Kind == kind);
+        }
+
+        public MailboxFolder GetFolder(string id)
+        {
+            MailboxFolder folder = this.Folders.FirstOrDefault(candidate => candidate.Id == id);
+            if (folder == null)
+            {
+                throw new OwaException(LocalizedStrings.GetNonEncoded(Strings.IDs.FolderNotFound));
+            }
+
+            return folder;
+        }
+
+        public MailboxItem GetItem(string id)
+        {
+            XElement item = this.Document.Root.Descendants("item").FirstOrDefault(candidate => (string)candidate.Attribute("id") == id);
+            if (item == null)
+            {
+                throw new OwaException(LocalizedStrings.GetNonEncoded(Strings.IDs.ItemNotFound));
+            }
+
+            return new MailboxItem(this, item);
+        }
+
+        public DirectoryEntry GetDirectoryEntry(string id)
+        {
+            DirectoryEntry entry = this.Directory.FirstOrDefault(candidate => candidate.Id == id);
+            if (entry == null)
+            {
+                throw new OwaException(LocalizedStrings.GetNonEncoded(Strings.IDs.ItemNotFound));
+            }
+
+            return entry;
+        }
+
+        // A new id for an element that a page adds to the mailbox.
+        public string NewId()
+        {
+            return Guid.NewGuid().ToString("N");
         }
 
         public bool IsPassword(string logonName, string password)

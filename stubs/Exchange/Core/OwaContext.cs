@@ -22,7 +22,7 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             {
                 if (this.userContext == null && this.ErrorInformation == null)
                 {
-                    this.userContext = new UserContext(Mailbox.Open());
+                    this.userContext = new UserContext(this.HttpContext, Mailbox.Open());
                 }
 
                 return this.userContext;

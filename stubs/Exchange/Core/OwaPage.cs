@@ -4,10 +4,14 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 {
     using System.Globalization;
     using System.Threading;
+    using System.Web;
     using System.Web.UI;
+    using Microsoft.Exchange.Clients.Owa.Core.Controls;
 
     public class OwaPage : Page
     {
+        private Infobar infobar;
+
         public OwaContext OwaContext
         {
             get { return OwaContext.Get(this.Context); }
@@ -16,6 +20,19 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         public UserContext UserContext
         {
             get { return this.OwaContext.UserContext; }
+        }
+
+        public Infobar Infobar
+        {
+            get
+            {
+                if (this.infobar == null)
+                {
+                    this.infobar = new Infobar();
+                }
+
+                return this.infobar;
+            }
         }
 
         protected bool IsRtl
@@ -40,6 +57,33 @@ namespace Microsoft.Exchange.Clients.Owa.Core
                 Thread.CurrentThread.CurrentCulture = this.UserContext.Mailbox.Culture;
                 Thread.CurrentThread.CurrentUICulture = this.UserContext.Mailbox.Culture;
             }
+        }
+
+        // Script tags for the client's scripts (Globals.ApplicationVersion/scripts/premium/NAME), or
+        // the page NAME.aspx of the premium forms that writes a script.
+        public void RenderScripts(params string[] scripts)
+        {
+            foreach (string script in scripts)
+            {
+                this.Response.Write("<script type=\"text/javascript\" src=\"");
+                this.Response.Write(OwaUrl.ApplicationRoot.ImplicitUrl);
+                this.Response.Write(script.EndsWith(".aspx") ? "forms/premium/" : Globals.ApplicationVersion + "/scripts/premium/");
+                this.Response.Write(HttpUtility.HtmlAttributeEncode(script));
+                this.Response.Write("\"></script>\r\n");
+            }
+        }
+
+        // The element the client's script looks for to know the page came in whole.
+        public void RenderEndOfFileDiv()
+        {
+            this.Response.Write("<div id=\"divEOF\" style=\"display:none\"></div>");
+        }
+
+        public void RenderOnClick(string handler)
+        {
+            this.Response.Write(" onclick=\"");
+            this.Response.Write(HttpUtility.HtmlAttributeEncode(handler));
+            this.Response.Write("\"");
         }
 
         private bool IsBrowser(params string[] agents)

@@ -1,31 +1,33 @@
-// Stand-in: the web client's themes: the URL of each theme file (Globals.ApplicationVersion/themes/THEME/FILE).
+// Stand-in: the web client's themes: the URL of each theme file (Globals.ApplicationVersion/themes/THEME/FILE),
+// a style sheet FILE.css or an image FILE.gif, FILE the ThemeFileId's name in small letters.
 namespace Microsoft.Exchange.Clients.Owa.Core
 {
+    using System;
     using System.IO;
 
     public static class ThemeManager
     {
+        private static readonly ThemeFileId[] StyleSheets = new ThemeFileId[]
+        {
+            ThemeFileId.App, ThemeFileId.Base, ThemeFileId.Basic, ThemeFileId.Clear, ThemeFileId.Common, ThemeFileId.Connectors,
+            ThemeFileId.Controls, ThemeFileId.Core, ThemeFileId.CoreCss, ThemeFileId.CssFile, ThemeFileId.Default, ThemeFileId.LogonPage,
+            ThemeFileId.Main, ThemeFileId.Menus, ThemeFileId.Options, ThemeFileId.OwaCss, ThemeFileId.PremiumCss, ThemeFileId.PublicCommon,
+            ThemeFileId.PublicCommonBase, ThemeFileId.Style, ThemeFileId.ThemeStyle, ThemeFileId.Vmlf,
+        };
+
+        public static bool IsStyleSheet(ThemeFileId themeFileId)
+        {
+            return Array.IndexOf(StyleSheets, themeFileId) >= 0;
+        }
+
         public static string GetThemeFileUrl(string theme, ThemeFileId themeFileId)
         {
-            return Globals.ApplicationVersion + "/themes/" + theme + "/" + GetFileName(themeFileId);
+            return Globals.ApplicationVersion + "/themes/" + theme + "/" + themeFileId.ToString().ToLowerInvariant() + (IsStyleSheet(themeFileId) ? ".css" : ".gif");
         }
 
         public static void RenderBaseThemeFileUrl(TextWriter writer, ThemeFileId themeFileId)
         {
             writer.Write(GetThemeFileUrl("base", themeFileId));
-        }
-
-        private static string GetFileName(ThemeFileId themeFileId)
-        {
-            switch (themeFileId)
-            {
-                case ThemeFileId.Base:
-                    return "premium.css";
-                case ThemeFileId.LogonPage:
-                    return "logon.css";
-                default:
-                    return themeFileId.ToString().ToLowerInvariant() + ".gif";
-            }
         }
     }
 }

@@ -22,6 +22,11 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             return HttpUtility.JavaScriptStringEncode(value);
         }
 
+        public static void JavascriptEncode(string value, TextWriter writer)
+        {
+            writer.Write(JavascriptEncode(value));
+        }
+
         public static string UrlEncode(string value)
         {
             return HttpUtility.UrlEncode(value);

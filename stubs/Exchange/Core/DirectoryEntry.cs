@@ -1,0 +1,36 @@
+// Stand-in: an entry of the organization's directory in the mailbox file: <person id name email ...>
+// or <group id name email> with <member ref="ID"/>s.
+namespace Microsoft.Exchange.Clients.Owa.Core
+{
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Xml.Linq;
+
+    public class DirectoryEntry : MailboxElement
+    {
+        public DirectoryEntry(Mailbox mailbox, XElement element)
+            : base(mailbox, element)
+        {
+        }
+
+        public bool IsGroup
+        {
+            get { return this.Element.Name == "group"; }
+        }
+
+        public string DisplayName
+        {
+            get { return this["name"]; }
+        }
+
+        public string EmailAddress
+        {
+            get { return this["email"]; }
+        }
+
+        public IEnumerable<DirectoryEntry> Members
+        {
+            get { return this.Element.Elements("member").Select(member => this.Mailbox.GetDirectoryEntry((string)member.Attribute("ref"))); }
+        }
+    }
+}

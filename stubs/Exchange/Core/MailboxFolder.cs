@@ -1,0 +1,63 @@
+// Stand-in: a folder of the mailbox file: <folder id name kind class> holding items and folders.
+namespace Microsoft.Exchange.Clients.Owa.Core
+{
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Xml.Linq;
+
+    public class MailboxFolder : MailboxElement
+    {
+        public MailboxFolder(Mailbox mailbox, XElement element)
+            : base(mailbox, element)
+        {
+        }
+
+        public string Name
+        {
+            get { return this["name"]; }
+        }
+
+        // The default folder this is (Inbox, Drafts, SentItems, DeletedItems, JunkEmail, Calendar,
+        // Contacts, Tasks, ...), or null for a folder of the user's own.
+        public string Kind
+        {
+            get { return this["kind"]; }
+        }
+
+        // The kind of items it holds: IPF.Note (mail), IPF.Appointment, IPF.Contact, IPF.Task.
+        public string ClassName
+        {
+            get { return this["class"] ?? "IPF.Note"; }
+        }
+
+        public MailboxFolder Parent
+        {
+            get { return this.Element.Parent.Name == "folder" ? new MailboxFolder(this.Mailbox, this.Element.Parent) : null; }
+        }
+
+        public IEnumerable<MailboxFolder> SubFolders
+        {
+            get { return this.Element.Elements("folder").Select(folder => new MailboxFolder(this.Mailbox, folder)); }
+        }
+
+        public IEnumerable<MailboxItem> Items
+        {
+            get { return this.Element.Elements("item").Select(item => new MailboxItem(this.Mailbox, item)); }
+        }
+
+        public int ItemCount
+        {
+            get { return this.Element.Elements("item").Count(); }
+        }
+
+        public int UnreadCount
+        {
+            get { return this.Items.Count(item => !item.IsRead); }
+        }
+
+        public bool IsKind(string kind)
+        {
+            return this.Kind == kind;
+        }
+    }
+}

@@ -1,0 +1,112 @@
+// Stand-in: an item of the mailbox file: <item id class subject from to cc bcc received sent read
+// importance sensitivity categories ...> with a <body> and <attachment>s; class is the item's kind
+// (IPM.Note, IPM.Post, IPM.Task, IPM.Contact, IPM.DistList, IPM.Appointment, IPM.Schedule.Meeting.Request, ...).
+namespace Microsoft.Exchange.Clients.Owa.Core
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Xml.Linq;
+
+    public class MailboxItem : MailboxElement
+    {
+        public MailboxItem(Mailbox mailbox, XElement element)
+            : base(mailbox, element)
+        {
+        }
+
+        public string ClassName
+        {
+            get { return this["class"] ?? "IPM.Note"; }
+        }
+
+        public MailboxFolder Folder
+        {
+            get { return new MailboxFolder(this.Mailbox, this.Element.Parent); }
+        }
+
+        public string Subject
+        {
+            get { return this["subject"] ?? string.Empty; }
+        }
+
+        public Participant From
+        {
+            get { return Participant.Parse(this["from"]); }
+        }
+
+        public IList<Participant> To
+        {
+            get { return this.GetParticipants("to"); }
+        }
+
+        public IList<Participant> Cc
+        {
+            get { return this.GetParticipants("cc"); }
+        }
+
+        public IList<Participant> Bcc
+        {
+            get { return this.GetParticipants("bcc"); }
+        }
+
+        public DateTime? Received
+        {
+            get { return this.GetDate("received"); }
+        }
+
+        public DateTime? Sent
+        {
+            get { return this.GetDate("sent") ?? this.Received; }
+        }
+
+        public bool IsRead
+        {
+            get { return this.GetBool("read"); }
+            set { this["read"] = value ? "true" : "false"; }
+        }
+
+        // Low, Normal or High.
+        public string Importance
+        {
+            get { return this["importance"] ?? "Normal"; }
+        }
+
+        // Normal, Personal, Private or Confidential.
+        public string Sensitivity
+        {
+            get { return this["sensitivity"] ?? "Normal"; }
+        }
+
+        public IList<string> Categories
+        {
+            get { return this.GetList("categories"); }
+        }
+
+        public string Body
+        {
+            get { return this.GetText("body") ?? string.Empty; }
+        }
+
+        // The body's format: <body format="html"> or plain text.
+        public bool IsHtmlBody
+        {
+            get { return this.Element.Element("body") != null && (string)this.Element.Element("body").Attribute("format") == "html"; }
+        }
+
+        public IList<MailboxAttachment> Attachments
+        {
+            get { return this.Element.Elements("attachment").Select((attachment, index) => new MailboxAttachment(this, attachment, index)).ToList(); }
+        }
+
+        public bool HasAttachments
+        {
+            get { return this.Element.Elements("attachment").Any(); }
+        }
+
+        public IList<Participant> GetParticipants(string name)
+        {
+            return this.GetList(name).Select(Participant.Parse).ToList();
+        }
+    }
+}
