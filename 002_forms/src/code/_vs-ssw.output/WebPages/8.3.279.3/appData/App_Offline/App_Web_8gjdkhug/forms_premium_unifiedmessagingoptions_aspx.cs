@@ -73,7 +73,7 @@ namespace ASP {
             __w.Write("\r\n<script language=\"javascript\">\r\n");
             Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(this.Response.Output, "L_RstPw", Microsoft.Exchange.Clients.Strings.IDs.ResetPinAlertConfirmationMessage);
             Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(this.Response.Output, "L_RstPwHdr", Microsoft.Exchange.Clients.Strings.IDs.ResetPinDialogHeader);
-            Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(this.Response.Output, "L_OK", Microsoft.Exchange.Clients.Strings.IDs.OK);
+            Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(this.Response.Output, "L_OK", Microsoft.Exchange.Clients.Strings.IDs.Ok);
             Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(this.Response.Output, "L_Ccl", Microsoft.Exchange.Clients.Strings.IDs.Cancel);
             Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(this.Response.Output, "L_PhInv", Microsoft.Exchange.Clients.Strings.IDs.InvalidTelephoneNumber);
             Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(this.Response.Output, "L_TrTtl", Microsoft.Exchange.Clients.Strings.IDs.SelectTutorial);

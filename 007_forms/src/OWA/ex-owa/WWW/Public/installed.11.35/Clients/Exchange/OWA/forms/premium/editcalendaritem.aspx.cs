@@ -306,7 +306,7 @@ namespace ASP
                 __w.Write("\" ");
                 this.RenderOnClick("shwABCI(\"divTo\");");
                 __w.Write(" hidefocus=\"true\" tabindex=\"-1\" href=\"#\">\r\n\t\t\t\t\t\t\t");
-                __w.Write(LocalizedStrings.GetHtmlEncoded(Microsoft.Exchange.Clients.Strings.IDs.PTO));
+                __w.Write(LocalizedStrings.GetHtmlEncoded(Microsoft.Exchange.Clients.Strings.IDs.PTo));
                 __w.Write("\r\n\t\t\t\t\t\t</a>\r\n\t\t\t\t</td>\r\n\t\t\t\t<td>\r\n\t\t\t\t\t\t");
                 this.RecipientWell.Render(this.Response.Output, this.UserContext, Microsoft.Exchange.Clients.Owa.Premium.Controls.RecipientWellType.To);
                 __w.Write("\r\n\t\t\t\t</td>\r\n\t\t\t</tr>\r\n\t\t\t<tr id=\"trCc\" ");
