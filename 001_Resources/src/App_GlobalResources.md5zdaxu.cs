@@ -1,3 +1,4 @@
+namespace Resources {
 public partial class LocalizedStrings {
     
     public static string listedit_generalsettings_part2 {
@@ -1259,4 +1260,5 @@ public partial class LocalizedStrings {
             return ResourceManager.GetString("lstsetng_createver_yes", resourceCulture);
         }
     }
+}
 }

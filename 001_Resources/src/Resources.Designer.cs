@@ -1,3 +1,4 @@
+namespace Resources {
 public partial class LocalizedStrings {
 
     public static string custspcf_overview {
@@ -1070,4 +1071,5 @@ public partial class LocalizedStrings {
             return ResourceManager.GetString("emailsettings_AutoApprove_description", resourceCulture);
         }
     }
+}
 }

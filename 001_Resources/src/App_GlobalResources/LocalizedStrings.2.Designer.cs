@@ -1,3 +1,4 @@
+namespace Resources {
 public partial class LocalizedStrings {
 
     public static string recur_enddaterange_nodate_TT {
@@ -1223,4 +1224,5 @@ public partial class LocalizedStrings {
             return ResourceManager.GetString("reqacc_sendreq", resourceCulture);
         }
     }
+}
 }

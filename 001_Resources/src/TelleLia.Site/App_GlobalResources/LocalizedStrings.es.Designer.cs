@@ -1,3 +1,4 @@
+namespace Resources {
 public partial class LocalizedStrings {
     
     public static string lstsetng_cv_no_label {
@@ -1241,4 +1242,5 @@ public partial class LocalizedStrings {
             return ResourceManager.GetString("managecontenttype_settings_section_header", resourceCulture);
         }
     }
+}
 }

@@ -1,3 +1,4 @@
+namespace Resources {
 public partial class LocalizedStrings {
     public static string multipages_deletebutton_accesskey {
         get {
@@ -1104,4 +1105,5 @@ public partial class LocalizedStrings {
             return ResourceManager.GetString("people_managegroupsettings", resourceCulture);
         }
     }
+}
 }

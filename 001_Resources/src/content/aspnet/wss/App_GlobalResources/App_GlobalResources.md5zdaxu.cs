@@ -1,3 +1,4 @@
+namespace Resources {
 public partial class LocalizedStrings {
     
     public static string htmledit_L_DECMDSETBACKCOLOR_Text {
@@ -1259,4 +1260,5 @@ public partial class LocalizedStrings {
             return ResourceManager.GetString("listedit_generalsettings", resourceCulture);
         }
     }
+}
 }

@@ -1,3 +1,4 @@
+namespace Resources {
 public partial class LocalizedStrings {
     
     public static string fldedit_off {
@@ -1193,4 +1194,5 @@ public partial class LocalizedStrings {
             return ResourceManager.GetString("htmledit_L_DECMDREDO_Text", resourceCulture);
         }
     }
+}
 }

@@ -1,3 +1,4 @@
+namespace Resources {
 public partial class LocalizedStrings {
         public static string emailsettings_AutoApprove_False {
             get {
@@ -1240,4 +1241,5 @@ public partial class LocalizedStrings {
                 return ResourceManager.GetString("fldedit_numberofdecimal", resourceCulture);
             }
         }
+}
 }
