@@ -44,6 +44,13 @@ namespace Tests
             return Host.Process("POST", url, form, null);
         }
 
+        // The site's answer to GetGlobalResourceObject(classKey, key), as its pages and control templates
+        // get it (<%$Resources:classKey,key%>), once a first request has started the application.
+        public static string GlobalResource(string classKey, string key)
+        {
+            return Host.Resource(classKey, key);
+        }
+
         public override object InitializeLifetimeService()
         {
             return null;
@@ -54,6 +61,12 @@ namespace Tests
             StringWriter output = new StringWriter();
             HttpRuntime.ProcessRequest(new Request(verb, url, form, userAgent, output));
             return output.ToString();
+        }
+
+        public string Resource(string classKey, string key)
+        {
+            this.Process("GET", "/", null, null);
+            return (string)HttpContext.GetGlobalResourceObject(classKey, key);
         }
 
         private static Site Host
