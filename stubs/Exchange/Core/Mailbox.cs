@@ -166,5 +166,31 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             this.user.SetAttributeValue("password", password);
         }
+
+        // The user's time zone: <user timeZone>, a time zone id of the system; the server's own where left out.
+        public TimeZoneInfo TimeZone
+        {
+            get
+            {
+                string id = (string)this.user.Attribute("timeZone");
+                return id == null ? TimeZoneInfo.Local : TimeZoneInfo.FindSystemTimeZoneById(id);
+            }
+        }
+
+        public void SetCulture(CultureInfo culture)
+        {
+            this.user.SetAttributeValue("culture", culture.Name);
+        }
+
+        public void SetTimeZone(TimeZoneInfo timeZone)
+        {
+            this.user.SetAttributeValue("timeZone", timeZone.Id);
+        }
+
+        // The blind and low vision experience: the Basic client.
+        public void SetBasicExperience()
+        {
+            this.user.SetAttributeValue("experience", "Basic");
+        }
     }
 }

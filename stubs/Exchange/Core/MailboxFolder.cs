@@ -59,5 +59,13 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             return this.Kind == kind;
         }
+
+        // A new, empty item of the given class at the end of the folder.
+        public MailboxItem CreateItem(string className)
+        {
+            XElement item = new XElement("item", new XAttribute("id", this.Mailbox.NewId()), new XAttribute("class", className));
+            this.Element.Add(item);
+            return new MailboxItem(this.Mailbox, item);
+        }
     }
 }

@@ -29,5 +29,28 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             writer.Write(GetThemeFileUrl("base", themeFileId));
         }
+
+        public static string GetBaseThemeFileUrl(ThemeFileId themeFileId)
+        {
+            return GetThemeFileUrl("base", themeFileId);
+        }
+
+        // The folder of the user's theme files, for the client's scripts to find them in.
+        public static void RenderClientThemeFileList(TextWriter writer, UserContext userContext)
+        {
+            RenderClientThemeFileList(writer, userContext.Mailbox.Theme);
+        }
+
+        public static void RenderClientBaseThemeFileList(TextWriter writer)
+        {
+            RenderClientThemeFileList(writer, "base");
+        }
+
+        private static void RenderClientThemeFileList(TextWriter writer, string theme)
+        {
+            writer.Write("<script type=\"text/javascript\">var a_sThmFls = \"");
+            writer.Write(Utilities.JavascriptEncode(OwaUrl.ApplicationRoot.ImplicitUrl + Globals.ApplicationVersion + "/themes/" + theme + "/"));
+            writer.Write("\";</script>");
+        }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in: the web client's helpers for encoding and per-user values that pages write out.
 namespace Microsoft.Exchange.Clients.Owa.Core
 {
+    using System;
     using System.Globalization;
     using System.IO;
     using System.Web;
@@ -41,6 +42,51 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             CultureInfo culture = owaContext.UserContext != null ? owaContext.UserContext.Mailbox.Culture : CultureInfo.CurrentUICulture;
             return "owafont_" + culture.TwoLetterISOLanguageName + ".css";
+        }
+
+        // The script of the client's strings: the page of the client the user runs that writes them.
+        public static void RenderClientStrings(TextWriter writer)
+        {
+            UserContext userContext = OwaContext.Current.UserContext;
+            writer.Write("<script type=\"text/javascript\" src=\"");
+            writer.Write(OwaUrl.ApplicationRoot.ImplicitUrl);
+            writer.Write(userContext != null && userContext.IsBasicExperience ? "forms/basic/basicclientstrings.aspx" : "forms/premium/clientstrings.aspx");
+            writer.Write("\"></script>\r\n");
+        }
+
+        public static string GetFontCssFileUrlForUICulture()
+        {
+            return "owafont_" + CultureInfo.CurrentUICulture.TwoLetterISOLanguageName + ".css";
+        }
+
+        // The page of the online help on a subject (a LightHelpFiles or PremiumHelpFiles value), in the
+        // user's language: help/CULTURE/light|premium/SUBJECT.htm#ANCHOR.
+        public static string BuildHelpHref(Enum helpFile, string anchor)
+        {
+            string href = OwaUrl.ApplicationRoot.ImplicitUrl + "help/" + CultureInfo.CurrentUICulture.Name + "/" + (helpFile is LightHelpFiles ? "light" : "premium") + "/" + helpFile.ToString().ToLowerInvariant() + ".htm";
+            return string.IsNullOrEmpty(anchor) ? href : href + "#" + anchor;
+        }
+
+        // Answers the request with auth/error.aspx showing the given error, in place of the page that
+        // called this (what the page wrote so far is dropped, and it ends there).
+        public static void TransferToErrorPage(OwaContext owaContext, ErrorInformation errorInformation)
+        {
+            owaContext.ErrorInformation = errorInformation;
+            owaContext.HttpContext.Response.Clear();
+            owaContext.HttpContext.Server.Transfer("~/auth/error.aspx");
+        }
+
+        // A link the request gives, resolved against the request's URL, if it is a web address
+        // (http or https); null for any other kind of link or none.
+        public static Uri GetWebUrl(HttpRequest request, string url)
+        {
+            Uri uri;
+            if (string.IsNullOrEmpty(url) || !Uri.TryCreate(request.Url, url.Trim(), out uri) || (uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps))
+            {
+                return null;
+            }
+
+            return uri;
         }
     }
 }

@@ -16,5 +16,15 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             writer.Write(LocalizedStrings.GetJavascriptEncoded(id));
             writer.Write("\";\r\n");
         }
+
+        // A script variable holding the given text: var NAME = "TEXT";
+        public static void RenderStringVariable(TextWriter writer, string name, string value)
+        {
+            writer.Write("var ");
+            writer.Write(name);
+            writer.Write(" = \"");
+            writer.Write(Utilities.JavascriptEncode(value));
+            writer.Write("\";\r\n");
+        }
     }
 }
