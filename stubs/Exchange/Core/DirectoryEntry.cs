@@ -32,5 +32,17 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             get { return this.Element.Elements("member").Select(member => this.Mailbox.GetDirectoryEntry((string)member.Attribute("ref"))); }
         }
+
+        // The groups that list this entry as a member.
+        public IEnumerable<DirectoryEntry> Groups
+        {
+            get { return this.Mailbox.Directory.Where(entry => entry.IsGroup && entry.Element.Elements("member").Any(member => (string)member.Attribute("ref") == this.Id)); }
+        }
+
+        // The person's manager (manager="ID"), or null.
+        public DirectoryEntry Manager
+        {
+            get { return this["manager"] == null ? null : this.Mailbox.GetDirectoryEntry(this["manager"]); }
+        }
     }
 }

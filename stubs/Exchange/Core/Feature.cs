@@ -1,5 +1,5 @@
 // Stand-in: the features of the web client that a server offers (segmentation), a bit each, and the
-// ones this server offers: all but those that need S/MIME certificates or rights management.
+// ones this server offers: all but those that need S/MIME certificates, rights management or a unified messaging server.
 namespace Microsoft.Exchange.Clients.Owa.Core
 {
     using System;
@@ -25,6 +25,7 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         SMime = 1 << 15,
         SMimeClientProcessing = 1 << 16,
         RmsIntegration = 1 << 17,
+        UMIntegration = 1 << 18,
     }
 
     public static class Features

@@ -166,5 +166,11 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             this.user.SetAttributeValue("password", password);
         }
+
+        // The user's Inbox rules (<rules><rule .../></rules>), in the order they run.
+        public IEnumerable<MailboxRule> Rules
+        {
+            get { return this.Document.Root.Elements("rules").Elements("rule").Select(rule => new MailboxRule(this, rule)); }
+        }
     }
 }

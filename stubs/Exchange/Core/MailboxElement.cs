@@ -61,5 +61,11 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             XElement child = this.Element.Element(name);
             return child == null ? null : child.Value;
         }
+
+        // The id as the client's scripts carry it: base64 of its UTF-8 bytes.
+        public string Base64Id
+        {
+            get { return Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(this.Id ?? string.Empty)); }
+        }
     }
 }

@@ -108,5 +108,37 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             return this.GetList(name).Select(Participant.Parse).ToList();
         }
+
+        // The version of the item the client holds: a digest of its content, which changes with it.
+        public string ChangeKey
+        {
+            get
+            {
+                using (System.Security.Cryptography.SHA1 sha1 = System.Security.Cryptography.SHA1.Create())
+                {
+                    return Convert.ToBase64String(sha1.ComputeHash(System.Text.Encoding.UTF8.GetBytes(this.Element.ToString())));
+                }
+            }
+        }
+
+        // The internet headers the message came with (<headers>), empty for one that was never sent.
+        public string TransportHeaders
+        {
+            get { return this.GetText("headers") ?? string.Empty; }
+        }
+
+        // Whether the item lies in the default folder of the given kind or in a folder below it.
+        public bool IsInFolder(string kind)
+        {
+            for (MailboxFolder folder = this.Folder; folder != null; folder = folder.Parent)
+            {
+                if (folder.IsKind(kind))
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
     }
 }

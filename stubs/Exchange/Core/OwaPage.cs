@@ -99,5 +99,44 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 
             return false;
         }
+
+        // The kinds of store objects, as the client's scripts tell them apart (StoreObjectType).
+        public int StoreObjectTypeMessage
+        {
+            get { return (int)StoreObjectType.Message; }
+        }
+
+        public int StoreObjectTypePost
+        {
+            get { return (int)StoreObjectType.Post; }
+        }
+
+        public int StoreObjectTypeTask
+        {
+            get { return (int)StoreObjectType.Task; }
+        }
+
+        public int StoreObjectTypeContact
+        {
+            get { return (int)StoreObjectType.Contact; }
+        }
+
+        public int StoreObjectTypeDistributionList
+        {
+            get { return (int)StoreObjectType.DistributionList; }
+        }
+
+        public int StoreObjectTypeCalendarItem
+        {
+            get { return (int)StoreObjectType.CalendarItem; }
+        }
+
+        // An event handler attribute of an element: EVENT="HANDLER".
+        public void RenderScriptHandler(string eventName, string handler)
+        {
+            this.Response.Write(" " + eventName + "=\"");
+            this.Response.Write(HttpUtility.HtmlAttributeEncode(handler));
+            this.Response.Write("\"");
+        }
     }
 }

@@ -29,5 +29,25 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             writer.Write(GetThemeFileUrl("base", themeFileId));
         }
+
+        // The user's theme as the client's scripts look its images up: the theme's folder and the
+        // name of each image in it.
+        public static void RenderClientThemeFileList(TextWriter writer, UserContext userContext)
+        {
+            writer.Write("<script type=\"text/javascript\">\r\nvar a_sThm = \"");
+            writer.Write(Utilities.JavascriptEncode(OwaUrl.ApplicationRoot.ImplicitUrl + Globals.ApplicationVersion + "/themes/" + userContext.Mailbox.Theme + "/"));
+            writer.Write("\";\r\nvar a_rgThm = [");
+            string separator = string.Empty;
+            foreach (ThemeFileId themeFileId in Enum.GetValues(typeof(ThemeFileId)))
+            {
+                if (!IsStyleSheet(themeFileId))
+                {
+                    writer.Write(separator + "\"" + Path.GetFileName(GetThemeFileUrl(userContext.Mailbox.Theme, themeFileId)) + "\"");
+                    separator = ",";
+                }
+            }
+
+            writer.Write("];\r\n</script>\r\n");
+        }
     }
 }

@@ -226,5 +226,16 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             string value = this.Get(name);
             return value == null ? defaultValue : (T)Enum.Parse(typeof(T), value, true);
         }
+
+        // The hours the user's working day starts and ends.
+        public int WorkDayStartHour
+        {
+            get { return this.GetInt("workDayStartHour", 8); }
+        }
+
+        public int WorkDayEndHour
+        {
+            get { return this.GetInt("workDayEndHour", 17); }
+        }
     }
 }

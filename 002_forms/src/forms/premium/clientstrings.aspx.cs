@@ -157,7 +157,7 @@ namespace ASP {
             Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(base.Response.Output, "L_NoMtchPrsnAddr", Microsoft.Exchange.Clients.Strings.IDs.NoMatchesAddressAsPerson);
             Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(base.Response.Output, "L_NoMtch", Microsoft.Exchange.Clients.Strings.IDs.NoMatches);
             Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(base.Response.Output, "L_MulMtch", Microsoft.Exchange.Clients.Strings.IDs.MultipleMatches);
-            Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(base.Response.Output, "L_Ofc", Microsoft.Exchange.Clients.Strings.OfficeColon);
+            Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(base.Response.Output, "L_Ofc", Microsoft.Exchange.Clients.Strings.IDs.OfficeColon);
             Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(base.Response.Output, "L_HkPst", ("Ctrl+" + Microsoft.Exchange.Clients.Owa.Core.LocalizedStrings.GetJavascriptEncoded(Microsoft.Exchange.Clients.Strings.IDs.CharToKeyboardPostReply)));
             Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(base.Response.Output, "L_Phn", Microsoft.Exchange.Clients.Strings.IDs.PhoneWithColon);
             Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(base.Response.Output, "L_Prps", Microsoft.Exchange.Clients.Strings.IDs.PreparingMessage);

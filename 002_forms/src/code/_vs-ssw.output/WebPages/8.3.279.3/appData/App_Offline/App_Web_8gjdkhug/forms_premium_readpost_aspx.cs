@@ -210,7 +210,7 @@ namespace ASP {
                 __w.Write("</td>\r\n\t</tr>\r\n");
             }
             __w.Write("\r\n</table>\r\n\r\n</div>\r\n\r\n<div id=divBdy");
-            __w.Write((((this.BodyMarkup == Microsoft.Exchange.Clients.Owa.Core.Markup.HTML)) ? " class=brd" : ""));
+            __w.Write((((this.BodyMarkup == Microsoft.Exchange.Clients.Owa.Core.Markup.Html)) ? " class=brd" : ""));
             __w.Write(">\r\n<iframe id=\"ifBdy\" class=\"wh100 mrg\" security=\"restricted\" width=\"100%\" frameborder=\"0\" src=");
             this.UserContext.RenderBlankPage("8.3.279.3/scripts/premium/", this.Response.Output);
             __w.Write(" TABINDEX=-1></iframe>\r\n</div>\r\n");

@@ -84,23 +84,23 @@ namespace ASP {
             __w.Write("</nobr>\r\n\t\t</td>\r\n\t\t<td class=\"hdtxnr\">\r\n\t\t\t");
               Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderSentTime(base.Response.Output, base.MessageSentTime, base.UserContext); 
             __w.Write("\r\n\t\t</td>\r\n\t</tr>\r\n\r\n\t");
-             if (base.RecipientWell.HasRecipients(Microsoft.Exchange.Clients.Owa.Premium.Controls.RecipientWellType.Primary)) { 
+             if (base.RecipientWell.HasRecipients(Microsoft.Exchange.Clients.Owa.Premium.Controls.RecipientWellType.To)) { 
             __w.Write("\r\n\t<tr>\r\n\t\t<td class=\"hdtxt ");
             __w.Write(( base.UserContext.IsRtl ? "padRt" : "padLft" ) );
             __w.Write("\">\r\n\t\t\t<nobr>\t");
             __w.Write(Microsoft.Exchange.Clients.Owa.Core.LocalizedStrings.GetHtmlEncoded(Microsoft.Exchange.Clients.Strings.IDs.To));
             __w.Write("</nobr>\r\n\t\t</td>\r\n\t\t<td class=\"hdtxnr\">\r\n\t\t\t<div style=\"word-wrap:break-word;text-wrap:unrestricted;\" >\r\n\t\t\t\t");
-              base.RecipientWell.Render(base.Response.Output, base.UserContext, Microsoft.Exchange.Clients.Owa.Premium.Controls.RecipientWellType.Primary, Microsoft.Exchange.Clients.Owa.Premium.Controls.RecipientWell.RenderFlags.Print); 
+              base.RecipientWell.Render(base.Response.Output, base.UserContext, Microsoft.Exchange.Clients.Owa.Premium.Controls.RecipientWellType.To, Microsoft.Exchange.Clients.Owa.Premium.Controls.RecipientWell.RenderFlags.Print); 
             __w.Write("\r\n\t\t\t</div>\r\n\t\t</td>\r\n\t</tr>\r\n\t");
              } 
             __w.Write("\r\n\r\n\t");
-             if (base.RecipientWell.HasRecipients(Microsoft.Exchange.Clients.Owa.Premium.Controls.RecipientWellType.CC)) { 
+             if (base.RecipientWell.HasRecipients(Microsoft.Exchange.Clients.Owa.Premium.Controls.RecipientWellType.Cc)) { 
             __w.Write("\r\n\t<tr>\r\n\t\t<td class=\"hdtxt ");
             __w.Write(( base.UserContext.IsRtl ? "padRt" : "padLft" ) );
             __w.Write("\">\r\n\t\t\t<nobr>");
             __w.Write(Microsoft.Exchange.Clients.Owa.Core.LocalizedStrings.GetHtmlEncoded(Microsoft.Exchange.Clients.Strings.IDs.Cc));
             __w.Write("</nobr>\r\n\t\t</td>\r\n\t\t<td class=\"hdtxnr\">\r\n\t\t\t");
-              base.RecipientWell.Render(base.Response.Output, base.UserContext, Microsoft.Exchange.Clients.Owa.Premium.Controls.RecipientWellType.CC, Microsoft.Exchange.Clients.Owa.Premium.Controls.RecipientWell.RenderFlags.Print); 
+              base.RecipientWell.Render(base.Response.Output, base.UserContext, Microsoft.Exchange.Clients.Owa.Premium.Controls.RecipientWellType.Cc, Microsoft.Exchange.Clients.Owa.Premium.Controls.RecipientWell.RenderFlags.Print); 
             __w.Write("\r\n\t\t</td>\r\n\t</tr>\r\n\t");
              } 
              if ((false == String.IsNullOrEmpty(base.ImportanceString))) { 

@@ -1,0 +1,13 @@
+// Stand-in: the web client's server settings (registry keys); this server sets none of them, so each
+// has the value of a server without the key.
+namespace Microsoft.Exchange.Clients.Owa.Core
+{
+    public static class OwaRegistryKeys
+    {
+        // No limit on the recipients of a message.
+        public static int MaxRecipientsPerMessage
+        {
+            get { return int.MaxValue; }
+        }
+    }
+}

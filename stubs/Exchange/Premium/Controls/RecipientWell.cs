@@ -1,0 +1,104 @@
+// Stand-in: the recipient wells of the premium forms: the participants of each well of an item and
+// how a form shows them (read-only names the scripts can act on, or plain text for printing).
+namespace Microsoft.Exchange.Clients.Owa.Premium.Controls
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using Microsoft.Exchange.Clients.Owa.Core;
+    using Microsoft.Exchange.Clients.Owa.Premium.ContextMenuCreators;
+
+    public class RecipientWell
+    {
+        private readonly Dictionary<RecipientWellType, IList<Participant>> wells = new Dictionary<RecipientWellType, IList<Participant>>();
+
+        // A message's To, Cc and Bcc recipients.
+        public RecipientWell(MailboxItem item)
+        {
+            this.wells.Add(RecipientWellType.To, item.To);
+            this.wells.Add(RecipientWellType.Cc, item.Cc);
+            this.wells.Add(RecipientWellType.Bcc, item.Bcc);
+        }
+
+        [Flags]
+        public enum RenderFlags
+        {
+            None = 0,
+
+            // Without the data block that lists the well's recipients for the scripts.
+            NoXmlData = 1,
+
+            // As plain text, name and address, for printing.
+            Print = 2,
+
+            // A name doesn't open the recipient's properties when clicked.
+            HideEventButton = 4,
+
+            // A name has no junk e-mail menu (the one that adds it to the safe lists).
+            HideAddToSafeSendersMenuItem = 8,
+        }
+
+        public bool HasRecipients(RecipientWellType type)
+        {
+            return this.GetRecipients(type).Count > 0;
+        }
+
+        public void Render(TextWriter writer, UserContext userContext, RecipientWellType type)
+        {
+            this.Render(writer, userContext, type, RenderFlags.None);
+        }
+
+        public void Render(TextWriter writer, UserContext userContext, RecipientWellType type, RenderFlags flags)
+        {
+            IList<Participant> recipients = this.GetRecipients(type);
+            for (int i = 0; i < recipients.Count; i++)
+            {
+                writer.Write(i == 0 ? string.Empty : "; ");
+                RenderParticipant(writer, userContext, recipients[i], flags, JunkEmailContextMenuCreator.RecipientMenuId);
+            }
+
+            if ((flags & (RenderFlags.NoXmlData | RenderFlags.Print)) == RenderFlags.None)
+            {
+                writer.Write("<xml id=\"xml" + type + "\">");
+                foreach (Participant recipient in recipients)
+                {
+                    writer.Write("<r n=\"" + Utilities.HtmlEncode(recipient.DisplayName) + "\" e=\"" + Utilities.HtmlEncode(recipient.EmailAddress) + "\"/>");
+                }
+
+                writer.Write("</xml>");
+            }
+        }
+
+        // One sender or recipient: the name (its address shown on hover) with the junk e-mail menu
+        // of the given id where junk e-mail filtering is on; or name and address as text for printing.
+        public static void RenderParticipant(TextWriter writer, UserContext userContext, Participant participant, RenderFlags flags, string junkEmailMenuId)
+        {
+            if ((flags & RenderFlags.Print) != RenderFlags.None)
+            {
+                Utilities.HtmlEncode(participant.ToString(), writer);
+                return;
+            }
+
+            writer.Write("<span class=\"rwRO\" title=\"" + Utilities.HtmlEncode(participant.EmailAddress) + "\"");
+            if ((flags & RenderFlags.HideEventButton) == RenderFlags.None)
+            {
+                writer.Write(" onclick=\"opnRcp(this);\"");
+            }
+
+            if (userContext.IsJunkEmailEnabled && (flags & RenderFlags.HideAddToSafeSendersMenuItem) == RenderFlags.None)
+            {
+                writer.Write(" _cm=\"" + junkEmailMenuId + "\"");
+            }
+
+            writer.Write(">");
+            Utilities.HtmlEncode(participant.DisplayName, writer);
+            writer.Write("</span>");
+        }
+
+        private IList<Participant> GetRecipients(RecipientWellType type)
+        {
+            IList<Participant> recipients;
+            return this.wells.TryGetValue(type, out recipients) ? recipients : new Participant[0];
+        }
+    }
+}
