@@ -67,6 +67,9 @@ namespace Tests
             Assert.Contains("<td id=\"tdBCc\">", Get("readmessage.aspx?id=s1"));
             Assert.DoesNotContain("tdBCc", Get("readmessage.aspx?id=m1"));
             Assert.Contains("var a_fInDelItms = 1;", Get("readmessage.aspx?id=x1"));
+            string preview = Get("readmessage.aspx?id=m1&ae=PreviewItem");
+            Assert.Contains("var a_fPrv = 1;", preview);
+            Assert.DoesNotContain("divTB", preview);
             string junk = Get("readmessage.aspx?id=j1");
             Assert.Contains("var a_fJnkFld = 1;", junk);
             Assert.Contains(">Not Junk</a>", junk);
