@@ -192,5 +192,11 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             this.user.SetAttributeValue("experience", "Basic");
         }
+
+        // The user's Inbox rules (<rules><rule .../></rules>), in the order they run.
+        public IEnumerable<MailboxRule> Rules
+        {
+            get { return this.Document.Root.Elements("rules").Elements("rule").Select(rule => new MailboxRule(this, rule)); }
+        }
     }
 }

@@ -35,7 +35,8 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             return GetThemeFileUrl("base", themeFileId);
         }
 
-        // The folder of the user's theme files, for the client's scripts to find them in.
+        // The user's theme as the client's scripts look its images up: the theme's folder and the
+        // name of each image in it.
         public static void RenderClientThemeFileList(TextWriter writer, UserContext userContext)
         {
             RenderClientThemeFileList(writer, userContext.Mailbox.Theme);
@@ -48,9 +49,20 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 
         private static void RenderClientThemeFileList(TextWriter writer, string theme)
         {
-            writer.Write("<script type=\"text/javascript\">var a_sThmFls = \"");
+            writer.Write("<script type=\"text/javascript\">\r\nvar a_sThm = \"");
             writer.Write(Utilities.JavascriptEncode(OwaUrl.ApplicationRoot.ImplicitUrl + Globals.ApplicationVersion + "/themes/" + theme + "/"));
-            writer.Write("\";</script>");
+            writer.Write("\";\r\nvar a_rgThm = [");
+            string separator = string.Empty;
+            foreach (ThemeFileId themeFileId in Enum.GetValues(typeof(ThemeFileId)))
+            {
+                if (!IsStyleSheet(themeFileId))
+                {
+                    writer.Write(separator + "\"" + Path.GetFileName(GetThemeFileUrl(theme, themeFileId)) + "\"");
+                    separator = ",";
+                }
+            }
+
+            writer.Write("];\r\n</script>\r\n");
         }
     }
 }
