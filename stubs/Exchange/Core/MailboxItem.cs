@@ -6,6 +6,8 @@ namespace Microsoft.Exchange.Clients.Owa.Core
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.Security.Cryptography;
+    using System.Text;
     using System.Xml.Linq;
 
     public class MailboxItem : MailboxElement
@@ -107,6 +109,101 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         public IList<Participant> GetParticipants(string name)
         {
             return this.GetList(name).Select(Participant.Parse).ToList();
+        }
+
+        // A calendar item's start and end (start, end), its place (location), whether it lasts whole
+        // days (allDay), and how it repeats (recurrence: Daily, Weekly, Monthly or Yearly, until
+        // recurrenceEnd where given).
+        public DateTime? Start
+        {
+            get { return this.GetDate("start"); }
+        }
+
+        public DateTime? End
+        {
+            get { return this.GetDate("end"); }
+        }
+
+        public string Location
+        {
+            get { return this["location"] ?? string.Empty; }
+        }
+
+        public bool IsAllDayEvent
+        {
+            get { return this.GetBool("allDay"); }
+        }
+
+        public string Recurrence
+        {
+            get { return this["recurrence"]; }
+        }
+
+        public DateTime? RecurrenceEnd
+        {
+            get { return this.GetDate("recurrenceEnd"); }
+        }
+
+        // A distribution list's members (members, written as the recipients are).
+        public IList<Participant> Members
+        {
+            get { return this.GetParticipants("members"); }
+        }
+
+        // The version of the item: it changes with every change of the item.
+        public string ChangeKey
+        {
+            get
+            {
+                using (MD5 md5 = MD5.Create())
+                {
+                    return Convert.ToBase64String(md5.ComputeHash(Encoding.UTF8.GetBytes(this.Element.ToString())));
+                }
+            }
+        }
+
+        // Whether the calendar item takes place on the given day: from its start day to its end day, or
+        // on a day its recurrence repeats it (from the start day until recurrenceEnd).
+        public bool OccursOn(DateTime day)
+        {
+            if (this.Start == null)
+            {
+                return false;
+            }
+
+            DateTime first = this.Start.Value.Date;
+            DateTime end = this.End ?? this.Start.Value;
+            DateTime last = end > this.Start.Value && end.TimeOfDay == TimeSpan.Zero ? end.Date.AddDays(-1) : end.Date;
+            if (day >= first && day <= last)
+            {
+                return true;
+            }
+
+            if (day < first || (this.RecurrenceEnd != null && day > this.RecurrenceEnd.Value.Date))
+            {
+                return false;
+            }
+
+            switch (this.Recurrence)
+            {
+                case "Daily":
+                    return true;
+                case "Weekly":
+                    return day.DayOfWeek == first.DayOfWeek;
+                case "Monthly":
+                    return day.Day == first.Day;
+                case "Yearly":
+                    return day.Day == first.Day && day.Month == first.Month;
+                default:
+                    return false;
+            }
+        }
+
+        // Moves the item into another folder of the mailbox.
+        public void MoveTo(MailboxFolder folder)
+        {
+            this.Element.Remove();
+            folder.Element.Add(this.Element);
         }
     }
 }

@@ -226,5 +226,17 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             string value = this.Get(name);
             return value == null ? defaultValue : (T)Enum.Parse(typeof(T), value, true);
         }
+
+        // The number of items a list of the Basic client shows on a page.
+        public int BasicViewRowCount
+        {
+            get { return this.GetInt("viewRowCount", 25); }
+        }
+
+        // Whether automatic replies (out of office) are on.
+        public bool AutomaticReplies
+        {
+            get { return this.GetBool("automaticReplies", false); }
+        }
     }
 }

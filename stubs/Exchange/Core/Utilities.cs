@@ -42,5 +42,14 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             CultureInfo culture = owaContext.UserContext != null ? owaContext.UserContext.Mailbox.Culture : CultureInfo.CurrentUICulture;
             return "owafont_" + culture.TwoLetterISOLanguageName + ".css";
         }
+
+        // The hidden field with the user's canary that the form posts back, so that a post from
+        // another site is told apart.
+        public static void RenderCanaryHidden(TextWriter writer, UserContext userContext)
+        {
+            writer.Write("<input type=\"hidden\" name=\"hidcanary\" value=\"");
+            HtmlEncode(GetCurrentCanary(userContext), writer);
+            writer.Write("\">");
+        }
     }
 }

@@ -1,0 +1,137 @@
+// Stand-in: the code-behind of the Basic client's calendar item form (basiceditcalendaritem.aspx): the
+// appointment or meeting the request names (?id=), or an empty one on the day it names (?yr=&mn=&dy=)
+// from the next full hour, with its attendees (required: to, optional: cc).
+namespace Microsoft.Exchange.Clients.Owa.Basic
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using Microsoft.Exchange.Clients.Owa.Core;
+    using Microsoft.Exchange.Clients.Strings;
+
+    public class EditCalendarItem : BasicPage
+    {
+        protected string Id
+        {
+            get { return this.Item == null ? string.Empty : this.Item.Id; }
+        }
+
+        protected string CurrentFolderId
+        {
+            get { return this.Item == null ? this.UserContext.Mailbox.GetDefaultFolder("Calendar").Id : this.Item.Folder.Id; }
+        }
+
+        protected string ItemType
+        {
+            get { return this.Item == null ? "IPM.Appointment" : this.Item.ClassName; }
+        }
+
+        protected string ChangeKey
+        {
+            get { return this.Item == null ? string.Empty : this.Item.ChangeKey; }
+        }
+
+        protected string Subject
+        {
+            get { return this.Item == null ? string.Empty : this.Item.Subject; }
+        }
+
+        protected string Location
+        {
+            get { return this.Item == null ? string.Empty : this.Item.Location; }
+        }
+
+        protected string Body
+        {
+            get { return this.Item == null ? string.Empty : this.Item.Body; }
+        }
+
+        protected DateTime Start
+        {
+            get
+            {
+                if (this.Item != null && this.Item.Start != null)
+                {
+                    return this.Item.Start.Value;
+                }
+
+                DateTime now = DateTimeUtilities.GetLocalTime();
+                return this.GetRequestedDate(now.Date).AddHours(Math.Min(now.Hour + 1, 23));
+            }
+        }
+
+        // The end; a new item lasts half an hour.
+        protected DateTime End
+        {
+            get { return this.Item != null && this.Item.End != null ? this.Item.End.Value : this.Start.AddMinutes(30); }
+        }
+
+        protected bool IsAllDayEvent
+        {
+            get { return this.Item != null && this.Item.IsAllDayEvent; }
+        }
+
+        protected IList<Participant> RequiredAttendees
+        {
+            get { return this.Item == null ? new Participant[0] : this.Item.To; }
+        }
+
+        protected IList<Participant> OptionalAttendees
+        {
+            get { return this.Item == null ? new Participant[0] : this.Item.Cc; }
+        }
+
+        protected bool IsMeeting
+        {
+            get { return this.RequiredAttendees.Count + this.OptionalAttendees.Count > 0; }
+        }
+
+        // How the item repeats, or (none).
+        protected string RecurrenceText
+        {
+            get
+            {
+                IDs pattern;
+                string recurrence = this.Item == null ? null : this.Item.Recurrence;
+                return recurrence == null ? LocalizedStrings.GetNonEncoded(IDs.NoneBracketed) : Enum.TryParse("Recurrence" + recurrence, out pattern) ? LocalizedStrings.GetNonEncoded(pattern) : recurrence;
+            }
+        }
+
+        protected int SelectedYear
+        {
+            get { return this.NavigationDate.Year; }
+        }
+
+        protected int SelectedMonth
+        {
+            get { return this.NavigationDate.Month; }
+        }
+
+        protected int SelectedDay
+        {
+            get { return this.NavigationDate.Day; }
+        }
+
+        protected override NavigationModule Module
+        {
+            get { return NavigationModule.Calendar; }
+        }
+
+        // The day the form is about: the one the request names, or the item's first.
+        protected override DateTime NavigationDate
+        {
+            get { return this.GetRequestedDate(this.Start.Date); }
+        }
+
+        protected void RenderHeaderToolbar()
+        {
+            this.RenderFooterToolbar(this.Response.Output);
+        }
+
+        protected virtual void RenderFooterToolbar(TextWriter writer)
+        {
+            RenderToolbar(writer, IDs.Save, "basiceditrecurrence.aspx" + (this.Item == null ? string.Empty : "?id=" + Utilities.UrlEncode(this.Id)), IDs.RecurrenceDialogTitle, "basiccalendarview.aspx?yr=" + this.SelectedYear + "&mn=" + this.SelectedMonth + "&dy=" + this.SelectedDay, IDs.Close);
+        }
+    }
+}

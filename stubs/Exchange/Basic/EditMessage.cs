@@ -1,0 +1,73 @@
+// Stand-in: the code-behind of the Basic client's message form (basiceditmessage.aspx): the draft the
+// request names (?id=) with its recipients, subject, body and attachments, or an empty message.
+namespace Microsoft.Exchange.Clients.Owa.Basic
+{
+    using System.IO;
+    using System.Linq;
+    using Microsoft.Exchange.Clients.Owa.Core;
+    using Microsoft.Exchange.Clients.Strings;
+
+    public class EditMessage : BasicPage
+    {
+        protected string MessageIdString
+        {
+            get { return this.Item == null ? string.Empty : this.Item.Id; }
+        }
+
+        protected string ChangeKey
+        {
+            get { return this.Item == null ? string.Empty : this.Item.ChangeKey; }
+        }
+
+        protected string To
+        {
+            get { return this.Item == null ? string.Empty : FormatRecipients(this.Item.To); }
+        }
+
+        protected string Cc
+        {
+            get { return this.Item == null ? string.Empty : FormatRecipients(this.Item.Cc); }
+        }
+
+        protected string Bcc
+        {
+            get { return this.Item == null ? string.Empty : FormatRecipients(this.Item.Bcc); }
+        }
+
+        protected string Subject
+        {
+            get { return this.Item == null ? string.Empty : this.Item.Subject; }
+        }
+
+        protected string Body
+        {
+            get { return this.Item == null ? string.Empty : this.Item.Body; }
+        }
+
+        // The names of the draft's attachments, with a link to the page that adds and removes them (a
+        // new message has none yet).
+        protected void RenderAttachmentWell(TextWriter writer)
+        {
+            if (this.Item == null)
+            {
+                return;
+            }
+
+            Utilities.HtmlEncode(string.Join("; ", this.Item.Attachments.Select(attachment => attachment.Name)), writer);
+            writer.Write(" ");
+            RenderLink(writer, "basicattachmentmanager.aspx?id=" + Utilities.UrlEncode(this.Item.Id), IDs.EditPostAttachButton);
+        }
+
+        // Send, Save, the address book for the recipients, and back to the folder.
+        protected void RenderHeaderToolbar()
+        {
+            string addressBook = "basicaddressbook.aspx?ctx=" + (int)AddressBook.Mode.EditMessage + (this.Item == null ? string.Empty : "&mid=" + Utilities.UrlEncode(this.Item.Id));
+            RenderToolbar(this.Response.Output, IDs.Send, IDs.Save, addressBook, IDs.AddressBook, this.Item == null ? "basicmessageview.aspx" : GetViewUrl(this.Item.Folder), IDs.Close);
+        }
+
+        protected void RenderFooterToolbar()
+        {
+            this.RenderHeaderToolbar();
+        }
+    }
+}
