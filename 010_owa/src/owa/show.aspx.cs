@@ -119,7 +119,7 @@ namespace ASP
             __w.Write("\r\n\t</td>\r\n</tr>\r\n<tr>\r\n\t<td colspan=3 align=\"right\" class=\"tdLogoB\"><img src=\"");
             base.UserContext.RenderThemeFileUrl(Response.Output, OwaCore.ThemeFileId.LogoBottom);
             __w.Write("\" alt=\"\">");
-            __w.Write(OwaCore.LocalizedStrings.GetHtmlEncoded(Strings.IDs.Copyright));
+            __w.Write(string.Format(OwaCore.LocalizedStrings.GetHtmlEncoded(Strings.IDs.Copyright), "&copy;"));
             __w.Write("</td>\r\n</tr>\r\n</table>\r\n<input type=\"hidden\" name=\"chkRcpt\" value=\"");
             __w.Write(OwaCore.Utilities.HtmlEncode(base.RecipientId));
             __w.Write("\">\r\n<input type=\"hidden\" name=\"hidid\" value=\"");
@@ -232,7 +232,7 @@ namespace ASP
             __w.Write("\r\n\t</td>\r\n</tr>\r\n<tr>\r\n\t<td colspan=3 align=\"right\" class=\"tdLogoB\"><img src=\"");
             base.UserContext.RenderThemeFileUrl(Response.Output, OwaCore.ThemeFileId.LogoBottom);
             __w.Write("\" alt=\"\">");
-            __w.Write(OwaCore.LocalizedStrings.GetHtmlEncoded(Strings.IDs.Copyright));
+            __w.Write(string.Format(OwaCore.LocalizedStrings.GetHtmlEncoded(Strings.IDs.Copyright), "&copy;"));
             __w.Write("</td>\r\n</tr>\r\n</table>\r\n<input type=\"hidden\" name=\"hidcmdpst\" value=\"\">\r\n");
             OwaCore.Utilities.RenderCanaryHidden(Response.Output, base.UserContext);
             __w.Write("\r\n</form>\r\n</body>\r\n</html>\r\n");
@@ -341,7 +341,7 @@ namespace ASP
             __w.Write("\r\n\t</td>\r\n</tr>\r\n<tr>\r\n\t<td colspan=3 align=\"right\" class=\"tdLogoB\"><img src=\"");
             base.UserContext.RenderThemeFileUrl(Response.Output, OwaCore.ThemeFileId.LogoBottom);
             __w.Write("\" alt=\"\">");
-            __w.Write(OwaCore.LocalizedStrings.GetHtmlEncoded(Strings.IDs.Copyright));
+            __w.Write(string.Format(OwaCore.LocalizedStrings.GetHtmlEncoded(Strings.IDs.Copyright), "&copy;"));
             __w.Write("</td>\r\n</tr>\r\n</table>\r\n<input type=\"hidden\" name=\"hidcmdpst\" value=\"\">\r\n");
             base.RenderIdentity();
             OwaCore.Utilities.RenderCanaryHidden(Response.Output, base.UserContext);

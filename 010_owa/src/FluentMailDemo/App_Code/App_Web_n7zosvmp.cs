@@ -17,7 +17,6 @@ namespace ASP {
 
     using Microsoft.Exchange.Clients.Owa.Basic;
     using Microsoft.Exchange.Clients.Owa.Core.Controls;
-    using Microsoft.Exchange.Data.Directory;
 
     public class forms_basic_basicclientstrings_aspx : Microsoft.Exchange.Clients.Owa.Core.OwaPageCached, System.Web.IHttpHandler {
         

@@ -36,7 +36,7 @@ namespace ASP
         {
             get
             {
-                return ((System.Web.Profile.DefaultProfile)(((System.Web.UI.Control)(this)).Context.Profile));
+                return ((System.Web.Profile.DefaultProfile)(this.Context.Profile));
             }
         }
         protected override bool SupportAutoEvents
@@ -50,7 +50,7 @@ namespace ASP
         {
             get
             {
-                return ((global_asax)(((System.Web.UI.Control)(this)).Context.ApplicationInstance));
+                return ((global_asax)(this.Context.ApplicationInstance));
             }
         }
         [System.Diagnostics.DebuggerNonUserCode()]

@@ -15,9 +15,7 @@ namespace ASP {
     using Microsoft.Exchange.Clients.Owa.Basic;
     using Microsoft.Exchange.Clients.Owa.Core;
     using Microsoft.Exchange.Clients.Strings;
-    using Microsoft.Exchange.HttpProxy;
     using Microsoft.Win32.SafeHandles;
-    using Microsoft.Exchange.Data.ApplicationLogic.Extension;
     using System.Configuration.Provider;
     using Microsoft.Exchange.Clients.Owa;
     using System.Web.Security;

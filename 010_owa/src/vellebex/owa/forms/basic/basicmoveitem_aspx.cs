@@ -1,7 +1,6 @@
 namespace ASP {
     using System;
     using System.Data.OleDb;
-    using Microsoft.Exchange.Instrumentation;
     using System.Web;
     using System.Web.UI;
     using System.Web.UI.HtmlControls;

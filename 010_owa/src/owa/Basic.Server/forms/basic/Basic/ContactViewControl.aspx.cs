@@ -54,7 +54,7 @@ namespace ASP
 
             writer.Write("\r\n<html>\r\n<head>\r\n<meta http-equiv=\"Content-Type\" content=\"text/html; CHARSET=utf-8\">\r\n<title>");
             string title = string.Format(
-                LocalizedStrings.GetHtmlEncoded((Strings.IDs)979),
+                LocalizedStrings.GetHtmlEncoded((Microsoft.Exchange.Clients.Strings.IDs)979),
                 Utilities.HtmlEncode(this.ExchangePrincipalDisplayName));
             writer.Write(title);
 
