@@ -31,6 +31,22 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
             get { return DateTimeUtilities.GetLocalTime().Date; }
         }
 
+        // The day of the calendar the page shows.
+        protected int SelectedYear
+        {
+            get { return this.NavigationDate.Year; }
+        }
+
+        protected int SelectedMonth
+        {
+            get { return this.NavigationDate.Month; }
+        }
+
+        protected int SelectedDay
+        {
+            get { return this.NavigationDate.Day; }
+        }
+
         protected bool ShowInfobar
         {
             get { return this.Infobar.MessageCount > 0; }

@@ -28,21 +28,6 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
             get { return Utilities.UrlEncode(this.Folder.Id); }
         }
 
-        protected int SelectedYear
-        {
-            get { return this.NavigationDate.Year; }
-        }
-
-        protected int SelectedMonth
-        {
-            get { return this.NavigationDate.Month; }
-        }
-
-        protected int SelectedDay
-        {
-            get { return this.NavigationDate.Day; }
-        }
-
         protected override NavigationModule Module
         {
             get { return NavigationModule.Calendar; }

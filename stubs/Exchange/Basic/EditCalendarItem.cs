@@ -19,7 +19,7 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
 
         protected string CurrentFolderId
         {
-            get { return this.Item == null ? this.UserContext.Mailbox.GetDefaultFolder("Calendar").Id : this.Item.Folder.Id; }
+            get { return this.Item != null ? this.Item.Folder.Id : this.GetFolder("Calendar").Id; }
         }
 
         protected string ItemType
@@ -96,21 +96,6 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
                 string recurrence = this.Item == null ? null : this.Item.Recurrence;
                 return recurrence == null ? LocalizedStrings.GetNonEncoded(IDs.NoneBracketed) : Enum.TryParse("Recurrence" + recurrence, out pattern) ? LocalizedStrings.GetNonEncoded(pattern) : recurrence;
             }
-        }
-
-        protected int SelectedYear
-        {
-            get { return this.NavigationDate.Year; }
-        }
-
-        protected int SelectedMonth
-        {
-            get { return this.NavigationDate.Month; }
-        }
-
-        protected int SelectedDay
-        {
-            get { return this.NavigationDate.Day; }
         }
 
         protected override NavigationModule Module

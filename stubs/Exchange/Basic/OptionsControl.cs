@@ -69,9 +69,10 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
             return section == "Calendar" ? IDs.CalendarOptions : section == "Regional" ? IDs.Regional : IDs.Settings;
         }
 
+        // The names of the section's options, for the script that notices changes to them.
         public void RenderScript()
         {
-            this.response.Output.Write("var a_iOpts = " + this.options.Length + ";");
+            this.response.Output.Write("var a_rgOpts = [\"" + string.Join("\", \"", this.options.Select(option => option.Name)) + "\"];");
         }
 
         public void RenderInfobar()
