@@ -1,9 +1,11 @@
-// Stand-in: the kinds of attachment wells: on a read form (attachments open) or read-only.
+// Stand-in: how a form shows the attachments of its item: on a read form (attachments open),
+// read-only, or ReadWrite with a way to add and remove files.
 namespace Microsoft.Exchange.Clients.Owa.Core
 {
     public enum AttachmentWellType
     {
         ReadForm,
         ReadOnly,
+        ReadWrite,
     }
 }

@@ -3,7 +3,13 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 {
     public enum ThemeFileId
     {
-        About,
+        // Ids that pages pass by number.
+        Core = 1,
+        Basic = 2,
+        DistributionList = 247,
+
+        // The other files, by name.
+        About = 1000,
         Accessibility,
         AddReminders,
         AddressBook,
@@ -15,7 +21,6 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         AutoExpand,
         AutomaticRepliesDefault,
         Base,
-        Basic,
         BigLeftBottomCorners,
         BigLeftTopCorners,
         BigRightBottomCorners,
@@ -46,7 +51,6 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         ConnectivityTo,
         Connectors,
         Controls,
-        Core,
         CoreCss,
         CssFile,
         DayView,

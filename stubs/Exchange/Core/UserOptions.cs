@@ -237,5 +237,17 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             get { return this.GetInt("workDayEndHour", 17); }
         }
+
+        // The number of items a list of the Basic client shows on a page.
+        public int BasicViewRowCount
+        {
+            get { return this.GetInt("viewRowCount", 25); }
+        }
+
+        // Whether automatic replies (out of office) are on.
+        public bool AutomaticReplies
+        {
+            get { return this.GetBool("automaticReplies", false); }
+        }
     }
 }
