@@ -159,7 +159,7 @@ namespace Tests
             Assert.Contains("id=\"btnBcc\"", page);
             string contacts = Get("addressbook.aspx?id=co");
             Assert.Contains("var a_sLstFID = \"Y28=\";", contacts);
-            Assert.Contains("src=\"contactview.aspx?id=co\"", contacts);
+            Assert.Contains("src=\"contactview.aspx?id=co&amp;ab=1\"", contacts);
             Assert.DoesNotContain("tblPkr", contacts);
         }
 

@@ -11,7 +11,6 @@ namespace ASP
     using System.Web.DynamicData;
     using System.Web.Hosting;
     using System.Web.Mobile;
-    using System.Web.Personalization;
     using System.Web.Profile;
     using System.Web.Security;
     using System.Web.Script.Serialization;
@@ -57,9 +56,9 @@ namespace ASP
             }
         }
 
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
 

@@ -59,11 +59,11 @@ protected override bool SupportAutoEvents
 		}
 }
 
-protected global::global_asax ApplicationInstance
+protected global::ASP.global_asax ApplicationInstance
 {
 		get
 		{
-				return ((global::global_asax)(this.Context.@ApplicationInstance));
+				return ((global::ASP.global_asax)(this.Context.@ApplicationInstance));
 		}
 }
 

@@ -34,11 +34,11 @@ public class forms_premium_calendarview_aspx : Microsoft.Exchange.Clients.Owa.Pr
         }
     }
     
-    protected global::global_asax ApplicationInstance
+    protected global::ASP.global_asax ApplicationInstance
     {
         get
         {
-            return ((global::global_asax)(this.Context.ApplicationInstance));
+            return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
         }
     }
     

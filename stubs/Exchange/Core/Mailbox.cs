@@ -198,5 +198,17 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             get { return this.Document.Root.Elements("rules").Elements("rule").Select(rule => new MailboxRule(this, rule)); }
         }
+
+        // The document libraries the user has added (<library id name> with <document>s).
+        public IEnumerable<MailboxLibrary> Libraries
+        {
+            get { return this.Document.Root.Elements("library").Select(library => new MailboxLibrary(this, library)); }
+        }
+
+        // The items of the user's calendars (the folders of IPF.Appointment items).
+        public IEnumerable<MailboxItem> CalendarItems
+        {
+            get { return this.Folders.Where(folder => folder.ClassName == "IPF.Appointment").SelectMany(folder => folder.Items); }
+        }
     }
 }

@@ -1,6 +1,7 @@
 // Stand-in: a folder of the mailbox file: <folder id name kind class> holding items and folders.
 namespace Microsoft.Exchange.Clients.Owa.Core
 {
+    using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.Xml.Linq;
@@ -66,6 +67,19 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             XElement item = new XElement("item", new XAttribute("id", this.Mailbox.NewId()), new XAttribute("class", className));
             this.Element.Add(item);
             return new MailboxItem(this.Mailbox, item);
+        }
+
+        // Where the folder's view shows the reading pane (readingPane="Right|Bottom|Off"), right of the
+        // list where left out.
+        public ReadingPanePosition ReadingPanePosition
+        {
+            get { return this["readingPane"] == null ? ReadingPanePosition.Right : (ReadingPanePosition)Enum.Parse(typeof(ReadingPanePosition), this["readingPane"], true); }
+        }
+
+        // Whether this is the default folder of the given kind or a folder below it.
+        public bool IsInFolder(string kind)
+        {
+            return this.IsKind(kind) || (this.Parent != null && this.Parent.IsInFolder(kind));
         }
     }
 }

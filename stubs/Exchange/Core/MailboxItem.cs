@@ -140,5 +140,96 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 
             return false;
         }
+
+        // A calendar item or meeting message: when it starts and ends (a task: its start date), in the user's time.
+        public DateTime? Start
+        {
+            get { return this.GetDate("start"); }
+        }
+
+        public DateTime? End
+        {
+            get { return this.GetDate("end"); }
+        }
+
+        public string Location
+        {
+            get { return this["location"] ?? string.Empty; }
+        }
+
+        // Who organized the meeting; null for an appointment of the user's own.
+        public Participant Organizer
+        {
+            get { return Participant.Parse(this["organizer"]); }
+        }
+
+        // The meeting's required and optional attendees and its resources (rooms).
+        public IList<Participant> Attendees
+        {
+            get { return this.GetParticipants("attendees"); }
+        }
+
+        public IList<Participant> OptionalAttendees
+        {
+            get { return this.GetParticipants("optionalAttendees"); }
+        }
+
+        public IList<Participant> Resources
+        {
+            get { return this.GetParticipants("resources"); }
+        }
+
+        public bool IsAllDay
+        {
+            get { return this.GetBool("allDay"); }
+        }
+
+        // How the item's time shows to others: Free, Tentative, Busy (where left out) or OOF.
+        public BusyType BusyType
+        {
+            get { return this["busyType"] == null ? BusyType.Busy : (BusyType)Enum.Parse(typeof(BusyType), this["busyType"], true); }
+        }
+
+        // Whether the item repeats (it has a recurrence pattern), and the pattern.
+        public bool IsRecurring
+        {
+            get { return this["pattern"] != null; }
+        }
+
+        public MailboxRecurrence Recurrence
+        {
+            get { return this.IsRecurring ? new MailboxRecurrence(this) : null; }
+        }
+
+        // The start of each occurrence that lies in the given time span: the item's own start, or for a
+        // recurring item each of its pattern's.
+        public IEnumerable<DateTime> GetOccurrences(DateTime from, DateTime to)
+        {
+            TimeSpan duration = (this.End ?? this.Start ?? from) - (this.Start ?? from);
+            IEnumerable<DateTime> starts = this.IsRecurring ? this.Recurrence.GetOccurrences(to) : (this.Start == null ? new DateTime[0] : new DateTime[] { this.Start.Value });
+            return starts.Where(start => start < to && (start >= from || start + duration > from));
+        }
+
+        // A contact's given name and surname.
+        public string GivenName
+        {
+            get { return this["givenName"] ?? string.Empty; }
+        }
+
+        public string Surname
+        {
+            get { return this["surname"] ?? string.Empty; }
+        }
+
+        // Whether the sender asked for a read or delivery receipt.
+        public bool IsReadReceiptRequested
+        {
+            get { return this.GetBool("readReceipt"); }
+        }
+
+        public bool IsDeliveryReceiptRequested
+        {
+            get { return this.GetBool("deliveryReceipt"); }
+        }
     }
 }

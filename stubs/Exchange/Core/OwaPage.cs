@@ -138,5 +138,21 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             this.Response.Write(HttpUtility.HtmlAttributeEncode(handler));
             this.Response.Write("\"");
         }
+
+        // An item's importance, as the client's scripts number it.
+        public int ImportanceLow
+        {
+            get { return (int)Importance.Low; }
+        }
+
+        public int ImportanceNormal
+        {
+            get { return (int)Importance.Normal; }
+        }
+
+        public int ImportanceHigh
+        {
+            get { return (int)Importance.High; }
+        }
     }
 }

@@ -11,5 +11,10 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         Contact,
         DistributionList,
         Task,
+        ContactsFolder,
+        TasksFolder,
+        MeetingRequest,
+        MeetingResponse,
+        MeetingCancellation,
     }
 }

@@ -9,7 +9,7 @@ namespace Microsoft.Exchange.Clients.Owa.Core
     {
         private static readonly ThemeFileId[] StyleSheets = new ThemeFileId[]
         {
-            ThemeFileId.App, ThemeFileId.Base, ThemeFileId.Basic, ThemeFileId.Clear, ThemeFileId.Common, ThemeFileId.Connectors,
+            ThemeFileId.All, ThemeFileId.App, ThemeFileId.Base, ThemeFileId.Basic, ThemeFileId.Clear, ThemeFileId.Common, ThemeFileId.Connectors,
             ThemeFileId.Controls, ThemeFileId.Core, ThemeFileId.CoreCss, ThemeFileId.CssFile, ThemeFileId.Default, ThemeFileId.LogonPage,
             ThemeFileId.Main, ThemeFileId.Menus, ThemeFileId.Options, ThemeFileId.OwaCss, ThemeFileId.PremiumCss, ThemeFileId.PublicCommon,
             ThemeFileId.PublicCommonBase, ThemeFileId.Style, ThemeFileId.ThemeStyle, ThemeFileId.Vmlf,

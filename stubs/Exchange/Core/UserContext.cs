@@ -138,5 +138,22 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             response.Cache.SetCacheability(HttpCacheability.NoCache);
             response.Cache.SetNoStore();
         }
+
+        // The mailbox's size limits, in kilobytes: the warning and the one past which the user can't
+        // send; this server sets none (0).
+        public int QuotaWarning
+        {
+            get { return 0; }
+        }
+
+        public int QuotaSend
+        {
+            get { return 0; }
+        }
+
+        public OwaConfiguration Configuration
+        {
+            get { return OwaConfiguration.Current; }
+        }
     }
 }

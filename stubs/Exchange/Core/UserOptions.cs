@@ -10,6 +10,9 @@ namespace Microsoft.Exchange.Clients.Owa.Core
     {
         Html,
         PlainText,
+
+        // A body in rich text format, which items of the mailbox file never have.
+        RichText,
     }
 
     public enum MarkAsRead
@@ -236,6 +239,16 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         public int WorkDayEndHour
         {
             get { return this.GetInt("workDayEndHour", 17); }
+        }
+
+        // The signature the user adds to messages (<options><signature>), as HTML; empty where none.
+        public string SignatureHtml
+        {
+            get
+            {
+                XElement options = this.mailbox.Document.Root.Element("options");
+                return options == null || options.Element("signature") == null ? string.Empty : options.Element("signature").Value;
+            }
         }
     }
 }

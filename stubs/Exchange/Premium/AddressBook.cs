@@ -61,7 +61,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         // The view of the list shown: the directory's, or the contacts folder's.
         protected void RenderIframe(TextWriter writer)
         {
-            string source = this.Folder == null ? "directoryview.aspx" + (string.IsNullOrEmpty(this.Request.QueryString["q"]) ? string.Empty : "?q=" + Utilities.UrlEncode(this.Request.QueryString["q"])) : "contactview.aspx?id=" + Utilities.UrlEncode(this.Folder.Id);
+            string source = this.Folder == null ? "directoryview.aspx" + (string.IsNullOrEmpty(this.Request.QueryString["q"]) ? string.Empty : "?q=" + Utilities.UrlEncode(this.Request.QueryString["q"])) : "contactview.aspx?id=" + Utilities.UrlEncode(this.Folder.Id) + "&ab=1";
             writer.Write("<iframe id=\"ifVw\" name=\"ifVw\" class=\"wh100\" frameborder=\"0\" src=\"" + Utilities.HtmlEncode(source) + "\"></iframe>");
         }
 

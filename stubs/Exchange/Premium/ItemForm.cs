@@ -8,6 +8,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
+    using System.Xml.Linq;
     using Microsoft.Exchange.Clients.Owa.Core;
     using Microsoft.Exchange.Clients.Owa.Premium.ContextMenuCreators;
     using Microsoft.Exchange.Clients.Owa.Premium.Controls;
@@ -95,7 +96,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             get { return this.Item.ClassName; }
         }
 
-        protected Markup BodyMarkup
+        public Markup BodyMarkup
         {
             get { return this.Item.IsHtmlBody ? Markup.Html : Markup.PlainText; }
         }
@@ -139,7 +140,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         }
 
         // The attachments the attachment well shows, once CreateAttachmentHelpers has read them.
-        protected IList<MailboxAttachment> AttachmentWellRenderObjects { get; private set; }
+        public IList<MailboxAttachment> AttachmentWellRenderObjects { get; private set; }
 
         protected ContextMenu JunkEmailSenderContextMenu
         {
@@ -175,7 +176,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         }
 
         // The subject, or "(no subject)" as the window's title.
-        protected void RenderSubject(bool isTitle)
+        public void RenderSubject(bool isTitle)
         {
             Utilities.HtmlEncode(isTitle && this.Item.Subject.Length == 0 ? LocalizedStrings.GetNonEncoded(IDs.NoSbj) : this.Item.Subject, this.Response.Output);
         }
@@ -205,12 +206,12 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             this.RenderJavascriptEncodedFolderId("JunkEmail");
         }
 
-        protected void RenderJavascriptEncodedItemId()
+        public void RenderJavascriptEncodedItemId()
         {
             Utilities.JavascriptEncode(this.Item.Id, this.Response.Output);
         }
 
-        protected void RenderJavascriptEncodedItemChangeKey()
+        public void RenderJavascriptEncodedItemChangeKey()
         {
             Utilities.JavascriptEncode(this.Item.ChangeKey, this.Response.Output);
         }
@@ -227,7 +228,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         }
 
         // The body for the form's hidden text area, which the scripts show in the body's frame.
-        protected void LoadMessageBodyIntoStream(TextWriter writer)
+        public void LoadMessageBodyIntoStream(TextWriter writer)
         {
             Utilities.HtmlEncode(this.Item.Body, writer);
         }
@@ -237,7 +238,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             this.LoadMessageBodyIntoStream(this.Response.Output);
         }
 
-        protected void CreateAttachmentHelpers()
+        public void CreateAttachmentHelpers()
         {
             this.AttachmentWellRenderObjects = this.Item.Attachments;
         }
@@ -247,7 +248,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             AttachmentWell.RenderAttachmentWell(this.Response.Output, AttachmentWellType.ReadForm, this.AttachmentWellRenderObjects, this.UserContext);
         }
 
-        protected virtual void RenderSender(TextWriter writer)
+        public virtual void RenderSender(TextWriter writer)
         {
             if (this.HasSender)
             {
@@ -255,7 +256,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             }
         }
 
-        protected void RenderToolbar()
+        public void RenderToolbar()
         {
             this.RenderToolbar(this.Response.Output);
         }
@@ -300,6 +301,21 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         {
             MailboxFolder folder = this.UserContext.Mailbox.GetDefaultFolder(kind);
             this.Response.Write(folder == null ? string.Empty : Utilities.JavascriptEncode(folder.Base64Id));
+        }
+
+        // The request names no item (?id=): an edit form then shows a new, empty one.
+        protected bool IsItemNull
+        {
+            get { return string.IsNullOrEmpty(this.Request.QueryString["id"]); }
+        }
+
+        // Makes the form's item a new, empty one of the given class, which no folder of the mailbox holds
+        // until it is saved (it lies in a folder of its own, outside the mailbox).
+        protected void UseNewItem(string className)
+        {
+            XElement element = new XElement("item", new XAttribute("class", className));
+            new XElement("mailbox", new XElement("folder", element));
+            this.item = new MailboxItem(this.UserContext.Mailbox, element);
         }
     }
 }

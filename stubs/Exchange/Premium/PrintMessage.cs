@@ -31,7 +31,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             this.CreateAttachmentHelpers();
         }
 
-        protected override void RenderSender(TextWriter writer)
+        public override void RenderSender(TextWriter writer)
         {
             if (this.HasSender)
             {

@@ -132,15 +132,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         // The times of day, a step of the user's hour increment apart, with the reminder's selected.
         protected void RenderReminderTimeDropDownList()
         {
-            DateTime? reminder = this.Item.GetDate("reminder");
-            this.Response.Write("<select id=selRmT" + (this.IsReminderSet ? ">" : " disabled>"));
-            for (DateTime time = DateTime.Today; time < DateTime.Today.AddDays(1); time = time.AddMinutes(this.UserContext.UserOptions.HourIncrement))
-            {
-                bool selected = reminder != null && reminder.Value.TimeOfDay == time.TimeOfDay;
-                this.Response.Write("<option value=\"" + (int)time.TimeOfDay.TotalMinutes + "\"" + (selected ? " selected>" : ">") + Utilities.HtmlEncode(time.ToString(this.UserContext.UserOptions.TimeFormat)) + "</option>");
-            }
-
-            this.Response.Write("</select>");
+            RenderingUtilities.RenderTimeDropDownList(this.Response.Output, this.UserContext, "selRmT", this.Item.GetDate("reminder"), this.IsReminderSet);
         }
 
         protected override void AddToolbarButtons(Toolbar toolbar)

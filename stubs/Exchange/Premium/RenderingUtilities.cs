@@ -2,9 +2,12 @@
 namespace Microsoft.Exchange.Clients.Owa.Premium
 {
     using System;
+    using System.Collections.Generic;
     using System.Globalization;
     using System.IO;
     using System.Linq;
+    using System.Text.RegularExpressions;
+    using System.Web;
     using Microsoft.Exchange.Clients.Owa.Core;
     using Microsoft.Exchange.Clients.Strings;
 
@@ -119,6 +122,117 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         public static void RenderDateTimeScriptObject(TextWriter writer, DateTime dateTime)
         {
             writer.Write(string.Format(CultureInfo.InvariantCulture, "new Date({0},{1},{2},{3},{4},{5})", dateTime.Year, dateTime.Month - 1, dateTime.Day, dateTime.Hour, dateTime.Minute, dateTime.Second));
+        }
+
+        // The names of the days of the week (Sunday first) and of the months, abbreviated or in full,
+        // as script strings separated by commas.
+        public static void RenderAbbreviatedDayNames(TextWriter writer)
+        {
+            RenderNames(writer, CultureInfo.CurrentCulture.DateTimeFormat.AbbreviatedDayNames);
+        }
+
+        public static void RenderAbbreviatedMonthNames(TextWriter writer)
+        {
+            RenderNames(writer, CultureInfo.CurrentCulture.DateTimeFormat.AbbreviatedMonthNames.Take(12));
+        }
+
+        public static void RenderFullMonthNames(TextWriter writer)
+        {
+            RenderNames(writer, CultureInfo.CurrentCulture.DateTimeFormat.MonthNames.Take(12));
+        }
+
+        // The bar right of a view's title: the notices the user should see (that automatic replies are
+        // on) and the link to the view's help.
+        public static void RenderNotificationBar(TextWriter writer, UserContext userContext, PremiumHelpFiles helpFile, string helpAnchor)
+        {
+            writer.Write("<td id=\"tdNtf\" class=\"ntf\" nowrap>");
+            if (new OofSettings(userContext.Mailbox).IsOn)
+            {
+                writer.Write("<span class=\"ntfOof\">" + LocalizedStrings.GetHtmlEncoded(IDs.OofIsOn) + "</span> ");
+            }
+
+            writer.Write("<a href=\"" + Utilities.HtmlEncode(Utilities.BuildHelpHref(helpFile, helpAnchor)) + "\" target=\"_blank\">" + LocalizedStrings.GetHtmlEncoded(IDs.Help) + "</a></td>");
+        }
+
+        // How much of the mailbox's size limit the module's pane shows as used: nothing, as this server
+        // sets no limit (UserContext.QuotaSend).
+        public static void RenderMailboxQuota(NavigationModule navigationModule, TextWriter writer, UserContext userContext)
+        {
+        }
+
+        private static void RenderNames(TextWriter writer, IEnumerable<string> names)
+        {
+            writer.Write(string.Join(",", names.Select(name => "\"" + Utilities.JavascriptEncode(name) + "\"")));
+        }
+
+        // The times of day, a step of the user's hour increment apart, with the given one's selected
+        // (disabled where the field is off).
+        public static void RenderTimeDropDownList(TextWriter writer, UserContext userContext, string id, DateTime? selected, bool isEnabled)
+        {
+            writer.Write("<select id=" + id + (isEnabled ? ">" : " disabled>"));
+            for (DateTime time = DateTime.Today; time < DateTime.Today.AddDays(1); time = time.AddMinutes(userContext.UserOptions.HourIncrement))
+            {
+                bool isSelected = selected != null && selected.Value.TimeOfDay == time.TimeOfDay;
+                writer.Write("<option value=\"" + (int)time.TimeOfDay.TotalMinutes + "\"" + (isSelected ? " selected>" : ">") + Utilities.HtmlEncode(time.ToString(userContext.UserOptions.TimeFormat)) + "</option>");
+            }
+
+            writer.Write("</select>");
+        }
+
+        // A drop-down list of the given choices (value and text), the given value's selected.
+        public static void RenderDropDownList(TextWriter writer, string id, IEnumerable<KeyValuePair<string, string>> choices, string selected)
+        {
+            writer.Write("<select id=" + id + ">");
+            foreach (KeyValuePair<string, string> choice in choices)
+            {
+                writer.Write("<option value=\"" + Utilities.HtmlEncode(choice.Key) + "\"" + (choice.Key == selected ? " selected>" : ">") + Utilities.HtmlEncode(choice.Value) + "</option>");
+            }
+
+            writer.Write("</select>");
+        }
+
+        // The styles of the user's compose font (bold 1, italic 2, underline 4; the name, the size in
+        // points, the color), as the text of a script string.
+        public static void RenderDefaultBoldItalicsUnderlineStyle(TextWriter writer, UserContext userContext)
+        {
+            int flags = userContext.UserOptions.ComposeFontFlags;
+            writer.Write(((flags & 1) != 0 ? "font-weight:bold;" : string.Empty) + ((flags & 2) != 0 ? "font-style:italic;" : string.Empty) + ((flags & 4) != 0 ? "text-decoration:underline;" : string.Empty));
+        }
+
+        public static void RenderDefaultFontNameStyle(TextWriter writer, UserContext userContext)
+        {
+            writer.Write("font-family:" + userContext.UserOptions.JavaScriptEncodedComposeFontName + ";");
+        }
+
+        public static void RenderDefaultFontSizeStyle(TextWriter writer, UserContext userContext)
+        {
+            writer.Write("font-size:" + new int[] { 8, 10, 12, 14, 18, 24, 36 }[Math.Min(Math.Max(userContext.UserOptions.ComposeFontSize, 1), 7) - 1] + "pt;");
+        }
+
+        public static void RenderDefaultFontColorStyle(TextWriter writer, UserContext userContext)
+        {
+            writer.Write("color:" + Utilities.JavascriptEncode(userContext.UserOptions.ComposeFontColor) + ";");
+        }
+
+        public static void RenderDefaultFontStyle(TextWriter writer, UserContext userContext)
+        {
+            RenderDefaultFontNameStyle(writer, userContext);
+            RenderDefaultFontSizeStyle(writer, userContext);
+            RenderDefaultFontColorStyle(writer, userContext);
+            RenderDefaultBoldItalicsUnderlineStyle(writer, userContext);
+        }
+
+        // The user's signature, as the text of a script string: as HTML, or as plain text.
+        public static void RenderSignature(TextWriter writer, UserContext userContext, bool isHtml)
+        {
+            string signature = userContext.UserOptions.SignatureHtml;
+            writer.Write(Utilities.JavascriptEncode(isHtml ? signature : HttpUtility.HtmlDecode(Regex.Replace(signature, "<[^>]*>", string.Empty))));
+        }
+
+        // How a script writes a length of days and hours (%1 days, %2 hours), as the text of a script string.
+        public static void RenderDurationFormatString(TextWriter writer, UserContext userContext)
+        {
+            writer.Write(Utilities.JavascriptEncode(string.Format(LocalizedStrings.GetNonEncoded(IDs.DurationDays), "%1") + " " + string.Format(LocalizedStrings.GetNonEncoded(IDs.DurationHours), "%2")));
         }
     }
 }

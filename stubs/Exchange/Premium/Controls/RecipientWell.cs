@@ -36,6 +36,12 @@ namespace Microsoft.Exchange.Clients.Owa.Premium.Controls
 
             // A name has no junk e-mail menu (the one that adds it to the safe lists).
             HideAddToSafeSendersMenuItem = 8,
+
+            // The well as the form shows it by default.
+            Default = None,
+
+            // The Bcc well of a form that keeps it hidden until the user asks for it.
+            ShowBccCcTo = 16,
         }
 
         public bool HasRecipients(RecipientWellType type)
@@ -99,6 +105,28 @@ namespace Microsoft.Exchange.Clients.Owa.Premium.Controls
         {
             IList<Participant> recipients;
             return this.wells.TryGetValue(type, out recipients) ? recipients : new Participant[0];
+        }
+
+        // A well of a form's own, with no recipients yet (the start page's search box).
+        public RecipientWell()
+        {
+        }
+
+        // The well, showing where it has no recipients the text typed into it so far, or else the hint of
+        // what to type.
+        public void Render(TextWriter writer, UserContext userContext, RecipientWellType type, RenderFlags flags, string text, string hint)
+        {
+            writer.Write("<div id=\"div" + type + "\" class=\"rw\" _hnt=\"" + Utilities.HtmlEncode(hint) + "\">");
+            if (this.HasRecipients(type))
+            {
+                this.Render(writer, userContext, type, flags);
+            }
+            else
+            {
+                Utilities.HtmlEncode(string.IsNullOrEmpty(text) ? hint : text, writer);
+            }
+
+            writer.Write("</div>");
         }
     }
 }

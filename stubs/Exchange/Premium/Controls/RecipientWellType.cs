@@ -1,4 +1,5 @@
-// Stand-in: the recipient wells of a form: a message's To, Cc and Bcc lines.
+// Stand-in: the recipient wells of a form: a message's To, Cc and Bcc lines, a meeting's attendees and
+// rooms (the scheduling tab), and the start page's search box.
 namespace Microsoft.Exchange.Clients.Owa.Premium.Controls
 {
     public enum RecipientWellType
@@ -6,5 +7,8 @@ namespace Microsoft.Exchange.Clients.Owa.Premium.Controls
         To,
         Cc,
         Bcc,
+        Required,
+        Resources,
+        Search,
     }
 }

@@ -384,7 +384,7 @@ namespace ASP {
             @__w.Write("</div></td>\r\n\t\t\t<td class=w100></td>\r\n\t\t</tr>\r\n\t\t</table>\r\n\t\t<div class=cntM" +
                     "inW>&nbsp;</div>\r\n\t</td>\r\n</tr>\r\n<tr>\r\n\t<td colspan=3 class=ibc>");
             Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderErrorInfobar(this.UserContext, this.Response.Output, "divErr");
-            ((Microsoft.Exchange.Clients.Owa.Premium.Controls.Infobar)(this.Infobar)).Render(this.Response.Output);
+            ((Microsoft.Exchange.Clients.Owa.Core.Controls.Infobar)(this.Infobar)).Render(this.Response.Output);
             @__w.Write("</td>\r\n</tr>\r\n<tr>\r\n\t<td class=wh100>\r\n\t\t<div class=divTabC>\r\n\t\t<table" +
                     " id=tblCntC cellspacing=0 cellpadding=0 class=\"w100 fixed\">\r\n\t\t\t<col width=180>\r\n" +
                     "\t\t\t<col>\r\n\t\t\t<tr id=trCats ");

@@ -20,10 +20,6 @@ namespace ASP {
     using Microsoft.Exchange.Clients.Owa.Core;
     using Microsoft.Exchange.Clients.Owa.Premium;
     using Microsoft.Exchange.Clients.Owa.Premium.Controls;
-    using Microsoft.Exchange.Clients.Owa.Unified;
-    using Microsoft.Exchange.Clients.Owa.Unified.Photos;
-    using Microsoft.Exchange.Clients.Owa.Unified.Premium;
-    using Microsoft.Exchange.Clients.Owa.Unified.Calendar;
     
     
     public class forms_premium_startpage_aspx : Microsoft.Exchange.Clients.Owa.Premium.StartPage, System.Web.IHttpHandler {
