@@ -14,8 +14,8 @@ namespace Tests
             + "<folder id=\"dr\" kind=\"Drafts\" name=\"Drafts\"><item id=\"d1\" subject=\"Crew list\" to=\"Lina Berg &lt;lina@west.example&gt;\"><body>Draft text</body></item></folder>"
             + "<folder id=\"del\" kind=\"DeletedItems\" name=\"Deleted Items\" />"
             + "<folder id=\"cal\" kind=\"Calendar\" name=\"Calendar\" class=\"IPF.Appointment\">"
-            + "<item id=\"a1\" class=\"IPM.Appointment\" subject=\"Engine check\" to=\"Olle Dahl &lt;olle@west.example&gt;\" start=\"2026-05-04T09:00:00\" end=\"2026-05-04T10:00:00\" location=\"Dock\" />"
-            + "<item id=\"a2\" class=\"IPM.Appointment\" subject=\"Sailing class\" start=\"2026-04-07T18:00:00\" end=\"2026-04-07T20:00:00\" recurrence=\"Weekly\" recurrenceEnd=\"2026-06-30\" /></folder>"
+            + "<item id=\"a1\" class=\"IPM.Appointment\" subject=\"Engine check\" attendees=\"Olle Dahl &lt;olle@west.example&gt;\" start=\"2026-05-04T09:00:00\" end=\"2026-05-04T10:00:00\" location=\"Dock\" />"
+            + "<item id=\"a2\" class=\"IPM.Appointment\" subject=\"Sailing class\" start=\"2026-04-07T18:00:00\" end=\"2026-04-07T20:00:00\" pattern=\"Weekly\" until=\"2026-06-30\" /></folder>"
             + "<folder id=\"con\" kind=\"Contacts\" name=\"Contacts\" class=\"IPF.Contact\">"
             + "<item id=\"c1\" class=\"IPM.Contact\" subject=\"Olle Dahl\" jobTitle=\"Skipper\" company=\"West Boats\" email=\"olle@west.example\" mobilePhone=\"070 111\" businessAddress=\"Kajen 2\"><body>Has the keys.</body></item>"
             + "<item id=\"l1\" class=\"IPM.DistList\" subject=\"Crew\" members=\"Olle Dahl &lt;olle@west.example&gt;; Lina Berg &lt;lina@west.example&gt;\" /></folder>"
@@ -40,7 +40,7 @@ namespace Tests
         [Fact]
         public void MessageViewPagesSearchesAndShowsAnEmptyFolder()
         {
-            Site.UseMailbox(Box.Replace("<folder id=\"in\"", "<options viewRowCount=\"2\" automaticReplies=\"true\" /><folder id=\"in\""));
+            Site.UseMailbox(Box.Replace("<folder id=\"in\"", "<options viewRowCount=\"2\" /><oof enabled=\"true\" /><folder id=\"in\""));
             string first = Site.Get(Page + "basicmessageview.aspx");
             Assert.Contains("Page: 1 of 2 <a href=\"basicmessageview.aspx?id=in&amp;pg=2\">Next page</a>", first);
             Assert.DoesNotContain("Harbour review", first);

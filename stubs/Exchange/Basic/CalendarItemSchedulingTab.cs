@@ -171,7 +171,7 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
             {
                 DateTime start = other.Start.Value;
                 TimeSpan length = (other.End ?? start) - start;
-                if (other.IsAllDayEvent)
+                if (other.IsAllDay)
                 {
                     start = from.Date;
                     length = TimeSpan.FromDays(1);

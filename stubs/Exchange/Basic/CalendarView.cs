@@ -55,7 +55,7 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
             foreach (MailboxItem calendarItem in calendarItems)
             {
                 writer.Write("<tr><td class=\"tm\" nowrap>");
-                if (calendarItem.IsAllDayEvent)
+                if (calendarItem.IsAllDay)
                 {
                     writer.Write(LocalizedStrings.GetHtmlEncoded(IDs.AllDayEvent));
                 }

@@ -69,17 +69,17 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
 
         protected bool IsAllDayEvent
         {
-            get { return this.Item != null && this.Item.IsAllDayEvent; }
+            get { return this.Item != null && this.Item.IsAllDay; }
         }
 
         protected IList<Participant> RequiredAttendees
         {
-            get { return this.Item == null ? new Participant[0] : this.Item.To; }
+            get { return this.Item == null ? new Participant[0] : this.Item.Attendees; }
         }
 
         protected IList<Participant> OptionalAttendees
         {
-            get { return this.Item == null ? new Participant[0] : this.Item.Cc; }
+            get { return this.Item == null ? new Participant[0] : this.Item.OptionalAttendees; }
         }
 
         protected bool IsMeeting
@@ -93,7 +93,7 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
             get
             {
                 IDs pattern;
-                string recurrence = this.Item == null ? null : this.Item.Recurrence;
+                string recurrence = this.Item == null || this.Item.Recurrence == null ? null : this.Item.Recurrence.Type;
                 return recurrence == null ? LocalizedStrings.GetNonEncoded(IDs.NoneBracketed) : Enum.TryParse("Recurrence" + recurrence, out pattern) ? LocalizedStrings.GetNonEncoded(pattern) : recurrence;
             }
         }

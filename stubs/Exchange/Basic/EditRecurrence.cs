@@ -12,12 +12,12 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
     {
         protected string Pattern
         {
-            get { return this.Item == null ? null : this.Item.Recurrence; }
+            get { return this.Item == null || this.Item.Recurrence == null ? null : this.Item.Recurrence.Type; }
         }
 
         protected string RecurrenceEndDate
         {
-            get { return this.Item == null || this.Item.RecurrenceEnd == null ? string.Empty : this.FormatDate(this.Item.RecurrenceEnd.Value); }
+            get { return this.Item == null || this.Item.Recurrence == null || this.Item.Recurrence.RangeEnd == null ? string.Empty : this.FormatDate(this.Item.Recurrence.RangeEnd.Value); }
         }
 
         // How long each occurrence lasts: "1 hour", "90 minutes", "2 days".

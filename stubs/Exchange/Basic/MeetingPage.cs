@@ -19,7 +19,7 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
                     return string.Empty;
                 }
 
-                return meeting.IsAllDayEvent ? this.FormatDate(meeting.Start.Value) : this.FormatDateTime(meeting.Start) + " - " + this.FormatDateTime(meeting.End ?? meeting.Start);
+                return meeting.IsAllDay ? this.FormatDate(meeting.Start.Value) : this.FormatDateTime(meeting.Start) + " - " + this.FormatDateTime(meeting.End ?? meeting.Start);
             }
         }
 

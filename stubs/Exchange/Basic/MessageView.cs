@@ -50,7 +50,7 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
         // Automatic replies are on: the list asks when it opens whether to turn them off.
         protected bool ShouldShowOofDialog
         {
-            get { return this.UserContext.UserOptions.AutomaticReplies && this.Request.HttpMethod == "GET" && !this.UserContext.IsWebPartRequest; }
+            get { return new OofSettings(this.UserContext.Mailbox).IsOn && this.Request.HttpMethod == "GET" && !this.UserContext.IsWebPartRequest; }
         }
 
         protected override string DefaultFolderKind

@@ -111,39 +111,6 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             return this.GetList(name).Select(Participant.Parse).ToList();
         }
 
-        // A calendar item's start and end (start, end), its place (location), whether it lasts whole
-        // days (allDay), and how it repeats (recurrence: Daily, Weekly, Monthly or Yearly, until
-        // recurrenceEnd where given).
-        public DateTime? Start
-        {
-            get { return this.GetDate("start"); }
-        }
-
-        public DateTime? End
-        {
-            get { return this.GetDate("end"); }
-        }
-
-        public string Location
-        {
-            get { return this["location"] ?? string.Empty; }
-        }
-
-        public bool IsAllDayEvent
-        {
-            get { return this.GetBool("allDay"); }
-        }
-
-        public string Recurrence
-        {
-            get { return this["recurrence"]; }
-        }
-
-        public DateTime? RecurrenceEnd
-        {
-            get { return this.GetDate("recurrenceEnd"); }
-        }
-
         // A distribution list's members (members, written as the recipients are).
         public IList<Participant> Members
         {
@@ -182,41 +149,10 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             return false;
         }
 
-        // Whether the calendar item takes place on the given day: from its start day to its end day, or
-        // on a day its recurrence repeats it (from the start day until recurrenceEnd).
+        // Whether the calendar item takes place on the given day (an occurrence of it starts or lasts into it).
         public bool OccursOn(DateTime day)
         {
-            if (this.Start == null)
-            {
-                return false;
-            }
-
-            DateTime first = this.Start.Value.Date;
-            DateTime end = this.End ?? this.Start.Value;
-            DateTime last = end > this.Start.Value && end.TimeOfDay == TimeSpan.Zero ? end.Date.AddDays(-1) : end.Date;
-            if (day >= first && day <= last)
-            {
-                return true;
-            }
-
-            if (day < first || (this.RecurrenceEnd != null && day > this.RecurrenceEnd.Value.Date))
-            {
-                return false;
-            }
-
-            switch (this.Recurrence)
-            {
-                case "Daily":
-                    return true;
-                case "Weekly":
-                    return day.DayOfWeek == first.DayOfWeek;
-                case "Monthly":
-                    return day.Day == first.Day;
-                case "Yearly":
-                    return day.Day == first.Day && day.Month == first.Month;
-                default:
-                    return false;
-            }
+            return this.GetOccurrences(day.Date, day.Date.AddDays(1)).Any();
         }
 
         // Moves the item into another folder of the mailbox.
@@ -224,6 +160,97 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             this.Element.Remove();
             folder.Element.Add(this.Element);
+        }
+
+        // A calendar item or meeting message: when it starts and ends (a task: its start date), in the user's time.
+        public DateTime? Start
+        {
+            get { return this.GetDate("start"); }
+        }
+
+        public DateTime? End
+        {
+            get { return this.GetDate("end"); }
+        }
+
+        public string Location
+        {
+            get { return this["location"] ?? string.Empty; }
+        }
+
+        // Who organized the meeting; null for an appointment of the user's own.
+        public Participant Organizer
+        {
+            get { return Participant.Parse(this["organizer"]); }
+        }
+
+        // The meeting's required and optional attendees and its resources (rooms).
+        public IList<Participant> Attendees
+        {
+            get { return this.GetParticipants("attendees"); }
+        }
+
+        public IList<Participant> OptionalAttendees
+        {
+            get { return this.GetParticipants("optionalAttendees"); }
+        }
+
+        public IList<Participant> Resources
+        {
+            get { return this.GetParticipants("resources"); }
+        }
+
+        public bool IsAllDay
+        {
+            get { return this.GetBool("allDay"); }
+        }
+
+        // How the item's time shows to others: Free, Tentative, Busy (where left out) or OOF.
+        public BusyType BusyType
+        {
+            get { return this["busyType"] == null ? BusyType.Busy : (BusyType)Enum.Parse(typeof(BusyType), this["busyType"], true); }
+        }
+
+        // Whether the item repeats (it has a recurrence pattern), and the pattern.
+        public bool IsRecurring
+        {
+            get { return this["pattern"] != null; }
+        }
+
+        public MailboxRecurrence Recurrence
+        {
+            get { return this.IsRecurring ? new MailboxRecurrence(this) : null; }
+        }
+
+        // The start of each occurrence that lies in the given time span: the item's own start, or for a
+        // recurring item each of its pattern's.
+        public IEnumerable<DateTime> GetOccurrences(DateTime from, DateTime to)
+        {
+            TimeSpan duration = (this.End ?? this.Start ?? from) - (this.Start ?? from);
+            IEnumerable<DateTime> starts = this.IsRecurring ? this.Recurrence.GetOccurrences(to) : (this.Start == null ? new DateTime[0] : new DateTime[] { this.Start.Value });
+            return starts.Where(start => start < to && (start >= from || start + duration > from));
+        }
+
+        // A contact's given name and surname.
+        public string GivenName
+        {
+            get { return this["givenName"] ?? string.Empty; }
+        }
+
+        public string Surname
+        {
+            get { return this["surname"] ?? string.Empty; }
+        }
+
+        // Whether the sender asked for a read or delivery receipt.
+        public bool IsReadReceiptRequested
+        {
+            get { return this.GetBool("readReceipt"); }
+        }
+
+        public bool IsDeliveryReceiptRequested
+        {
+            get { return this.GetBool("deliveryReceipt"); }
         }
     }
 }

@@ -10,6 +10,9 @@ namespace Microsoft.Exchange.Clients.Owa.Core
     {
         Html,
         PlainText,
+
+        // A body in rich text format, which items of the mailbox file never have.
+        RichText,
     }
 
     public enum MarkAsRead
@@ -244,10 +247,14 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             get { return this.GetInt("viewRowCount", 25); }
         }
 
-        // Whether automatic replies (out of office) are on.
-        public bool AutomaticReplies
+        // The signature the user adds to messages (<options><signature>), as HTML; empty where none.
+        public string SignatureHtml
         {
-            get { return this.GetBool("automaticReplies", false); }
+            get
+            {
+                XElement options = this.mailbox.Document.Root.Element("options");
+                return options == null || options.Element("signature") == null ? string.Empty : options.Element("signature").Value;
+            }
         }
     }
 }
