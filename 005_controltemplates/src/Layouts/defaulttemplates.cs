@@ -9,7 +9,6 @@ using System.Web.UI.WebControls.WebParts;
 using Microsoft.SharePoint;  
 using Microsoft.SharePoint.WebControls;
 using Microsoft.SharePoint.Utilities;
-using Microsoft.SharePoint.WebPartPages; 
 	
 namespace ASP 
 {

@@ -7,9 +7,7 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using Microsoft.SharePoint;
-    using Microsoft.SharePoint.Administration;
     using Microsoft.SharePoint.WebControls;
-    using Microsoft.SharePoint.WebPartPages;
     using System.Web.UI.HtmlControls;
     
     

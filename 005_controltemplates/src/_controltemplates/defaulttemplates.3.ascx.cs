@@ -6,7 +6,6 @@ using Microsoft.SharePoint;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Microsoft.SharePoint.WebControls;
-using Microsoft.SharePoint.WebPartPages;
 namespace ASP {
     public partial class _controltemplates_defaulttemplates_ascx : System.Web.UI.UserControl {
         
@@ -183,7 +182,7 @@ namespace ASP {
             Microsoft.SharePoint.WebControls.EncodedLiteral @__ctrl;
             @__ctrl = new Microsoft.SharePoint.WebControls.EncodedLiteral();
             @__ctrl.TemplateControl = this;
-            @__ctrl.EncodeMethod = Microsoft.SharePoint.WebControls.SPEncodeMethod.Html;
+            @__ctrl.EncodeMethod = Microsoft.SharePoint.WebControls.SPEncodeMethod.HtmlEncode;
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("wss", "form_type_web_address"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
         }
@@ -216,7 +215,7 @@ namespace ASP {
             Microsoft.SharePoint.WebControls.EncodedLiteral @__ctrl;
             @__ctrl = new Microsoft.SharePoint.WebControls.EncodedLiteral();
             @__ctrl.TemplateControl = this;
-            @__ctrl.EncodeMethod = Microsoft.SharePoint.WebControls.SPEncodeMethod.Html;
+            @__ctrl.EncodeMethod = Microsoft.SharePoint.WebControls.SPEncodeMethod.HtmlEncode;
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("wss", "form_type_description"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
         }
@@ -292,7 +291,7 @@ namespace ASP {
             Microsoft.SharePoint.WebControls.EncodedLiteral @__ctrl;
             @__ctrl = new Microsoft.SharePoint.WebControls.EncodedLiteral();
             @__ctrl.TemplateControl = this;
-            @__ctrl.EncodeMethod = Microsoft.SharePoint.WebControls.SPEncodeMethod.Html;
+            @__ctrl.EncodeMethod = Microsoft.SharePoint.WebControls.SPEncodeMethod.HtmlEncode;
             @__ctrl.Text = System.Convert.ToString(this.GetGlobalResourceObject("wss", "upload_document_upload_multiple"), System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
         }

@@ -4,11 +4,8 @@ namespace ASP {
     using System.Security.Principal;
     using System.Security.Permissions;
     using Microsoft.SharePoint;
-    using Microsoft.SharePoint.SPControl;
     using Microsoft.SharePoint.Utilities;
-    using Microsoft.SharePoint.Workflow;
     using Microsoft.SharePoint.WebControls;
-    using Microsoft.SharePoint.WebPartPages;
     using System.Web;
     using System.Web.Caching;
     using System.Web.UI;

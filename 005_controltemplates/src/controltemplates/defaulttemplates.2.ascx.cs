@@ -28,7 +28,6 @@ namespace ASP {
     
     using Microsoft.SharePoint;
     using Microsoft.SharePoint.ApplicationRuntime;
-    using Microsoft.SharePoint.Diagnostics;
     using Microsoft.SharePoint.WebControls;
 
     

@@ -1,6 +1,5 @@
 namespace ASP {
     using Microsoft.SharePoint.WebControls;
-    using Microsoft.SharePoint.WebPartPages;
     using System;
     using System.ComponentModel;
     using System.Web;
@@ -11,19 +10,16 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     
     
-    public class _controltemplates_defaulttemplates_ascx : System.Web.UI.UserControl {
+    public partial class _controltemplates_defaulttemplates_ascx : System.Web.UI.UserControl {
         
         protected Microsoft.SharePoint.WebControls.RenderingTemplate AttachmentUpload;
         
         protected Microsoft.SharePoint.WebControls.RenderingTemplate RequiredFieldMessage;
         
-        protected Microsoft.SharePoint.WebControls.RenderingTemplate CreatedModifiedInfo;
-        
         protected Microsoft.SharePoint.WebControls.RenderingTemplate CreatedModifiedVersionInfo;
         
         protected Microsoft.SharePoint.WebControls.RenderingTemplate CreatedVersionInfo;
         
-        protected Microsoft.SharePoint.WebControls.RenderingTemplate DocumentTransformersInfo;
 
         [System.Diagnostics.DebuggerNonUserCode()]
         private Microsoft.SharePoint.WebControls.EncodedLiteral __BuildControl__control158() {

@@ -12,7 +12,6 @@ namespace __ASP {
     using Microsoft.SharePoint.ApplicationPages;
     using Microsoft.SharePoint.Utilities;
     using Microsoft.SharePoint.WebControls;
-    using Microsoft.SharePoint.WebPartPages;
 
     /// <summary>
     ///Auto generated class.

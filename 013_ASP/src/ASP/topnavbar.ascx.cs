@@ -5,7 +5,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using Microsoft.SharePoint;
 using Microsoft.SharePoint.ApplicationPages;
-using Microsoft.SharePoint.WebPartPages;
 using Microsoft.SharePoint.Utilities;
 using System.Security.Cryptography;
 namespace ASP

@@ -6,7 +6,6 @@ namespace ASP {
     using System.Web.Security;
     using Microsoft.SharePoint;
     using Microsoft.SharePoint.WebControls;
-    using Microsoft.SharePoint.WebPartPages;
     using Microsoft.SharePoint.Utilities;
     using System.Web.UI;
     using System.Web.UI.WebControls;

@@ -9,7 +9,6 @@ namespace ASP
     using System.Web.Configuration;
     using Microsoft.SharePoint.WebControls;
     using Microsoft.SharePoint;
-    using Microsoft.SharePoint.Administration;
     using System.Globalization;
 
 

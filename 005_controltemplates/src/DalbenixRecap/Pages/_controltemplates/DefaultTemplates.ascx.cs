@@ -10,13 +10,8 @@ namespace ASP
     using System.Web.UI.WebControls;
     using System.Web.UI.HtmlControls;
     using Microsoft.SharePoint;
-    using Microsoft.SharePoint.Client;
-    using Microsoft.SharePoint.Security;
     using Microsoft.SharePoint.Utilities;
-    using Microsoft.SharePoint.Taxonomy;
     using Microsoft.SharePoint.WebControls;
-    using Microsoft.SharePoint.WebPartPages;
-    using Microsoft.SharePoint.WebPartPages.Communication;
 
     public partial class _controltemplates_defaulttemplates_ascx : System.Web.UI.UserControl {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -13,9 +13,7 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using Microsoft.SharePoint;
-    using Microsoft.SharePoint.Diagnostics;
     using Microsoft.SharePoint.WebControls;
-    using Microsoft.SharePoint.WebPartPages;
     using StringType=System.String;
 
 

@@ -1,0 +1,17 @@
+// Stand-in: a text (Text) written encoded as EncodeMethod says.
+namespace Microsoft.SharePoint.WebControls
+{
+    using System.Web.UI;
+
+    public class EncodedLiteral : Control
+    {
+        public string Text { get; set; }
+
+        public SPEncodeMethod EncodeMethod { get; set; }
+
+        protected override void Render(HtmlTextWriter writer)
+        {
+            writer.Write(SPEncoder.Encode(this.Text, this.EncodeMethod));
+        }
+    }
+}
