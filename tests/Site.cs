@@ -145,5 +145,14 @@ namespace Tests
                 return true;
             }
         }
+
+        // Writes a SharePoint site file (<site ATTRIBUTES>ELEMENTS</site>, README: the SharePoint file) and
+        // makes it the one the site serves.
+        public static void UseSharePoint(string attributes, string elements)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "sharepoint-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(path, "<site " + attributes + ">" + elements + "</site>");
+            Environment.SetEnvironmentVariable("SHAREPOINT_FILE", path);
+        }
     }
 }
