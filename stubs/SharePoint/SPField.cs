@@ -6,7 +6,6 @@ namespace Microsoft.SharePoint
     using System;
     using System.Collections.Generic;
     using System.Globalization;
-    using System.Linq;
     using System.Web;
     using System.Xml.Linq;
 

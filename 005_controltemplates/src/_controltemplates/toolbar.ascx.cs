@@ -72,6 +72,11 @@ namespace ASP {
             @__w.Write("</td>\r\n\t\t<td class=\"ms-toolbar\" width=\"99%\"><IMG SRC=\"/_layouts/images/blank.gif\" width=1 height=18 alt=\"\"></td>\r\n\t\t<td class=\"ms-toolbar\" nowrap=\"true\">");
             parameterContainer.Controls[1].RenderControl(@__w);
             @__w.Write("</td>\r\n\t</tr>\r\n</table>\r\n");
+            if (base.FocusOnToolbar) {
+                @__w.Write("<script>\r\n\tvar toolbarLinks = document.getElementById(\"");
+                @__w.Write(this.ClientID);
+                @__w.Write("\").getElementsByTagName(\"a\");\r\n\tif (toolbarLinks.length > 0) toolbarLinks[0].focus();\r\n</script>\r\n");
+            }
         }
         
         [System.Diagnostics.DebuggerNonUserCode()]

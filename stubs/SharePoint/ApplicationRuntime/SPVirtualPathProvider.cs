@@ -20,6 +20,8 @@ namespace Microsoft.SharePoint.ApplicationRuntime
 
         private const string Directives = "<%@ Control Language=\"C#\" LinePragmas=\"false\" %><%@ Register TagPrefix=\"SharePoint\" Namespace=\"Microsoft.SharePoint.WebControls\" Assembly=\"Microsoft.SharePoint\" %>";
 
+        private static readonly object Lock = new object();
+
         private static bool registered;
 
         public static string PhysicalFolder
@@ -29,7 +31,7 @@ namespace Microsoft.SharePoint.ApplicationRuntime
 
         public static void Register()
         {
-            lock (Directives)
+            lock (Lock)
             {
                 if (!registered)
                 {

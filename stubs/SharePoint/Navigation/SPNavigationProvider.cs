@@ -4,7 +4,6 @@ namespace Microsoft.SharePoint.Navigation
 {
     using System.Collections.Generic;
     using System.Globalization;
-    using System.Linq;
     using System.Web;
 
     public class SPNavigationProvider : SiteMapProvider

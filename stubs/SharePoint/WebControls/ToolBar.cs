@@ -27,7 +27,7 @@ namespace Microsoft.SharePoint.WebControls
 
         public string CssClass { get; set; }
 
-        // Whether the page puts the keyboard focus on the toolbar.
+        // Whether the page puts the keyboard focus on the toolbar's first button.
         public bool FocusOnToolbar { get; set; }
 
         protected override void OnInit(EventArgs e)
