@@ -1,3 +1,6 @@
+// The members of the class that its other pieces use but none of them holds: the constructor and string
+// resource, the fields of templates, and the builders that the control tree calls (of the templates that
+// no piece holds: their id only; the markup file DefaultTemplates.ascx holds some of them).
 namespace ASP {
     using System;
     using System.Web.UI;

@@ -1,3 +1,4 @@
+// The toolbar control template (/_controltemplates/ToolBar.ascx) that the default templates create.
 namespace ASP {
     using System;
     using System.Web;

@@ -7,8 +7,8 @@
 //   WideFieldListIterator, PropertyIterator) for each field of the form,
 //   DiffSelectorIterator for each version of the item, VersionDiffIterator for each field changed in the
 //   version shown, RecentChangesIterator for each item of the list, last changed first; the calendar
-//   item templates (CalendarView...) for the item, else each event of the list, the tab templates for
-//   each of the calendar's day, week and month views.
+//   item templates (CalendarView...) for the item, else each item of the list that is an event (has an
+//   EventDate), the tab templates for each of the calendar's day, week and month views.
 // - Control=NAME.ascx: the whole control template /_controltemplates/NAME.ascx, the query's other values
 //   set on its properties as a page's markup sets them, the page's OK button as its Template_Buttons.
 // An id that no control template holds is answered with 404 and a message saying so.
@@ -126,7 +126,7 @@ namespace Microsoft.SharePoint.ApplicationPages
             }
             else if (id.StartsWith("CalendarView", StringComparison.Ordinal) && context.List != null)
             {
-                foreach (SPListItem item in context.ListItem == null ? context.List.Items : new[] { context.ListItem })
+                foreach (SPListItem item in (context.ListItem == null ? context.List.Items : new[] { context.ListItem }).Where(candidate => candidate["EventDate"] != null))
                 {
                     Show(template, new SPCalendarItemContainer { DataItem = new SPCalendarItem(item), TabIndex = entries.Controls.Count + 1 }, entries).DataBind();
                 }

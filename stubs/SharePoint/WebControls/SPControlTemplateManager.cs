@@ -17,7 +17,7 @@ namespace Microsoft.SharePoint.WebControls
     {
         public const string Folder = "/_controltemplates/";
 
-        public static IList<string> ControlTemplatePaths
+        private static IList<string> ControlTemplatePaths
         {
             get
             {

@@ -1,5 +1,6 @@
 // Stand-in: the menu of a list's views: the view shown (View in the query string, else the list's first
-// view) and an entry leading to each view. AllContentsViewSelectorMenu: the site's lists.
+// view) and an entry leading to each view; nothing where there is no list. AllContentsViewSelectorMenu:
+// the site's lists.
 namespace Microsoft.SharePoint.WebControls
 {
     using System.Collections.Generic;
@@ -15,7 +16,7 @@ namespace Microsoft.SharePoint.WebControls
 
         protected virtual string Current
         {
-            get { return HttpContext.Current.Request.QueryString["View"] ?? SPContext.Current.List.Views.FirstOrDefault(); }
+            get { return HttpContext.Current.Request.QueryString["View"] ?? this.Entries.Select(entry => entry.Key).FirstOrDefault(); }
         }
 
         protected virtual IEnumerable<KeyValuePair<string, string>> Entries
@@ -23,12 +24,17 @@ namespace Microsoft.SharePoint.WebControls
             get
             {
                 SPList list = SPContext.Current.List;
-                return list.Views.Select(view => new KeyValuePair<string, string>(view, list.GetViewUrl(view)));
+                return list == null ? new KeyValuePair<string, string>[0] : list.Views.Select(view => new KeyValuePair<string, string>(view, list.GetViewUrl(view)));
             }
         }
 
         protected override void Render(HtmlTextWriter writer)
         {
+            if (!this.Entries.Any())
+            {
+                return;
+            }
+
             writer.Write("<span id=\"" + this.ClientID + "\"><a href=\"#\">" + HttpUtility.HtmlEncode(this.Current) + "</a><div class=\"ms-menu\">");
             foreach (KeyValuePair<string, string> entry in this.Entries)
             {
