@@ -56,7 +56,7 @@ namespace Microsoft.SharePoint.WebControls
         }
 
         // Puts the item's value into the inputs of the field's template.
-        protected virtual void Fill(Control template)
+        private void Fill(Control template)
         {
             string value = this.ItemFieldValue ?? string.Empty;
             string[] link = value.Split(new[] { ", " }, 2, StringSplitOptions.None);
