@@ -70,9 +70,9 @@ namespace ASP {
                     "f-8\">\r\n<title>");
             this.RenderDisplayName();
             __w.Write("</title>\r\n<link type=\"text/css\" rel=\"stylesheet\" href=\"");
-            this.UserContext.RenderThemeFileUrl(this.Response.Output, (ThemeFileId)1);
+            this.UserContext.RenderThemeFileUrl(this.Response.Output, ThemeFileId.Core);
             __w.Write("\">\r\n<link type=\"text/css\" rel=\"stylesheet\" href=\"");
-            this.UserContext.RenderCssFontThemeFileUrl(this.Response.Output, (ThemeFileId)1);
+            this.UserContext.RenderCssFontThemeFileUrl(this.Response.Output, ThemeFileId.Core);
             __w.Write("\">\r\n");
             this.RenderScripts(new string[] {
                         "fadrdl.js"});
@@ -118,7 +118,7 @@ namespace ASP {
                         "ss=\"adDlMmbrsLft ");
                 __w.Write(this.UserContext.IsRtl ? "r" : "l");
                 __w.Write("\">\r\n\t\t\t\t\t\t\t\t<img src =\"");
-                this.UserContext.RenderThemeFileUrl(this.Response.Output, (ThemeFileId)247);
+                this.UserContext.RenderThemeFileUrl(this.Response.Output, ThemeFileId.AddressBook);
                 __w.Write("\">\r\n\t\t\t\t\t\t\t</td>\r\n\t\t\t\t\t\t\t");
                 if (this.UserContext.IsPhoneticNamesEnabled) {
                     __w.Write("\r\n\t\t\t\t\t\t\t<td class=\"adDlMmbrsRt ");

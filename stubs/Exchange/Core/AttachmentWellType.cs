@@ -5,5 +5,9 @@ namespace Microsoft.Exchange.Clients.Owa.Core
     {
         ReadForm,
         ReadOnly,
+
+        // On an edit form: attachments are added and removed there.
+        ReadWrite,
+        ComposeMessage,
     }
 }

@@ -7,5 +7,11 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 
         // This server sends no error reports.
         public static readonly bool SendClientWatsonReports = false;
+
+        // No default number of occurrences for a new recurrence (it has no end date), and a recurrence
+        // may go on without an end date.
+        public static readonly int? RecurrencesDefault = null;
+
+        public static readonly bool DisableRecurNoEnd = false;
     }
 }

@@ -198,5 +198,17 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             get { return this.Document.Root.Elements("rules").Elements("rule").Select(rule => new MailboxRule(this, rule)); }
         }
+
+        // The phone number the user is called at to hear their voice mail (<user phone>), or null.
+        public string PhoneNumber
+        {
+            get { return (string)this.user.Attribute("phone"); }
+        }
+
+        // The mobile devices that synchronize with the mailbox (<mobileDevices><device .../></mobileDevices>).
+        public IEnumerable<MobileDevice> MobileDevices
+        {
+            get { return this.Document.Root.Elements("mobileDevices").Elements("device").Select(device => new MobileDevice(this, device)); }
+        }
     }
 }

@@ -140,5 +140,112 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 
             return false;
         }
+
+        // A calendar item (IPM.Appointment) or meeting message (IPM.Schedule.Meeting.*): when it starts
+        // and ends (start, end), where (location), whether it lasts the whole day (allDay), who organizes
+        // it (organizer), its attendees and how it recurs.
+        public DateTime? Start
+        {
+            get { return this.GetDate("start"); }
+        }
+
+        public DateTime? End
+        {
+            get { return this.GetDate("end"); }
+        }
+
+        public string Location
+        {
+            get { return this["location"] ?? string.Empty; }
+        }
+
+        public bool IsAllDay
+        {
+            get { return this.GetBool("allDay"); }
+        }
+
+        public Participant Organizer
+        {
+            get { return Participant.Parse(this["organizer"]); }
+        }
+
+        public IList<MailboxAttendee> Attendees
+        {
+            get { return this.Element.Elements("attendee").Select(attendee => new MailboxAttendee(this.Mailbox, attendee)).ToList(); }
+        }
+
+        // The pattern it recurs by (<recurrence>), or null for a single item.
+        public MailboxRecurrence Recurrence
+        {
+            get { return this.Element.Element("recurrence") == null ? null : new MailboxRecurrence(this.Mailbox, this.Element.Element("recurrence")); }
+        }
+
+        // A meeting: a calendar item with attendees, or a meeting message.
+        public bool IsMeeting
+        {
+            get { return this.Attendees.Count > 0 || this.ClassName.StartsWith("IPM.Schedule.Meeting.", StringComparison.OrdinalIgnoreCase); }
+        }
+
+        // How its time shows in the calendar: Free, Tentative, Busy (where left out) or OOF.
+        public string BusyType
+        {
+            get { return this["busyType"] ?? "Busy"; }
+        }
+
+        // When its reminder shows (a task's or calendar item's reminder), null without one.
+        public DateTime? Reminder
+        {
+            get { return this.GetDate("reminder"); }
+        }
+
+        // The user's answer to a meeting they're invited to: Accepted, Tentative or Declined (response);
+        // null before they answer.
+        public string Response
+        {
+            get { return this["response"]; }
+        }
+
+        // Whether the organizer asks for answers (responseRequested, on where left out).
+        public bool IsResponseRequested
+        {
+            get { return (bool?)this.Element.Attribute("responseRequested") ?? true; }
+        }
+
+        // The version of a meeting request: each update the organizer sends counts up (sequence).
+        public int SequenceNumber
+        {
+            get { return this.GetInt("sequence"); }
+        }
+
+        // The calendar item a meeting message is about (calendarItem="ID"), null where there is none.
+        public MailboxItem CalendarItem
+        {
+            get { return this["calendarItem"] == null ? null : this.Mailbox.GetItem(this["calendarItem"]); }
+        }
+
+        // The meeting's attendees of one type: Required, Optional or Resource.
+        public IList<Participant> GetAttendees(string type)
+        {
+            return this.Attendees.Where(attendee => attendee.Type == type).Select(attendee => attendee.Participant).ToList();
+        }
+
+        // The conversation the item belongs to: its subject without RE:/FW: prefixes.
+        public string ConversationTopic
+        {
+            get { return System.Text.RegularExpressions.Regex.Replace(this.Subject, @"^(\s*\w{1,3}:\s*)+", string.Empty); }
+        }
+
+        // The size of its content in bytes: subject, body and attachments.
+        public int Size
+        {
+            get { return System.Text.Encoding.UTF8.GetByteCount(this.Subject + this.Body) + this.Attachments.Sum(attachment => attachment.Size); }
+        }
+
+        // Attaches a file (its content kept as base64) after the item's other attachments.
+        public MailboxAttachment AddAttachment(string name, string contentType, byte[] content)
+        {
+            this.Element.Add(new XElement("attachment", new XAttribute("name", name), new XAttribute("contentType", contentType), new XAttribute("encoding", "base64"), Convert.ToBase64String(content)));
+            return this.Attachments.Last();
+        }
     }
 }

@@ -45,5 +45,11 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 
             return owaContext;
         }
+
+        // The counts of pages this server served, by page.
+        public OwaPerformanceCollector OwaPerformanceCollector
+        {
+            get { return OwaPerformanceCollector.Instance; }
+        }
     }
 }

@@ -138,5 +138,25 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             this.Response.Write(HttpUtility.HtmlAttributeEncode(handler));
             this.Response.Write("\"");
         }
+
+        public int StoreObjectTypeMeetingRequest
+        {
+            get { return (int)StoreObjectType.MeetingRequest; }
+        }
+
+        public int StoreObjectTypeMeetingCancellation
+        {
+            get { return (int)StoreObjectType.MeetingCancellation; }
+        }
+
+        public int StoreObjectTypeMeetingResponse
+        {
+            get { return (int)StoreObjectType.MeetingResponse; }
+        }
+
+        public int StoreObjectTypeFolder
+        {
+            get { return (int)StoreObjectType.Folder; }
+        }
     }
 }

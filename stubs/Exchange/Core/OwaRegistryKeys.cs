@@ -9,5 +9,22 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             get { return int.MaxValue; }
         }
+
+        // Messages are encrypted or signed only where the user chooses to (S/MIME isn't forced), and
+        // clients with an older S/MIME control may keep it.
+        public static bool AlwaysEncrypt
+        {
+            get { return false; }
+        }
+
+        public static bool AlwaysSign
+        {
+            get { return false; }
+        }
+
+        public static bool ForceSMimeClientUpgrade
+        {
+            get { return false; }
+        }
     }
 }

@@ -4,5 +4,8 @@ namespace Microsoft.Exchange.Clients.Owa.Core
     public enum PremiumHelpFiles
     {
         Default,
+        Mail,
+        Options,
+        Options_MobileDevice,
     }
 }

@@ -11,5 +11,8 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         Contact,
         DistributionList,
         Task,
+        MeetingRequest,
+        MeetingCancellation,
+        MeetingResponse,
     }
 }

@@ -237,5 +237,27 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             get { return this.GetInt("workDayEndHour", 17); }
         }
+
+        // The rows a page of a message list shows.
+        public int ViewRowCount
+        {
+            get { return this.GetInt("viewRowCount", 50); }
+        }
+
+        // The user's signature (HTML), added to new messages where AutoAddSignature is on.
+        public string SignatureHtml
+        {
+            get { return this.Get("signature") ?? string.Empty; }
+        }
+
+        public bool SpellingIgnoreUppercase
+        {
+            get { return this.GetBool("spellingIgnoreUppercase", false); }
+        }
+
+        public bool SpellingIgnoreMixedDigits
+        {
+            get { return this.GetBool("spellingIgnoreMixedDigits", false); }
+        }
     }
 }

@@ -88,5 +88,30 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 
             return uri;
         }
+
+        // What the pages of the client write before <html>: the document type, which keeps the browser
+        // in the layout the client's style sheets are made for.
+        public static string GetHTMLHeader(HttpResponse response)
+        {
+            return "<!DOCTYPE HTML PUBLIC \"-//W3C//DTD HTML 4.01 Transitional//EN\">\r\n";
+        }
+
+        // The user's canary as a hidden field of a form, sent back with what the form posts.
+        public static void RenderCanaryHidden(TextWriter writer, UserContext userContext)
+        {
+            writer.Write("<input type=\"hidden\" name=\"hidcanary\" value=\"" + HtmlEncode(GetCurrentCanary(userContext)) + "\">");
+        }
+
+        // Secure messaging needs the server's S/MIME feature, which this server hasn't; so there is no
+        // S/MIME control to tell the version of either.
+        public static bool IsSMimeFeatureUsable(OwaContext owaContext)
+        {
+            return owaContext.UserContext.IsFeatureEnabled(Feature.SMime);
+        }
+
+        public static string ReadSMimeControlVersionOnServer()
+        {
+            return null;
+        }
     }
 }

@@ -120,5 +120,136 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         {
             writer.Write(string.Format(CultureInfo.InvariantCulture, "new Date({0},{1},{2},{3},{4},{5})", dateTime.Year, dateTime.Month - 1, dateTime.Day, dateTime.Hour, dateTime.Minute, dateTime.Second));
         }
+
+        // The parts of the style of the user's compose font (its name, size, color, and bold, italic and
+        // underline), as a text a script puts in the style of the editor; each script-encoded.
+        public static void RenderDefaultBoldItalicsUnderlineStyle(TextWriter writer, UserContext userContext)
+        {
+            int flags = userContext.UserOptions.ComposeFontFlags;
+            writer.Write(((flags & 1) != 0 ? "font-weight:bold;" : string.Empty) + ((flags & 2) != 0 ? "font-style:italic;" : string.Empty) + ((flags & 4) != 0 ? "text-decoration:underline;" : string.Empty));
+        }
+
+        public static void RenderDefaultFontNameStyle(TextWriter writer, UserContext userContext)
+        {
+            writer.Write("font-family:" + userContext.UserOptions.JavaScriptEncodedComposeFontName + ";");
+        }
+
+        public static void RenderDefaultFontSizeStyle(TextWriter writer, UserContext userContext)
+        {
+            writer.Write("font-size:" + FontSizes[Math.Min(Math.Max(userContext.UserOptions.ComposeFontSize, 1), 7) - 1] + "pt;");
+        }
+
+        public static void RenderDefaultFontColorStyle(TextWriter writer, UserContext userContext)
+        {
+            writer.Write("color:" + Utilities.JavascriptEncode(userContext.UserOptions.ComposeFontColor) + ";");
+        }
+
+        public static void RenderDefaultFontStyle(TextWriter writer, UserContext userContext)
+        {
+            RenderDefaultFontNameStyle(writer, userContext);
+            RenderDefaultFontSizeStyle(writer, userContext);
+            RenderDefaultFontColorStyle(writer, userContext);
+            RenderDefaultBoldItalicsUnderlineStyle(writer, userContext);
+        }
+
+        // The user's signature (HTML), script-encoded for a script's string or HTML-encoded for a text area.
+        public static void RenderSignature(TextWriter writer, UserContext userContext, bool javascriptEncode)
+        {
+            string signature = userContext.UserOptions.SignatureHtml;
+            writer.Write(javascriptEncode ? Utilities.JavascriptEncode(signature) : Utilities.HtmlEncode(signature));
+        }
+
+        // A button of a dialog: its id, a style class of its own, the script it runs and its label (HTML).
+        public static void RenderButton(TextWriter writer, string id, string className, string onClick, string label)
+        {
+            writer.Write("<button id=\"" + id + "\" class=\"btn" + (string.IsNullOrEmpty(className) ? string.Empty : " " + className) + "\" onclick=\"" + Utilities.HtmlEncode(onClick) + "\">" + label + "</button>");
+        }
+
+        // The text a script shows a duration in minutes with (script-encoded).
+        public static void RenderDurationFormatString(TextWriter writer, UserContext userContext)
+        {
+            writer.Write(LocalizedStrings.GetJavascriptEncoded(IDs.DurationMinutes));
+        }
+
+        // The cell of a view's title bar that links the online help on the view's subject.
+        public static void RenderNotificationBar(TextWriter writer, UserContext userContext, PremiumHelpFiles helpFile, string anchor)
+        {
+            writer.Write("<td id=\"tdNtfy\" class=\"" + (userContext.IsRtl ? "l" : "r") + "\" nowrap><a href=\"" + Utilities.HtmlEncode(Utilities.BuildHelpHref(helpFile, anchor)) + "\" target=\"_blank\">" + LocalizedStrings.GetHtmlEncoded(IDs.OnlineHelp) + "</a></td>");
+        }
+
+        // A duration as the client words it: minutes, or whole hours or days.
+        public static string GetDurationText(int minutes)
+        {
+            if (minutes >= 1440 && minutes % 1440 == 0)
+            {
+                return string.Format(LocalizedStrings.GetNonEncoded(minutes == 1440 ? IDs.DurationDay : IDs.DurationDays), minutes / 1440);
+            }
+
+            if (minutes >= 60 && minutes % 60 == 0)
+            {
+                return string.Format(LocalizedStrings.GetNonEncoded(minutes == 60 ? IDs.DurationHour : IDs.DurationHours), minutes / 60);
+            }
+
+            return string.Format(LocalizedStrings.GetNonEncoded(IDs.DurationMinutes), minutes);
+        }
+
+        // A list to choose a time of day from, a step of the user's hour increment apart, with the given
+        // time chosen (and listed where it falls between the steps).
+        public static void RenderTimeDropDownList(TextWriter writer, UserContext userContext, string id, DateTime time)
+        {
+            int increment = userContext.UserOptions.HourIncrement;
+            int chosen = (int)time.TimeOfDay.TotalMinutes;
+            writer.Write("<select id=\"" + id + "\">");
+            foreach (int minutes in Enumerable.Range(0, 1440 / increment).Select(step => step * increment).Union(new int[] { chosen }).OrderBy(value => value))
+            {
+                RenderOption(writer, minutes.ToString(CultureInfo.InvariantCulture), time.Date.AddMinutes(minutes).ToString(userContext.UserOptions.TimeFormat), minutes == chosen);
+            }
+
+            writer.Write("</select>");
+        }
+
+        // A date the user can change, shown in the user's date format (the date itself in _dt).
+        public static void RenderDatePicker(TextWriter writer, UserContext userContext, string id, DateTime date)
+        {
+            writer.Write("<input type=\"text\" id=\"" + id + "\" class=\"dp\" _dt=\"" + date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "\" value=\"" + Utilities.HtmlEncode(date.ToString(userContext.UserOptions.GetWeekdayDateFormat(false))) + "\">");
+        }
+
+        // A list of times ahead (in minutes) to choose from, with the given one chosen (and listed where the steps lack it).
+        public static void RenderDurationDropDownList(TextWriter writer, string id, int minutes, bool disabled)
+        {
+            writer.Write("<select id=\"" + id + "\"" + (disabled ? " disabled>" : ">"));
+            foreach (int step in new int[] { 0, 5, 10, 15, 30, 60, 120, 180, 240, 480, 720, 1440, 2880, 4320, 10080 }.Union(new int[] { minutes }).OrderBy(value => value))
+            {
+                RenderOption(writer, step.ToString(CultureInfo.InvariantCulture), GetDurationText(step), step == minutes);
+            }
+
+            writer.Write("</select>");
+        }
+
+        // How the time of a calendar item shows: free, tentative, busy or away (OOF).
+        public static void RenderBusyTypeDropDownList(TextWriter writer, string id, string busyType, bool disabled)
+        {
+            writer.Write("<select id=\"" + id + "\"" + (disabled ? " disabled>" : ">"));
+            foreach (string type in new string[] { "Free", "Tentative", "Busy", "OOF" })
+            {
+                RenderOption(writer, type, LocalizedStrings.GetNonEncoded(GetBusyTypeLabel(type)), type == busyType);
+            }
+
+            writer.Write("</select>");
+        }
+
+        public static IDs GetBusyTypeLabel(string busyType)
+        {
+            return busyType == "Free" ? IDs.FreeBusyTypeZero : (busyType == "Tentative" ? IDs.FreeBusyTentative : (busyType == "OOF" ? IDs.FreeBusyOutOfOffice : IDs.FreeBusyBusy));
+        }
+
+        // An option of a list: its value, its text, and whether it is chosen.
+        public static void RenderOption(TextWriter writer, string value, string text, bool selected)
+        {
+            writer.Write("<option value=\"" + Utilities.HtmlEncode(value) + "\"" + (selected ? " selected>" : ">") + Utilities.HtmlEncode(text) + "</option>");
+        }
+
+        // The font sizes of the compose font, 1 to 7, in points.
+        public static readonly int[] FontSizes = new int[] { 8, 10, 12, 14, 18, 24, 36 };
     }
 }

@@ -1,5 +1,5 @@
 namespace ASP {
-    using Microsoft.Exchange.Clients;
+    using Strings = Microsoft.Exchange.Clients.Strings;
     using Microsoft.Exchange.Clients.Owa.Core;
     using Microsoft.Exchange.Clients.Owa.Premium;
     
@@ -39,9 +39,9 @@ namespace ASP {
             }
         }
         
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         
@@ -548,7 +548,7 @@ if (base.UserContext.IsFeatureEnabled(Feature.SpellChecker))
             @__w.Write("\r\n</body>\r\n</html>\r\n");
 
 #line 123 "forms\premium\editpost.aspx"
-OwaContext.GetOwaContext(this.Context).OwaPerformanceCollector.IncrementPageCounters(this); 
+OwaContext.Get(this.Context).OwaPerformanceCollector.IncrementPageCounters(this); 
 
 #line default
 #line hidden

@@ -1,5 +1,5 @@
 namespace ASP {
-    using Microsoft.Exchange.Clients;
+    using Strings = Microsoft.Exchange.Clients.Strings;
     using Microsoft.Exchange.Clients.Owa.Core;
     using Microsoft.Exchange.Clients.Owa.Premium;
     
@@ -36,9 +36,9 @@ namespace ASP {
             }
         }
         
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
         
@@ -157,7 +157,7 @@ __w.Write(LocalizedStrings.GetHtmlEncoded((Strings.IDs)154));
             @__w.Write("\r\n</body>\r\n</html>\r\n");
 
 #line 38 "forms\premium\savereminderdialog.aspx"
-OwaContext.GetOwaContext(this.Context).OwaPerformanceCollector.IncrementPageCounters(this); 
+OwaContext.Get(this.Context).OwaPerformanceCollector.IncrementPageCounters(this); 
 
 #line default
 #line hidden

@@ -91,9 +91,9 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         private void RenderUploadResult(HtmlTextWriter writer)
         {
             writer.Write("\r\n\r\n<html>\r\n<head>\r\n<meta http-equiv=\"Content-Type\" content=\"text/html; CHARSET=utf-8\">\r\n</head>\r\n<body>\r\n<div id=\"divResult\" style=\"display:none\">");
-            Controls.AttachmentWell.RenderAttachments(this.Response.Output, AttachmentWellType.ReadWrite, this.AttachmentWellRenderObjects, this.UserContext);
+            Microsoft.Exchange.Clients.Owa.Premium.Controls.AttachmentWell.RenderAttachments(this.Response.Output, AttachmentWellType.ReadWrite, this.AttachmentWellRenderObjects, this.UserContext);
             writer.Write("</div>\r\n<div id=\"divInfobar\" style=\"display:none\">");
-            Controls.AttachmentWell.RenderInfobar(this.Response.Output, this.AttachmentWellRenderObjects, this.AttachResult.Message);
+            Microsoft.Exchange.Clients.Owa.Premium.Controls.AttachmentWell.RenderInfobar(this.Response.Output, this.AttachmentWellRenderObjects, this.AttachResult.Message);
             writer.Write("</div>\r\n<script language=javascript>\r\nvar o = new Object();\r\no.sId = \"");
             this.RenderJavascriptEncodedItemId();
             writer.Write("\";\r\n");

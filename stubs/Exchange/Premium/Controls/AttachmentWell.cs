@@ -28,5 +28,24 @@ namespace Microsoft.Exchange.Clients.Owa.Premium.Controls
         {
             RenderAttachmentWell(writer, type, new MailboxAttachment[0], null);
         }
+
+        // The well with an item's attachments as they are now, for a script to put in place of the
+        // form's well.
+        public static void RenderAttachments(TextWriter writer, AttachmentWellType type, IList<MailboxAttachment> attachments, UserContext userContext)
+        {
+            RenderAttachmentWell(writer, type, attachments, userContext);
+        }
+
+        // The notice about adding attachments, where there is one.
+        public static void RenderInfobar(TextWriter writer, IList<MailboxAttachment> attachments, string message)
+        {
+            Microsoft.Exchange.Clients.Owa.Core.Controls.Infobar infobar = new Microsoft.Exchange.Clients.Owa.Core.Controls.Infobar();
+            if (!string.IsNullOrEmpty(message))
+            {
+                infobar.AddMessage(message);
+            }
+
+            infobar.Render(writer);
+        }
     }
 }

@@ -36,6 +36,18 @@ namespace Microsoft.Exchange.Clients.Owa.Premium.Controls
 
             // A name has no junk e-mail menu (the one that adds it to the safe lists).
             HideAddToSafeSendersMenuItem = 8,
+
+            // On an edit form: the well can't be typed in (as every well is shown).
+            ReadOnly = 16,
+
+            // On an edit form: a well whose line is hidden until a script shows it.
+            Hidden = 32,
+
+            // Each name as a name the scripts can act on (as without flags).
+            ForceBubble = 64,
+
+            // Without pictures: as printed, names and addresses as text.
+            NoImage = Print,
         }
 
         public bool HasRecipients(RecipientWellType type)
@@ -99,6 +111,23 @@ namespace Microsoft.Exchange.Clients.Owa.Premium.Controls
         {
             IList<Participant> recipients;
             return this.wells.TryGetValue(type, out recipients) ? recipients : new Participant[0];
+        }
+
+        // Three wells of other participants: a meeting's required attendees, optional attendees and
+        // resources, or those who accepted, tentatively accepted and declined it.
+        public RecipientWell(IList<Participant> to, IList<Participant> cc, IList<Participant> bcc)
+        {
+            this.wells.Add(RecipientWellType.To, to);
+            this.wells.Add(RecipientWellType.Cc, cc);
+            this.wells.Add(RecipientWellType.Bcc, bcc);
+        }
+
+        // A well in an element of its own (spnNAME), for a script that tells several such wells apart.
+        public void Render(TextWriter writer, UserContext userContext, RecipientWellType type, RenderFlags flags, string name)
+        {
+            writer.Write("<span id=\"spn" + name + "\">");
+            this.Render(writer, userContext, type, flags | RenderFlags.NoXmlData);
+            writer.Write("</span>");
         }
     }
 }

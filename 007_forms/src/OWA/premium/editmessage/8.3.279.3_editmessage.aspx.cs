@@ -260,7 +260,7 @@ this.UserContext.RenderThemeFileUrl(((Page)(this)).Response.Output, ThemeFileId.
 __w.Write("\"> ");
 __w.Write(LocalizedStrings.GetHtmlEncoded(IDs.CcColon));
 __w.Write("\r\n\t\t\t\t</a>\r\n\t\t\t</td>\r\n\t\t\t<td>\r\n\t\t\t\t");
-this.RecipientWell.Render(((Page)(this)).Response.Output, this.UserContext, RecipientWellType.CC);
+this.RecipientWell.Render(((Page)(this)).Response.Output, this.UserContext, RecipientWellType.Cc);
 __w.Write("\r\n\t\t\t</td>\r\n\t\t</tr>\r\n\t\t<tr id=\"trBcc\" ");
 __w.Write(this.ShowBcc ? "" : " style=\"display:none\"");
 __w.Write(">\r\n\t\t\t<td class=\"tdABB\">\r\n\t\t\t\t<a id=\"btnBcc\" class=\"flat btn ");
@@ -273,9 +273,9 @@ __w.Write("\"> ");
 __w.Write(LocalizedStrings.GetHtmlEncoded(IDs.BccColon));
 __w.Write("\r\n\t\t\t\t</a>\r\n\t\t\t</td>\r\n\t\t\t<td>\r\n\t\t\t\t");
 if (this.ShowBcc) {
-this.RecipientWell.Render(((Page)(this)).Response.Output, this.UserContext, RecipientWellType.BCC);
+this.RecipientWell.Render(((Page)(this)).Response.Output, this.UserContext, RecipientWellType.Bcc);
 } else {
-this.RecipientWell.Render(((Page)(this)).Response.Output, this.UserContext, RecipientWellType.BCC, RecipientWell.RenderFlags.Hidden);
+this.RecipientWell.Render(((Page)(this)).Response.Output, this.UserContext, RecipientWellType.Bcc, RecipientWell.RenderFlags.Hidden);
 }
 __w.Write("\r\n\t\t\t</td>\r\n\t\t</tr>\r\n\t\t");
 if (this.IsSMimeControlNeeded) {

@@ -99,7 +99,7 @@ this.WriteUTF8ResourceString(__w, 5044 /*5044L*/, 367 /*367L*/, true);
  
 							this.RenderNavigationItem("Regional", Microsoft.Exchange.Clients.Strings.IDs.Regional, false);
 							this.RenderNavigationItem("Messaging", Microsoft.Exchange.Clients.Strings.IDs.Settings, this.formUrl == "?ae=Options&t=Messaging");
-							if (this.UserContext.IsFeatureEnabled(Microsoft.Exchange.Clients.Owa.Core.Feature.Spelling)) {
+							if (this.UserContext.IsFeatureEnabled(Microsoft.Exchange.Clients.Owa.Core.Feature.SpellChecker)) {
 							this.RenderNavigationItem("Spelling", Microsoft.Exchange.Clients.Strings.IDs.SpellingSettings, false);
 							}
 							if (this.UserContext.IsFeatureEnabled(Microsoft.Exchange.Clients.Owa.Core.Feature.Calendar)) {

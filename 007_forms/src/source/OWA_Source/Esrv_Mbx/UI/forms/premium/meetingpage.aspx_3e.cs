@@ -347,7 +347,7 @@ namespace ASP {
                 @__w.Write(" ln\">\r\n\t\t");
                 @__w.Write(Microsoft.Exchange.Clients.Owa.Core.LocalizedStrings.GetHtmlEncoded(Microsoft.Exchange.Clients.Strings.IDs.Attachments));
                 @__w.Write("\r\n\t</td>\r\n\t<td class=\"w100 ln\">\r\n\t\t");
-                Microsoft.Exchange.Clients.Owa.Premium.Controls.AttachmentWell.RenderAttachmentWell(this.Response.Output, Microsoft.Exchange.Clients.Owa.Core.AttachmentWellType.ReadForm, this.AttachmentInformation, base.UserContext);
+                Microsoft.Exchange.Clients.Owa.Premium.Controls.AttachmentWell.RenderAttachmentWell(this.Response.Output, Microsoft.Exchange.Clients.Owa.Core.AttachmentWellType.ReadForm, this.AttachmentWellRenderObjects, base.UserContext);
                 @__w.Write("\r\n\t</td>\r\n</tr>\r\n");
             }
             @__w.Write("\r\n</table>\r\n");

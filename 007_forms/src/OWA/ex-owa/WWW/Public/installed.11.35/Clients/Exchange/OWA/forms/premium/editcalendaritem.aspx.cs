@@ -213,13 +213,13 @@ namespace ASP
             __w.Write("</textarea>\r\n");
             this.CreateAttachmentHelpers();
             __w.Write("\r\n<script language=\"javascript\">\r\n");
-            if ((this.IsCalendarItemBaseNull == false))
+            if ((this.IsItemNull == false))
             {
                 __w.Write("\r\nvar a_fPmptUsr = ");
                 __w.Write(((this.ShouldPromptUser == true) ? 1 : 0));
                 __w.Write(";\r\n");
             }
-            if (this.IsCalendarItemBaseNull)
+            if (this.IsItemNull)
             {
                 __w.Write("\r\n\tvar a_sId = null;\r\n\tvar a_sCK = null;\r\n");
             }
@@ -228,7 +228,7 @@ namespace ASP
                 __w.Write("\r\n\tvar a_sId = \"");
                 this.RenderJavascriptEncodedItemId();
                 __w.Write("\";\r\n\tvar a_sCK = \"");
-                this.RenderJavascriptEncodedCalendarItemBaseChangeKey();
+                this.RenderJavascriptEncodedItemChangeKey();
                 __w.Write("\"; \r\n\tvar a_iDltDrft = ");
                 __w.Write(((this.DeleteExistingDraft == true) ? 1 : 0));
                 __w.Write(";\r\n");
@@ -428,7 +428,7 @@ namespace ASP
             __w.Write(" hidefocus=\"true\" tabindex=\"-1\" href=\"#\">\r\n\t\t\t\t ");
             __w.Write(LocalizedStrings.GetHtmlEncoded(Microsoft.Exchange.Clients.Strings.IDs.Attachments));
             __w.Write("\r\n\t\t\t\t</a>\r\n\t\t\t</td>\r\n\t\t\t<td class=\"w100 ln\">");
-            AttachmentWell.RenderAttachmentWell(this.Response.Output, this.EditCalendarAttachmentWellType, this.AttachmentInformation, this.UserContext);
+            AttachmentWell.RenderAttachmentWell(this.Response.Output, this.EditCalendarAttachmentWellType, this.AttachmentWellRenderObjects, this.UserContext);
             __w.Write("</td>\r\n\t\t</tr>\r\n\t\t</table>\r\n\t</td>\r\n</tr>\r\n<tr id=\"trFmtBr\">\r\n\t<td>\r\n\t" +
                     "\t<div id=\"divFb\"\r\n\t\t\t_fontBold=0\r\n\t\t\t_fontItalic=0\r\n\t\t\t_fontUnderline=0>\r\n\t" +
                     "\t</div>\r\n\t</td>\r\n</tr>\r\n</table>\r\n<div id=divBdy");

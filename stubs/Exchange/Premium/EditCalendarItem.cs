@@ -1,0 +1,215 @@
+// Stand-in: the code-behind of forms/premium/editcalendaritem.aspx: the form of a calendar item
+// (IPM.Appointment): one of the calendar to edit (?id=), with its times, location, attendees (a
+// meeting), reminder, free/busy state, privacy, categories and recurrence; or a new appointment,
+// starting at the time the request gives (?st=) or the next step of the user's hour increment, one step
+// long. Only a meeting's organizer changes it; ?a=Cancel opens a meeting to cancel it.
+namespace Microsoft.Exchange.Clients.Owa.Premium
+{
+    using System;
+    using System.Globalization;
+    using Microsoft.Exchange.Clients.Owa.Core;
+    using Microsoft.Exchange.Clients.Owa.Premium.Controls;
+    using Microsoft.Exchange.Clients.Strings;
+
+    public class EditCalendarItem : EditItemForm
+    {
+        protected DateTime StartTime
+        {
+            get
+            {
+                if (!this.IsItemNull)
+                {
+                    return this.Item.Start ?? DateTime.Today;
+                }
+
+                if (this.Request.QueryString["st"] != null)
+                {
+                    return DateTime.Parse(this.Request.QueryString["st"], CultureInfo.InvariantCulture);
+                }
+
+                int increment = this.UserContext.UserOptions.HourIncrement;
+                DateTime now = DateTime.Now;
+                return now.Date.AddMinutes(((int)now.TimeOfDay.TotalMinutes / increment + 1) * increment);
+            }
+        }
+
+        protected DateTime EndTime
+        {
+            get { return (this.IsItemNull ? null : this.Item.End) ?? this.StartTime.AddMinutes(this.UserContext.UserOptions.HourIncrement); }
+        }
+
+        protected bool IsMeeting
+        {
+            get { return !this.IsItemNull && this.Item.IsMeeting; }
+        }
+
+        // The organizer sent the meeting's requests (sent: when).
+        protected bool MeetingRequestWasSent
+        {
+            get { return this.IsMeeting && this.Item["sent"] != null; }
+        }
+
+        protected bool IsOrganizer
+        {
+            get { return this.IsItemNull || this.Item.Organizer == null || string.Equals(this.Item.Organizer.EmailAddress, this.UserContext.Mailbox.EmailAddress, StringComparison.OrdinalIgnoreCase); }
+        }
+
+        protected bool IsBeingCanceled
+        {
+            get { return this.IsMeeting && this.IsOrganizer && this.Request.QueryString["a"] == "Cancel"; }
+        }
+
+        protected bool IsRecurringMaster
+        {
+            get { return !this.IsItemNull && this.Item.Recurrence != null; }
+        }
+
+        protected RecurrenceUtilities RecurrenceUtilities
+        {
+            get { return new RecurrenceUtilities(this.IsItemNull ? null : this.Item.Recurrence, this.StartTime, this.Response.Output); }
+        }
+
+        // The location, HTML-encoded for the value of its box.
+        protected string Location
+        {
+            get { return this.IsItemNull ? string.Empty : Utilities.HtmlEncode(this.Item.Location); }
+        }
+
+        protected bool IsResponseRequested
+        {
+            get { return this.IsItemNull || this.Item.IsResponseRequested; }
+        }
+
+        protected bool IsAllDayEvent
+        {
+            get { return !this.IsItemNull && this.Item.IsAllDay; }
+        }
+
+        // When a recurring item takes place, in words (HTML-encoded).
+        protected string When
+        {
+            get { return this.IsItemNull ? string.Empty : Utilities.HtmlEncode(RecurrenceUtilities.GetWhen(this.Item, this.UserContext)); }
+        }
+
+        protected bool ReminderIsSet
+        {
+            get { return !this.IsItemNull && this.Item.Reminder != null; }
+        }
+
+        protected bool DisableReminderCheckBox
+        {
+            get { return !this.UserContext.UserOptions.EnableReminders; }
+        }
+
+        protected bool IsPrivate
+        {
+            get { return !this.IsItemNull && this.Item.Sensitivity == "Private"; }
+        }
+
+        protected bool DisablePrivateCheckBox
+        {
+            get { return !this.IsOrganizer; }
+        }
+
+        protected AttachmentWellType EditCalendarAttachmentWellType
+        {
+            get { return this.IsOrganizer ? AttachmentWellType.ReadWrite : AttachmentWellType.ReadOnly; }
+        }
+
+        // A meeting someone else organizes says so.
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (!this.IsOrganizer)
+            {
+                this.Infobar.AddMessage(LocalizedStrings.GetNonEncoded(IDs.NOrg));
+            }
+        }
+
+        protected void RenderStartTime()
+        {
+            RenderingUtilities.RenderDateTimeScriptObject(this.Response.Output, this.StartTime);
+        }
+
+        protected void RenderEndTime()
+        {
+            RenderingUtilities.RenderDateTimeScriptObject(this.Response.Output, this.EndTime);
+        }
+
+        // The occurrence the form was opened on: a series opens on its first.
+        protected void RenderOccurrenceDate()
+        {
+            RenderingUtilities.RenderDateTimeScriptObject(this.Response.Output, this.StartTime);
+        }
+
+        protected void RenderStartDate()
+        {
+            RenderingUtilities.RenderDatePicker(this.Response.Output, this.UserContext, "dpSD", this.StartTime);
+        }
+
+        protected void RenderEndDate()
+        {
+            RenderingUtilities.RenderDatePicker(this.Response.Output, this.UserContext, "dpED", this.EndTime);
+        }
+
+        protected void RenderStartTimeDropdownList()
+        {
+            RenderingUtilities.RenderTimeDropDownList(this.Response.Output, this.UserContext, "selST", this.StartTime);
+        }
+
+        protected void RenderEndTimeDropdownList()
+        {
+            RenderingUtilities.RenderTimeDropDownList(this.Response.Output, this.UserContext, "selET", this.EndTime);
+        }
+
+        // How long before the start the reminder shows (a new one: 15 minutes).
+        protected void RenderReminderDropdownList()
+        {
+            RenderingUtilities.RenderDurationDropDownList(this.Response.Output, "selRm", this.ReminderIsSet ? (int)(this.StartTime - this.Item.Reminder.Value).TotalMinutes : 15, !this.ReminderIsSet);
+        }
+
+        protected void RenderBusyTypeDropdownList()
+        {
+            RenderingUtilities.RenderBusyTypeDropDownList(this.Response.Output, "selBT", this.IsItemNull ? "Busy" : this.Item.BusyType, !this.IsOrganizer);
+        }
+
+        protected void RenderSender()
+        {
+            this.RenderSender(this.Response.Output);
+        }
+
+        protected void RenderJavascriptEncodedClassName()
+        {
+            Utilities.JavascriptEncode(this.IsItemNull ? "IPM.Appointment" : this.ItemClassName, this.Response.Output);
+        }
+
+        // The series a recurring item belongs to: itself.
+        protected void RenderJavascriptEncodedCalendarItemBaseMasterId()
+        {
+            Utilities.JavascriptEncode(this.IsRecurringMaster ? this.Item.Id : string.Empty, this.Response.Output);
+        }
+
+        // The dialog that asks whether to send a changed meeting's update to its attendees.
+        protected void RenderSendMeetingUpdateDialog()
+        {
+            this.Response.Write("<div id=\"divSMU\" class=\"dlg\" style=\"display:none\"><div class=\"dlgTtl\">" + LocalizedStrings.GetHtmlEncoded(IDs.SMU_Title) + "</div>");
+            this.Response.Write("<div class=\"dlgTxt\">" + LocalizedStrings.GetHtmlEncoded(IDs.ConfirmChangeMsgWithoutSendingUpdate) + "</div><div class=\"dlgBtns\">");
+            RenderingUtilities.RenderButton(this.Response.Output, "btnSMUSnd", string.Empty, "smuSnd();", LocalizedStrings.GetHtmlEncoded(IDs.SMU_Title));
+            RenderingUtilities.RenderButton(this.Response.Output, "btnSMUSv", string.Empty, "smuSv();", LocalizedStrings.GetHtmlEncoded(IDs.Save));
+            RenderingUtilities.RenderButton(this.Response.Output, "btnSMUCncl", string.Empty, "smuCncl();", LocalizedStrings.GetHtmlEncoded(IDs.Cancel));
+            this.Response.Write("</div></div>");
+        }
+
+        protected override void AddToolbarButtons(Toolbar toolbar)
+        {
+            if (this.IsMeeting && this.IsOrganizer)
+            {
+                toolbar.AddButton("send", IDs.Send);
+            }
+
+            toolbar.AddButton("recurrence", IDs.RecurrenceDialogTitle);
+            toolbar.AddSeparator();
+            base.AddToolbarButtons(toolbar);
+        }
+    }
+}

@@ -1,0 +1,180 @@
+// Stand-in: the code-behind of the recurrence forms (forms/premium/taskrecurrence.aspx and
+// calendaritemrecurrence.aspx), which the edit forms of a task and of a calendar item show in their
+// recurrence dialog: the choices of each kind of recurrence and of its range, filled in from the
+// recurrence of the item the request names (?id=), or from the values a new recurrence starts from
+// (RecurrenceUtilities) for an item that doesn't recur or a new one; and a calendar item's times.
+namespace Microsoft.Exchange.Clients.Owa.Premium
+{
+    using System;
+    using System.Globalization;
+    using System.IO;
+    using System.Linq;
+    using Microsoft.Exchange.Clients.Owa.Core;
+    using Microsoft.Exchange.Clients.Strings;
+
+    public class RecurrenceForm : EditItemForm
+    {
+        private RecurrenceUtilities recurrence;
+
+        // When the item starts (a task: when it is due); a new item: today.
+        protected DateTime Start
+        {
+            get { return (this.IsItemNull ? null : this.Item.Start ?? this.Item.GetDate("due")) ?? DateTime.Today; }
+        }
+
+        protected RecurrenceUtilities Recurrence
+        {
+            get { return this.recurrence ?? (this.recurrence = new RecurrenceUtilities(this.IsItemNull ? null : this.Item.Recurrence, this.Start, this.Response.Output)); }
+        }
+
+        // The kinds of recurrence, the item's chosen (a new recurrence: weekly).
+        protected void RenderRecurrenceTypeList()
+        {
+            RecurrenceType chosen = this.Recurrence.ItemRecurrenceType == RecurrenceType.None ? RecurrenceType.Weekly : this.Recurrence.ItemRecurrenceType;
+            IDs[] labels = new IDs[] { IDs.RecurrenceTypeDaily, IDs.RecurrenceTypeWeekly, IDs.RecurrenceTypeMonthly, IDs.RecurrenceTypeYearly };
+            RecurrenceType[] types = new RecurrenceType[] { RecurrenceType.Daily, RecurrenceType.Weekly, RecurrenceType.Monthly, RecurrenceType.Yearly };
+            for (int i = 0; i < types.Length; i++)
+            {
+                this.Response.Write("<div><input type=radio name=rcrT id=rdoRcrT" + (int)types[i] + " value=" + (int)types[i] + (types[i] == chosen ? " checked" : string.Empty) + "><label for=rdoRcrT" + (int)types[i] + ">" + LocalizedStrings.GetHtmlEncoded(labels[i]) + "</label></div>");
+            }
+        }
+
+        protected void RenderDailyRecurrence()
+        {
+            this.Write(IDs.RecurrenceEveryDays, this.Number("txtRcrDI", this.GetInterval(RecurrenceType.Daily, false)));
+        }
+
+        protected void RenderRegenerateDailyRecurrence()
+        {
+            this.Write(IDs.RecurrenceRegenerateDays, this.Number("txtRcrRGDI", this.GetInterval(RecurrenceType.Daily, true)));
+        }
+
+        // Every so many weeks, on the days checked.
+        protected void RenderWeeklyRecurrence()
+        {
+            int days = this.Recurrence.RecurrenceDays();
+            string boxes = string.Concat(Enumerable.Range(0, 7).Select(day => "<input type=checkbox id=chkRcrW" + day + " value=" + (1 << day) + ((days & (1 << day)) != 0 ? " checked" : string.Empty) + "><label for=chkRcrW" + day + ">" + Utilities.HtmlEncode(CultureInfo.CurrentCulture.DateTimeFormat.DayNames[day]) + "</label> "));
+            this.Write(IDs.RecurrenceEveryWeeksOn, this.Number("txtRcrWI", this.GetInterval(RecurrenceType.Weekly, false)), boxes);
+        }
+
+        protected void RenderRegenerateWeeklyRecurrence()
+        {
+            this.Write(IDs.RecurrenceRegenerateWeeks, this.Number("txtRcrRGWI", this.GetInterval(RecurrenceType.Weekly, true)));
+        }
+
+        protected void RenderMonthlyRecurrence()
+        {
+            this.Write(IDs.RecurrenceDayOfMonths, this.Number("txtRcrMD", this.Recurrence.RecurrenceDay()), this.Number("txtRcrMI", this.GetInterval(RecurrenceType.Monthly, false)));
+        }
+
+        protected void RenderMonthlyThRecurrence()
+        {
+            this.Write(IDs.RecurrenceOrderOfMonths, this.OrderList("selRcrMO"), this.DayList("selRcrMDy"), this.Number("txtRcrMThI", this.GetInterval(RecurrenceType.Monthly, false)));
+        }
+
+        protected void RenderRegenerateMonthlyRecurrence()
+        {
+            this.Write(IDs.RecurrenceRegenerateMonths, this.Number("txtRcrRGMI", this.GetInterval(RecurrenceType.Monthly, true)));
+        }
+
+        protected void RenderYearlyRecurrence()
+        {
+            this.Write(IDs.RecurrenceEveryYear, this.MonthList("selRcrYM"), this.Number("txtRcrYD", this.Recurrence.RecurrenceDay()));
+        }
+
+        protected void RenderYearlyThRecurrence()
+        {
+            this.Write(IDs.RecurrenceOrderOfYear, this.OrderList("selRcrYO"), this.DayList("selRcrYDy"), this.MonthList("selRcrYThM"));
+        }
+
+        protected void RenderRegenerateYearlyRecurrence()
+        {
+            this.Write(IDs.RecurrenceRegenerateYears, this.Number("txtRcrRGYI", this.GetInterval(RecurrenceType.Yearly, true)));
+        }
+
+        // The date the range starts; the page ends the element this opens.
+        protected void RenderRangeStartDatePicker()
+        {
+            this.Response.Write("<span id=spnRngS>");
+            RenderingUtilities.RenderDatePicker(this.Response.Output, this.UserContext, "dpRngS", this.Recurrence.RangeStart);
+        }
+
+        protected void RenderRangeEndAfterOccurences()
+        {
+            this.Write(IDs.RecurrenceOccurrences, this.Number("txtRngO", this.Recurrence.RecurrenceRangeOccurences()));
+        }
+
+        // The date the range ends by (where it has no end: the day it starts).
+        protected void RenderRangeEndByDatePicker()
+        {
+            RenderingUtilities.RenderDatePicker(this.Response.Output, this.UserContext, "dpRngE", this.Recurrence.RangeEnd ?? this.Recurrence.RangeStart);
+        }
+
+        // A calendar item's times of day and how long it lasts.
+        protected void RenderStartTime()
+        {
+            RenderingUtilities.RenderTimeDropDownList(this.Response.Output, this.UserContext, "selRcrST", this.Start);
+        }
+
+        protected void RenderEndTime()
+        {
+            RenderingUtilities.RenderTimeDropDownList(this.Response.Output, this.UserContext, "selRcrET", this.End);
+        }
+
+        protected void RenderDurationTime()
+        {
+            RenderingUtilities.RenderDurationDropDownList(this.Response.Output, "selRcrDur", (int)(this.End - this.Start).TotalMinutes, false);
+        }
+
+        private DateTime End
+        {
+            get { return (this.IsItemNull ? null : this.Item.End) ?? this.Start.AddMinutes(this.UserContext.UserOptions.HourIncrement); }
+        }
+
+        // The interval of the item's recurrence where it is of this kind (and regenerates or not), else 1.
+        private int GetInterval(RecurrenceType type, bool regenerating)
+        {
+            return this.Recurrence.ItemRecurrenceType == type && this.Recurrence.IsRegenerating == regenerating ? this.Recurrence.RecurrenceInterval() : 1;
+        }
+
+        // A text of the form with the given boxes and lists in place of its {0}, {1}, ...
+        private void Write(IDs format, params string[] controls)
+        {
+            this.Response.Write(string.Format(LocalizedStrings.GetHtmlEncoded(format), controls));
+        }
+
+        private string Number(string id, int value)
+        {
+            return "<input type=text id=" + id + " class=rcrNm maxlength=3 value=" + value.ToString(CultureInfo.InvariantCulture) + ">";
+        }
+
+        private string OrderList(string id)
+        {
+            return this.List(id, Enumerable.Range(1, 5).Select(order => RecurrenceUtilities.GetOrderName(order)).ToArray(), Math.Max(this.Recurrence.RecurrenceOrder(), 1));
+        }
+
+        private string DayList(string id)
+        {
+            return this.List(id, CultureInfo.CurrentCulture.DateTimeFormat.DayNames, (int)this.Recurrence.GetDays()[0] + 1);
+        }
+
+        private string MonthList(string id)
+        {
+            return this.List(id, CultureInfo.CurrentCulture.DateTimeFormat.MonthNames.Take(12).ToArray(), this.Recurrence.RecurrenceMonth());
+        }
+
+        // A list of the given texts, valued 1, 2, ..., the one of the given value chosen.
+        private string List(string id, string[] texts, int chosen)
+        {
+            StringWriter writer = new StringWriter();
+            writer.Write("<select id=" + id + ">");
+            for (int i = 0; i < texts.Length; i++)
+            {
+                RenderingUtilities.RenderOption(writer, (i + 1).ToString(CultureInfo.InvariantCulture), texts[i], i + 1 == chosen);
+            }
+
+            writer.Write("</select>");
+            return writer.ToString();
+        }
+    }
+}
