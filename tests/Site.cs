@@ -145,5 +145,42 @@ namespace Tests
                 return true;
             }
         }
+
+        // Posts a form of the given fields and files (name, file name, content) as multipart/form-data.
+        public static string PostFiles(string url, string[] fields, string[] files)
+        {
+            return Host.ProcessFiles(url, fields, files);
+        }
+
+        public string ProcessFiles(string url, string[] fields, string[] files)
+        {
+            StringBuilder body = new StringBuilder();
+            for (int i = 0; i < fields.Length; i += 2)
+            {
+                body.Append("--b\r\nContent-Disposition: form-data; name=\"" + fields[i] + "\"\r\n\r\n" + fields[i + 1] + "\r\n");
+            }
+
+            for (int i = 0; i < files.Length; i += 3)
+            {
+                body.Append("--b\r\nContent-Disposition: form-data; name=\"" + files[i] + "\"; filename=\"" + files[i + 1] + "\"\r\nContent-Type: text/plain\r\n\r\n" + files[i + 2] + "\r\n");
+            }
+
+            StringWriter output = new StringWriter();
+            HttpRuntime.ProcessRequest(new MultipartRequest(url, body.Append("--b--\r\n").ToString(), output));
+            return output.ToString();
+        }
+
+        private class MultipartRequest : Request
+        {
+            public MultipartRequest(string url, string body, TextWriter output)
+                : base("POST", url, body, null, output)
+            {
+            }
+
+            public override string GetKnownRequestHeader(int index)
+            {
+                return index == HeaderContentType ? "multipart/form-data; boundary=b" : base.GetKnownRequestHeader(index);
+            }
+        }
     }
 }
