@@ -107,7 +107,7 @@ namespace Tests
             Assert.Contains("value=\"2\"></div></td>\r\n\t\t\t\t\t<td></td>\r\n\t\t\t\t\t<td><select id=selTWU><option value=\"1\">minutes</option><option value=\"60\" selected>hours</option>", task);
             Assert.Contains("<td class=ln id=tdOwn>Bjorn Ek</td>", task);
             string recurring = Get("edittask.aspx?id=t2");
-            Assert.Contains("var a_iRT = 2;\r\n\tvar a_iRI = 1;", recurring);
+            Assert.Contains("var a_iRT = 4;\r\n\tvar a_iRI = 1;", recurring);
             Assert.Contains("var a_iRDys = 4;", recurring);
             Assert.Contains("<tr id=trWhn>", recurring);
             Assert.Contains("<td id=tdWhn class=tdWhnBrdr>Every Tuesday</td>", recurring);

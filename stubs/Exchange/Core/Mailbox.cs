@@ -210,5 +210,17 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             get { return this.Folders.Where(folder => folder.ClassName == "IPF.Appointment").SelectMany(folder => folder.Items); }
         }
+
+        // The phone number the user is called at to hear their voice mail (<user phone>), or null.
+        public string PhoneNumber
+        {
+            get { return (string)this.user.Attribute("phone"); }
+        }
+
+        // The mobile devices that synchronize with the mailbox (<mobileDevices><device .../></mobileDevices>).
+        public IEnumerable<MobileDevice> MobileDevices
+        {
+            get { return this.Document.Root.Elements("mobileDevices").Elements("device").Select(device => new MobileDevice(this, device)); }
+        }
     }
 }

@@ -252,5 +252,75 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             get { return this.GetBool("deliveryReceipt"); }
         }
+
+        // Whether the meeting has attendees: required, optional or resources.
+        public bool HasAttendees
+        {
+            get { return this.Attendees.Count > 0 || this.OptionalAttendees.Count > 0 || this.Resources.Count > 0; }
+        }
+
+        // A meeting: a calendar item with attendees, or a meeting message.
+        public bool IsMeeting
+        {
+            get { return this.HasAttendees || this.ClassName.StartsWith("IPM.Schedule.Meeting.", StringComparison.OrdinalIgnoreCase); }
+        }
+
+        // When its reminder shows (a task's or calendar item's reminder), null without one.
+        public DateTime? Reminder
+        {
+            get { return this.GetDate("reminder"); }
+        }
+
+        // The user's answer to a meeting they're invited to: Accepted, Tentative or Declined (response);
+        // null before they answer.
+        public string Response
+        {
+            get { return this["response"]; }
+        }
+
+        // An attendee's answer to the user's meeting: Accepted, Tentative or Declined as the attendee is
+        // among those who accepted, tentatively accepted or declined it (accepted, tentative, declined:
+        // entries as attendees); null before they answer.
+        public string GetAttendeeResponse(Participant attendee)
+        {
+            return new string[] { "Accepted", "Tentative", "Declined" }.FirstOrDefault(response => this.GetParticipants(response.ToLowerInvariant()).Any(responder => string.Equals(responder.EmailAddress, attendee.EmailAddress, StringComparison.OrdinalIgnoreCase)));
+        }
+
+        // Whether the organizer asks for answers (responseRequested, on where left out).
+        public bool IsResponseRequested
+        {
+            get { return (bool?)this.Element.Attribute("responseRequested") ?? true; }
+        }
+
+        // The version of a meeting request: each update the organizer sends counts up (sequence).
+        public int SequenceNumber
+        {
+            get { return this.GetInt("sequence"); }
+        }
+
+        // The calendar item a meeting message is about (calendarItem="ID"), null where there is none.
+        public MailboxItem CalendarItem
+        {
+            get { return this["calendarItem"] == null ? null : this.Mailbox.GetItem(this["calendarItem"]); }
+        }
+
+        // The conversation the item belongs to: its subject without RE:/FW: prefixes.
+        public string ConversationTopic
+        {
+            get { return System.Text.RegularExpressions.Regex.Replace(this.Subject, @"^(\s*\w{1,3}:\s*)+", string.Empty); }
+        }
+
+        // The size of its content in bytes: subject, body and attachments.
+        public int Size
+        {
+            get { return System.Text.Encoding.UTF8.GetByteCount(this.Subject + this.Body) + this.Attachments.Sum(attachment => attachment.Size); }
+        }
+
+        // Attaches a file (its content kept as base64) after the item's other attachments.
+        public MailboxAttachment AddAttachment(string name, string contentType, byte[] content)
+        {
+            this.Element.Add(new XElement("attachment", new XAttribute("name", name), new XAttribute("contentType", contentType), new XAttribute("encoding", "base64"), Convert.ToBase64String(content)));
+            return this.Attachments.Last();
+        }
     }
 }

@@ -5,7 +5,8 @@
 // none), until a date (until), for a number of occurrences (occurrences) or without end. Monthly repeats
 // on the start's day of the month (the last day of a shorter month), MonthlyTh on the start's weekday in
 // the same week of the month (the 2nd Tuesday; a start in the last week means the last one); Yearly and
-// YearlyTh the same in the start's month.
+// YearlyTh the same in the start's month. regenerate: a task that recurs the interval after each time it
+// is completed.
 namespace Microsoft.Exchange.Clients.Owa.Core
 {
     using System;
@@ -116,6 +117,11 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         private static int GetOrder(DateTime date)
         {
             return date.Day + 7 > DateTime.DaysInMonth(date.Year, date.Month) && date.Day > 28 ? 5 : ((date.Day - 1) / 7) + 1;
+        }
+
+        public bool IsRegenerating
+        {
+            get { return this.item.GetBool("regenerate"); }
         }
     }
 }

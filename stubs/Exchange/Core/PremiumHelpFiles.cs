@@ -7,5 +7,8 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         Calendar,
         Contacts,
         Tasks,
+        Mail,
+        Options,
+        Options_MobileDevice,
     }
 }

@@ -6,13 +6,12 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         // Ids that pages pass by number.
         Core = 1,
         Basic = 2,
-        DistributionList = 247,
+        AddressBook = 247,
 
         // The other files, by name.
         About = 1000,
         Accessibility,
         AddReminders,
-        AddressBook,
         Administration,
         All,
         Animated,

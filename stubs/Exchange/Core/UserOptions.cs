@@ -241,7 +241,7 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             get { return this.GetInt("workDayEndHour", 17); }
         }
 
-        // The number of items a list of the Basic client shows on a page.
+        // The number of items a list shows on a page (the Basic client's lists, the premium message view).
         public int BasicViewRowCount
         {
             get { return this.GetInt("viewRowCount", 25); }
@@ -255,6 +255,16 @@ namespace Microsoft.Exchange.Clients.Owa.Core
                 XElement options = this.mailbox.Document.Root.Element("options");
                 return options == null || options.Element("signature") == null ? string.Empty : options.Element("signature").Value;
             }
+        }
+
+        public bool SpellingIgnoreUppercase
+        {
+            get { return this.GetBool("spellingIgnoreUppercase", false); }
+        }
+
+        public bool SpellingIgnoreMixedDigits
+        {
+            get { return this.GetBool("spellingIgnoreMixedDigits", false); }
         }
     }
 }

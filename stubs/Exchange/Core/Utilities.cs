@@ -97,5 +97,24 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             HtmlEncode(GetCurrentCanary(userContext), writer);
             writer.Write("\">");
         }
+
+        // What the pages of the client write before <html>: the document type, which keeps the browser
+        // in the layout the client's style sheets are made for.
+        public static string GetHTMLHeader(HttpResponse response)
+        {
+            return "<!DOCTYPE HTML PUBLIC \"-//W3C//DTD HTML 4.01 Transitional//EN\">\r\n";
+        }
+
+        // Secure messaging needs the server's S/MIME feature, which this server hasn't; so there is no
+        // S/MIME control to tell the version of either.
+        public static bool IsSMimeFeatureUsable(OwaContext owaContext)
+        {
+            return owaContext.UserContext.IsFeatureEnabled(Feature.SMime);
+        }
+
+        public static string ReadSMimeControlVersionOnServer()
+        {
+            return null;
+        }
     }
 }

@@ -19,21 +19,6 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             Existing,
         }
 
-        public int StoreObjectTypeMeetingRequest
-        {
-            get { return (int)StoreObjectType.MeetingRequest; }
-        }
-
-        public int StoreObjectTypeMeetingResponse
-        {
-            get { return (int)StoreObjectType.MeetingResponse; }
-        }
-
-        public int StoreObjectTypeMeetingCancellation
-        {
-            get { return (int)StoreObjectType.MeetingCancellation; }
-        }
-
         protected override string NewItemClassName
         {
             get { return "IPM.Schedule.Meeting.Resp." + (this.NewResponseType == ResponseType.Decline ? "Neg" : (this.NewResponseType == ResponseType.Tentative ? "Tent" : "Pos")); }
@@ -80,7 +65,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         }
 
         // Closing a new response the user was asked to edit asks whether to send it as it is.
-        protected bool ShouldPromptUser
+        protected override bool ShouldPromptUser
         {
             get { return !this.IsMeetingRequestIdNull; }
         }
@@ -90,35 +75,9 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             get { return (int)Enum.Parse(typeof(Sensitivity), this.Item.Sensitivity); }
         }
 
-        protected bool IsDeliveryReceiptRequested
-        {
-            get { return this.Item.IsDeliveryReceiptRequested; }
-        }
-
-        protected bool IsReadReceiptRequested
-        {
-            get { return this.Item.IsReadReceiptRequested; }
-        }
-
         protected EditItemState ItemState
         {
             get { return this.IsItemNull ? EditItemState.New : EditItemState.Existing; }
-        }
-
-        // This server doesn't hold back the pictures of HTML bodies, so it needn't be asked for them.
-        protected bool IsRequestCallbackForWebBeacons
-        {
-            get { return false; }
-        }
-
-        protected bool ShowBcc
-        {
-            get { return this.Item.Bcc.Count > 0; }
-        }
-
-        protected bool ShowAttachmentWell
-        {
-            get { return this.Item.HasAttachments; }
         }
 
         // The meeting's time, and its place, encoded for the page.
@@ -136,29 +95,6 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         public string Location
         {
             get { return Utilities.HtmlEncode(this.Item.Location); }
-        }
-
-        public ContextMenu SpellCheckContextMenu
-        {
-            get
-            {
-                ContextMenu menu = new ContextMenu("divSpCm");
-                menu.AddItem("nosug", IDs.CheckSpellingNoSuggestions);
-                menu.AddItem("spell", IDs.CheckSpelling);
-                return menu;
-            }
-        }
-
-        public ContextMenu EditorContextMenu
-        {
-            get
-            {
-                ContextMenu menu = new ContextMenu("divEdCm");
-                menu.AddItem("cut", IDs.Cut);
-                menu.AddItem("copy", IDs.Copy);
-                menu.AddItem("paste", IDs.Paste);
-                return menu;
-            }
         }
 
         private ResponseType NewResponseType

@@ -1,4 +1,5 @@
-// Stand-in: the common base of the premium client's folder views (calendarview, contactview, taskview):
+// Stand-in: the common base of the premium client's folder views (calendarview, contactview, taskview,
+// messageview):
 // the folder the request names (?id=; the default folder of the view's kind where left out), its name
 // and counts, where the folder's view shows the reading pane, and, for the list views, the list of its
 // items (those whose text holds ?q=, where the view has a search bar), each opening in the reading pane,
@@ -103,7 +104,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             get { return (this.Request.QueryString["q"] ?? string.Empty).Trim(); }
         }
 
-        protected ContextMenu ContextMenu
+        protected virtual ContextMenu ContextMenu
         {
             get
             {
@@ -173,7 +174,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         }
 
         // The number of items in the folder.
-        protected void RenderFolderCounts()
+        protected virtual void RenderFolderCounts()
         {
             this.Response.Write("<span class=fc>&nbsp;(" + string.Format(LocalizedStrings.GetHtmlEncoded(IDs.FolderItemCount), this.Folder.ItemCount) + ")</span>");
         }
@@ -183,7 +184,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             Utilities.JavascriptEncode(this.Folder.Base64Id, this.Response.Output);
         }
 
-        protected void RenderListToolbar(ReadingPanePosition position)
+        protected virtual void RenderListToolbar(ReadingPanePosition position)
         {
             Toolbar toolbar = new Toolbar("divTBL" + position);
             toolbar.AddButton("new", IDs.New);
@@ -191,7 +192,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             toolbar.Render(this.Response.Output);
         }
 
-        protected void RenderActionToolbar(ReadingPanePosition position)
+        protected virtual void RenderActionToolbar(ReadingPanePosition position)
         {
             Toolbar toolbar = new Toolbar("divTBR" + position);
             toolbar.AddButton("edit", IDs.Edit);
@@ -212,7 +213,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             this.RenderListView(ReadingPanePosition.Off);
         }
 
-        protected void RenderListView(ReadingPanePosition position)
+        protected virtual void RenderListView(ReadingPanePosition position)
         {
             IList<Column> columns = this.Columns;
             this.Response.Write("<div class=\"lv\"><table class=\"lvTbl\" cellpadding=\"0\" cellspacing=\"0\"><tr class=\"lvHdr\">");

@@ -171,7 +171,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         protected void RenderOwaPlainTextStyle()
         {
             this.Response.Write("<style type=\"text/css\">.PlainText { font-family: " + this.UserContext.UserOptions.HtmlEncodedComposeFontName + "; font-size: ");
-            this.Response.Write(new int[] { 8, 10, 12, 14, 18, 24, 36 }[Math.Min(Math.Max(this.UserContext.UserOptions.ComposeFontSize, 1), 7) - 1]);
+            this.Response.Write(RenderingUtilities.FontSizes[Math.Min(Math.Max(this.UserContext.UserOptions.ComposeFontSize, 1), 7) - 1]);
             this.Response.Write("pt; white-space: pre-wrap; }</style>");
         }
 

@@ -165,15 +165,16 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             writer.Write(string.Join(",", names.Select(name => "\"" + Utilities.JavascriptEncode(name) + "\"")));
         }
 
-        // The times of day, a step of the user's hour increment apart, with the given one's selected
-        // (disabled where the field is off).
+        // The times of day, a step of the user's hour increment apart, with the given one's selected (and
+        // listed where it falls between the steps; disabled where the field is off).
         public static void RenderTimeDropDownList(TextWriter writer, UserContext userContext, string id, DateTime? selected, bool isEnabled)
         {
+            int increment = userContext.UserOptions.HourIncrement;
+            int chosen = selected == null ? -1 : (int)selected.Value.TimeOfDay.TotalMinutes;
             writer.Write("<select id=" + id + (isEnabled ? ">" : " disabled>"));
-            for (DateTime time = DateTime.Today; time < DateTime.Today.AddDays(1); time = time.AddMinutes(userContext.UserOptions.HourIncrement))
+            foreach (int minutes in Enumerable.Range(0, 1440 / increment).Select(step => step * increment).Union(selected == null ? new int[0] : new int[] { chosen }).OrderBy(value => value))
             {
-                bool isSelected = selected != null && selected.Value.TimeOfDay == time.TimeOfDay;
-                writer.Write("<option value=\"" + (int)time.TimeOfDay.TotalMinutes + "\"" + (isSelected ? " selected>" : ">") + Utilities.HtmlEncode(time.ToString(userContext.UserOptions.TimeFormat)) + "</option>");
+                RenderOption(writer, minutes.ToString(CultureInfo.InvariantCulture), DateTime.Today.AddMinutes(minutes).ToString(userContext.UserOptions.TimeFormat), minutes == chosen);
             }
 
             writer.Write("</select>");
@@ -185,7 +186,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             writer.Write("<select id=" + id + ">");
             foreach (KeyValuePair<string, string> choice in choices)
             {
-                writer.Write("<option value=\"" + Utilities.HtmlEncode(choice.Key) + "\"" + (choice.Key == selected ? " selected>" : ">") + Utilities.HtmlEncode(choice.Value) + "</option>");
+                RenderOption(writer, choice.Key, choice.Value, choice.Key == selected);
             }
 
             writer.Write("</select>");
@@ -206,7 +207,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
 
         public static void RenderDefaultFontSizeStyle(TextWriter writer, UserContext userContext)
         {
-            writer.Write("font-size:" + new int[] { 8, 10, 12, 14, 18, 24, 36 }[Math.Min(Math.Max(userContext.UserOptions.ComposeFontSize, 1), 7) - 1] + "pt;");
+            writer.Write("font-size:" + FontSizes[Math.Min(Math.Max(userContext.UserOptions.ComposeFontSize, 1), 7) - 1] + "pt;");
         }
 
         public static void RenderDefaultFontColorStyle(TextWriter writer, UserContext userContext)
@@ -234,5 +235,65 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         {
             writer.Write(Utilities.JavascriptEncode(string.Format(LocalizedStrings.GetNonEncoded(IDs.DurationDays), "%1") + " " + string.Format(LocalizedStrings.GetNonEncoded(IDs.DurationHours), "%2")));
         }
+
+        // A button of a dialog: its id, a style class of its own, the script it runs and its label (HTML).
+        public static void RenderButton(TextWriter writer, string id, string className, string onClick, string label)
+        {
+            writer.Write("<button id=\"" + id + "\" class=\"btn" + (string.IsNullOrEmpty(className) ? string.Empty : " " + className) + "\" onclick=\"" + Utilities.HtmlEncode(onClick) + "\">" + label + "</button>");
+        }
+
+        // A duration as the client words it: minutes, or whole hours or days.
+        public static string GetDurationText(int minutes)
+        {
+            if (minutes >= 1440 && minutes % 1440 == 0)
+            {
+                return string.Format(LocalizedStrings.GetNonEncoded(minutes == 1440 ? IDs.DurationDay : IDs.DurationDays), minutes / 1440);
+            }
+
+            if (minutes >= 60 && minutes % 60 == 0)
+            {
+                return string.Format(LocalizedStrings.GetNonEncoded(minutes == 60 ? IDs.DurationHour : IDs.DurationHours), minutes / 60);
+            }
+
+            return string.Format(LocalizedStrings.GetNonEncoded(IDs.DurationMinutes), minutes);
+        }
+
+        // A list of times ahead (in minutes) to choose from, with the given one chosen (and listed where the steps lack it).
+        public static void RenderDurationDropDownList(TextWriter writer, string id, int minutes, bool disabled)
+        {
+            writer.Write("<select id=\"" + id + "\"" + (disabled ? " disabled>" : ">"));
+            foreach (int step in new int[] { 0, 5, 10, 15, 30, 60, 120, 180, 240, 480, 720, 1440, 2880, 4320, 10080 }.Union(new int[] { minutes }).OrderBy(value => value))
+            {
+                RenderOption(writer, step.ToString(CultureInfo.InvariantCulture), GetDurationText(step), step == minutes);
+            }
+
+            writer.Write("</select>");
+        }
+
+        // How the time of a calendar item shows: free, tentative, busy or away (OOF).
+        public static void RenderBusyTypeDropDownList(TextWriter writer, string id, BusyType busyType, bool disabled)
+        {
+            writer.Write("<select id=\"" + id + "\"" + (disabled ? " disabled>" : ">"));
+            foreach (BusyType type in new BusyType[] { BusyType.Free, BusyType.Tentative, BusyType.Busy, BusyType.OOF })
+            {
+                RenderOption(writer, type.ToString(), LocalizedStrings.GetNonEncoded(GetBusyTypeLabel(type)), type == busyType);
+            }
+
+            writer.Write("</select>");
+        }
+
+        public static IDs GetBusyTypeLabel(BusyType busyType)
+        {
+            return busyType == BusyType.Free ? IDs.FreeBusyTypeZero : (busyType == BusyType.Tentative ? IDs.FreeBusyTentative : (busyType == BusyType.OOF ? IDs.FreeBusyOutOfOffice : IDs.FreeBusyBusy));
+        }
+
+        // An option of a list: its value, its text, and whether it is chosen.
+        public static void RenderOption(TextWriter writer, string value, string text, bool selected)
+        {
+            writer.Write("<option value=\"" + Utilities.HtmlEncode(value) + "\"" + (selected ? " selected>" : ">") + Utilities.HtmlEncode(text) + "</option>");
+        }
+
+        // The font sizes of the compose font, 1 to 7, in points.
+        public static readonly int[] FontSizes = new int[] { 8, 10, 12, 14, 18, 24, 36 };
     }
 }

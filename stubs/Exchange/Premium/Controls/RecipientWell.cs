@@ -14,10 +14,8 @@ namespace Microsoft.Exchange.Clients.Owa.Premium.Controls
 
         // A message's To, Cc and Bcc recipients.
         public RecipientWell(MailboxItem item)
+            : this(item.To, item.Cc, item.Bcc)
         {
-            this.wells.Add(RecipientWellType.To, item.To);
-            this.wells.Add(RecipientWellType.Cc, item.Cc);
-            this.wells.Add(RecipientWellType.Bcc, item.Bcc);
         }
 
         [Flags]
@@ -42,6 +40,18 @@ namespace Microsoft.Exchange.Clients.Owa.Premium.Controls
 
             // The Bcc well of a form that keeps it hidden until the user asks for it.
             ShowBccCcTo = 16,
+
+            // On an edit form: the well can't be typed in (as every well is shown).
+            ReadOnly = 32,
+
+            // On an edit form: a well whose line is hidden until a script shows it.
+            Hidden = 64,
+
+            // Each name as a name the scripts can act on (as without flags).
+            ForceBubble = 128,
+
+            // Without pictures: as printed, names and addresses as text.
+            NoImage = Print,
         }
 
         public bool HasRecipients(RecipientWellType type)
@@ -127,6 +137,23 @@ namespace Microsoft.Exchange.Clients.Owa.Premium.Controls
             }
 
             writer.Write("</div>");
+        }
+
+        // Three wells of other participants: a meeting's required attendees, optional attendees and
+        // resources, or those who accepted, tentatively accepted and declined it.
+        public RecipientWell(IList<Participant> to, IList<Participant> cc, IList<Participant> bcc)
+        {
+            this.wells.Add(RecipientWellType.To, to);
+            this.wells.Add(RecipientWellType.Cc, cc);
+            this.wells.Add(RecipientWellType.Bcc, bcc);
+        }
+
+        // A well in an element of its own (spnNAME), for a script that tells several such wells apart.
+        public void Render(TextWriter writer, UserContext userContext, RecipientWellType type, RenderFlags flags, string name)
+        {
+            writer.Write("<span id=\"spn" + name + "\">");
+            this.Render(writer, userContext, type, flags | RenderFlags.NoXmlData);
+            writer.Write("</span>");
         }
     }
 }
