@@ -179,6 +179,22 @@ namespace Tests
         }
 
         [Fact]
+        public void CalendarItemRecurrenceFillsInTheRecurrenceOrANewOneFromTheStart()
+        {
+            string recurring = Get("calendaritemrecurrence.aspx?id=a2");
+            Assert.Contains("id=rdoRcrT4 value=4 checked", recurring);
+            Assert.Contains("id=chkRcrW1 value=2 checked", recurring);
+            Assert.Contains("id=chkRcrW4 value=16 checked", recurring);
+            Assert.Contains("<div id=\"dpRngE\" class=\"dp\" _dt=\"2026-06-30\">", recurring);
+            Assert.Contains("<option value=\"60\" selected>1 hour</option>", recurring);
+            string single = Get("calendaritemrecurrence.aspx?id=a1");
+            Assert.Contains("id=chkRcrW2 value=4 checked", single);
+            Assert.DoesNotContain("id=chkRcrW1 value=2 checked", single);
+            Assert.Contains("<div id=\"dpRngE\" class=\"dp\" _dt=\"2026-05-12\">", single);
+            Assert.Contains("<option value=\"600\" selected>10:00 AM</option>", single);
+        }
+
+        [Fact]
         public void DocumentViewListsTheLibrariesAndTheirDocuments()
         {
             string libraries = Get("documentview.aspx");
