@@ -116,5 +116,11 @@ namespace Microsoft.SharePoint
             XElement bar = this.site.Elements("navigation").FirstOrDefault(candidate => (int?)candidate.Attribute("id") == linkBarId);
             return bar == null ? new SPNavigationNode[0] : bar.Elements("node").Select(node => new SPNavigationNode(node)).ToArray();
         }
+
+        // The site's features, active or not, in the file's order.
+        public IList<SPFeature> Features
+        {
+            get { return this.site.Elements("feature").Select(feature => new SPFeature(feature)).ToArray(); }
+        }
     }
 }

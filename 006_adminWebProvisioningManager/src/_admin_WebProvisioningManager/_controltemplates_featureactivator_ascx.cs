@@ -13,7 +13,6 @@ namespace ASP {
     using Microsoft.SharePoint;
     using Microsoft.SharePoint.ApplicationPages;
     using Microsoft.SharePoint.WebControls;
-    using Microsoft.SharePoint.WebPartPages;
     using System.Globalization;
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]

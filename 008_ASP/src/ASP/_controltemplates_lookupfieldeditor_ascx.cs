@@ -1,6 +1,5 @@
 namespace ASP {
     using Microsoft.SharePoint.WebControls;
-    using Microsoft.SharePoint.WebPartPages;
     using Microsoft.SharePoint;
     using Microsoft.SharePoint.Utilities;
     using System.Web.Profile;
@@ -36,9 +35,9 @@ namespace ASP {
             }
         }
 
-        protected global::global_asax ApplicationInstance {
+        protected global::ASP.global_asax ApplicationInstance {
             get {
-                return ((global::global_asax)(this.Context.ApplicationInstance));
+                return ((global::ASP.global_asax)(this.Context.ApplicationInstance));
             }
         }
 

@@ -16,16 +16,7 @@ namespace ASP
     using Microsoft.SharePoint.ApplicationPages;
     using Microsoft.SharePoint.WebControls;
     using System.Xml.Serialization;
-    using Microsoft.SharePoint.Portal.Publishing;
-    using Microsoft.SharePoint.Publishing;
     using System.Workflow.ComponentModel;
-    using Microsoft.SharePoint.Portal.Publishing.Paging;
-    using Microsoft.SharePoint.Portal.Publishing.Paging.Adapters;
-    using Microsoft.SharePoint.Publishing.Fields;
-    using Microsoft.SharePoint.Publishing.WebControls;
-    using Microsoft.SharePoint.WebPartPages;
-    using Microsoft.SharePoint.Administration;
-    using Microsoft.SharePoint.Publishing.Internal;
     
     
     public class _controltemplates_schedulepicker_ascx : global::Microsoft.SharePoint.WebControls.SchedulePicker {
@@ -826,7 +817,7 @@ namespace ASP
             global::Microsoft.SharePoint.WebControls.EncodedLiteral @__ctrl;
             @__ctrl = new global::Microsoft.SharePoint.WebControls.EncodedLiteral();
             @__ctrl.EncodeMethod = global::Microsoft.SharePoint.WebControls.SPEncodeMethod.HtmlEncode;
-            @__ctrl.Text = global::System.Convert.ToString(base.GetGlobalResourceObject("wss", "multipages_Between"), global::System.Globalization.CultureInfo.CurrentCulture);
+            @__ctrl.Text = global::System.Convert.ToString(base.GetGlobalResourceObject("wss", "multipages_between"), global::System.Globalization.CultureInfo.CurrentCulture);
             return @__ctrl;
         }
         

@@ -65,8 +65,8 @@ namespace Microsoft.SharePoint.ApplicationPages
                 buttons.SetValue(control, new PageButtons());
             }
 
-            // A button section is a row of the page's table of form sections.
-            return control is ButtonSection ? Rows(control) : control;
+            // A button section is a row of the page's table of form sections, a column editor's inputs are rows of it.
+            return control is ButtonSection || control is LookupFieldEditor ? Rows(control) : control;
         }
 
         private Control CreateTemplate(SPContext context)

@@ -2,11 +2,10 @@
 namespace Microsoft.SharePoint.WebControls
 {
     using System.Web.UI;
+    using System.Web.UI.WebControls;
 
-    public class EncodedLiteral : Control
+    public class EncodedLiteral : Literal
     {
-        public string Text { get; set; }
-
         public SPEncodeMethod EncodeMethod { get; set; }
 
         protected override void Render(HtmlTextWriter writer)
