@@ -2,7 +2,9 @@ namespace Tests
 {
     using System;
     using System.IO;
+    using System.Linq;
     using System.Text;
+    using System.Text.RegularExpressions;
     using System.Web;
     using System.Web.Hosting;
 
@@ -153,6 +155,15 @@ namespace Tests
             string path = Path.Combine(Path.GetTempPath(), "sharepoint-" + Guid.NewGuid().ToString("N") + ".xml");
             File.WriteAllText(path, "<site " + attributes + ">" + elements + "</site>");
             Environment.SetEnvironmentVariable("SHAREPOINT_FILE", path);
+        }
+
+        // Posts back a page the site answered url with, as its form does: its view state and event
+        // validation, and the given fields (name=value pairs joined by &, URL-encoded).
+        public static string PostBack(string url, string page, string fields)
+        {
+            string state = string.Concat(Regex.Matches(page, "name=\"(__VIEWSTATE|__EVENTVALIDATION)\" id=\"\\1\" value=\"([^\"]*)\"").Cast<Match>()
+                .Select(field => field.Groups[1].Value + "=" + HttpUtility.UrlEncode(field.Groups[2].Value) + "&"));
+            return Post(url, state + fields);
         }
     }
 }
