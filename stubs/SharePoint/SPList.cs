@@ -4,6 +4,7 @@ namespace Microsoft.SharePoint
 {
     using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.Linq;
     using System.Web;
     using System.Xml.Linq;
@@ -124,6 +125,38 @@ namespace Microsoft.SharePoint
         public string GetViewUrl(string view)
         {
             return "/_layouts/controltemplate.aspx?Template=" + this.ViewToolBarTemplate + "&List=" + HttpUtility.UrlEncode(this.Title) + (view == null ? string.Empty : "&View=" + HttpUtility.UrlEncode(view));
+        }
+
+        // A view of the list by its title (where the title is left out the first view, or one with the
+        // view's defaults where the list has none).
+        public SPView GetView(string title)
+        {
+            XElement view = this.list.Elements("view").FirstOrDefault(candidate => title == null || (string)candidate.Attribute("title") == title);
+            if (view == null && title == null)
+            {
+                view = new XElement("view");
+            }
+
+            if (view == null)
+            {
+                throw new SPException(SPResource.GetString("ViewNotFound", this.Title, title));
+            }
+
+            return new SPView(this, view);
+        }
+
+        // Adds an item with the given field values, created now by the signed-in user (in memory: the file
+        // stays as it is).
+        public SPListItem AddItem(IDictionary<string, string> values)
+        {
+            XElement element = new XElement("item", new XAttribute("ID", this.Items.Select(item => item.ID).DefaultIfEmpty().Max() + 1), new XAttribute("_UIVersionString", "1.0"));
+            element.SetAttributeValue("Created", DateTime.Now.ToString("s", CultureInfo.InvariantCulture));
+            element.SetAttributeValue("Author", this.ParentWeb.CurrentUser);
+            this.list.Add(element);
+            SPListItem added = new SPListItem(this, element);
+            this.Items.Add(added);
+            added.Update(values);
+            return added;
         }
     }
 }

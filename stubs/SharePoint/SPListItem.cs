@@ -2,7 +2,9 @@
 // attachments and its earlier versions.
 namespace Microsoft.SharePoint
 {
+    using System;
     using System.Collections.Generic;
+    using System.Globalization;
     using System.Linq;
     using System.Xml.Linq;
     using Microsoft.SharePoint.WebControls;
@@ -64,6 +66,19 @@ namespace Microsoft.SharePoint
         public string DisplayFormUrl
         {
             get { return this.ParentList.GetFormUrl(SPControlMode.Display, this.ID); }
+        }
+
+        // Sets the given field values (an empty one is removed), changed now by the signed-in user (in
+        // memory: the file stays as it is).
+        public void Update(IDictionary<string, string> values)
+        {
+            foreach (KeyValuePair<string, string> value in values)
+            {
+                this.item.SetAttributeValue(value.Key, string.IsNullOrEmpty(value.Value) ? null : value.Value);
+            }
+
+            this.item.SetAttributeValue("Modified", DateTime.Now.ToString("s", CultureInfo.InvariantCulture));
+            this.item.SetAttributeValue("Editor", this.ParentList.ParentWeb.CurrentUser);
         }
     }
 }

@@ -116,5 +116,12 @@ namespace Microsoft.SharePoint
             XElement bar = this.site.Elements("navigation").FirstOrDefault(candidate => (int?)candidate.Attribute("id") == linkBarId);
             return bar == null ? new SPNavigationNode[0] : bar.Elements("node").Select(node => new SPNavigationNode(node)).ToArray();
         }
+
+        // The site's template, which the mobile pages show it by: STS (a team site) where the file leaves it
+        // out, BLOG, CENTRALADMIN, MPS.
+        public string WebTemplate
+        {
+            get { return (string)this.site.Attribute("template") ?? "STS"; }
+        }
     }
 }

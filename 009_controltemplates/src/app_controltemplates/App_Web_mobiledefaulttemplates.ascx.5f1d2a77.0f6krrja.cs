@@ -5,9 +5,7 @@ namespace ASP {
     using System.Security.Permissions;
     using System.Web;
     using System.Web.Caching;
-    using System.Web.HtmlControls;
     using System.Web.Mail;
-    using System.Web.Mobile;
     using System.Web.Security;
     using System.Web.SessionState;
     using System.Web.UI;

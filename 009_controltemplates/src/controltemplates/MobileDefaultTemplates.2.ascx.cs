@@ -3,9 +3,7 @@ namespace ASP
     using System;
     using System.Globalization;
     using Microsoft.SharePoint;
-    using Microsoft.SharePoint.Administration;
     using Microsoft.SharePoint.Utilities;
-    using Microsoft.SharePoint.WebPartPages;
 
     public partial class _controltemplates_mobiledefaulttemplates_ascx : System.Web.UI.UserControl
     {

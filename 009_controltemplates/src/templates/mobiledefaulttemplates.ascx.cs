@@ -9,7 +9,6 @@ namespace ASP
     using System.Web.Caching;
     using System.Web.Configuration;
     using System.Web.Security;
-    using System.Web.Mobile;
     using System.Web.SessionState;
     using System.Web.UI;
     using System.Web.UI.WebControls;

@@ -5,12 +5,6 @@ namespace ASP {
     
     public partial class _controltemplates_mobiledefaulttemplates_ascx : global::System.Web.UI.UserControl {
         
-        protected global::Microsoft.SharePoint.WebControls.RenderingTemplate MoblogPostsDispFormNavigation;
-        
-        protected global::Microsoft.SharePoint.WebControls.RenderingTemplate MobileCommentsListItemIterator;
-        
-        protected global::Microsoft.SharePoint.WebControls.RenderingTemplate MobilePostsListItemIterator;
-        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private global::Microsoft.SharePoint.MobileControls.SPMobileCommentsNewFormNavigation @__BuildControl__control383() {
             global::Microsoft.SharePoint.MobileControls.SPMobileCommentsNewFormNavigation @__ctrl;

@@ -14,10 +14,7 @@ namespace ASP {
     using System.Web.UI.WebControls.WebParts;
     using Microsoft.SharePoint;
     using Microsoft.SharePoint.ApplicationPages;
-    using Microsoft.SharePoint.Common;
-    using Microsoft.SharePoint.Portal.WebControls;
     using Microsoft.SharePoint.WebControls;
-    using Microsoft.SharePoint.WebPartPages;
 
     
     public partial class _controltemplates_mobiledefaulttemplates_ascx : global::System.Web.UI.UserControl {
