@@ -1,6 +1,6 @@
 // Stand-in: a view of a list: its title, the fields it shows (the view's "fields", separated by ";"; where
-// left out the field its items are named by, FileLeafRef in a library, else Title) and how many items a
-// page of it shows on a mobile device ("mobileItemLimit"; all of them where left out).
+// left out the list's first field, which names its items: Title, or in a library FileLeafRef) and how many
+// items a page of it shows on a mobile device ("mobileItemLimit"; all of them where left out).
 namespace Microsoft.SharePoint
 {
     using System;
@@ -28,8 +28,8 @@ namespace Microsoft.SharePoint
         {
             get
             {
-                string fields = (string)this.view.Attribute("fields") ?? (this.list.IsDocumentLibrary ? "FileLeafRef" : "Title");
-                return fields.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(name => this.list.GetField(name)).ToArray();
+                string fields = (string)this.view.Attribute("fields");
+                return fields == null ? this.list.Fields.Where(field => !field.Hidden).Take(1).ToArray() : fields.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(name => this.list.GetField(name)).ToArray();
             }
         }
 
