@@ -122,5 +122,12 @@ namespace Microsoft.SharePoint
         {
             get { return this.site.Elements("feature").Select(feature => new SPFeature(feature)).ToArray(); }
         }
+
+        // The site's template, which the mobile pages show it by: STS (a team site) where the file leaves it
+        // out, BLOG, CENTRALADMIN, MPS.
+        public string WebTemplate
+        {
+            get { return (string)this.site.Attribute("template") ?? "STS"; }
+        }
     }
 }
