@@ -12,7 +12,6 @@ namespace ASP {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using Microsoft.Exchange.Clients.Owa.Core;
-    using Microsoft.Exchange.Clients.Owa.NavigationModules;
     using Microsoft.Exchange.Clients.Owa.Premium;
     using Microsoft.Exchange.Clients.Strings;
     
@@ -304,7 +303,7 @@ Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(R
             __w.Write("\r\n\t");
             __w.Write("</td>\r\n");
             __w.Write("</tr>\r\n");
-if (this.UserContext.IsFeatureEnabled(Microsoft.Exchange.Clients.Owa.Core.Feature.Reminder)) {
+if (this.UserContext.IsFeatureEnabled(Microsoft.Exchange.Clients.Owa.Core.Feature.Reminders)) {
             __w.Write("\r\n<tr>\r\n\t");
             __w.Write("<td class=\"tdHdr\">\r\n\t\t");
             __w.Write("<img src=\"");

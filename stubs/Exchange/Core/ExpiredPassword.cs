@@ -42,28 +42,36 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 
         private void ChangePassword(string userName, string oldPassword, string newPassword, string confirmPassword)
         {
-            Mailbox mailbox = this.UserContext.Mailbox;
+            this.Reason = ChangePassword(this.UserContext.Mailbox, userName, oldPassword, newPassword, confirmPassword);
+            this.PasswordChanged = this.Reason == ExpiredPasswordReason.None;
+        }
+
+        // Changes the password of the mailbox's user (also the premium options' change-password page):
+        // why the change is refused, or None once it is made.
+        public static ExpiredPasswordReason ChangePassword(Mailbox mailbox, string userName, string oldPassword, string newPassword, string confirmPassword)
+        {
             if (string.IsNullOrEmpty(newPassword))
             {
-                this.Reason = ExpiredPasswordReason.EmptyNewPassword;
+                return ExpiredPasswordReason.EmptyNewPassword;
             }
-            else if (newPassword != confirmPassword)
+
+            if (newPassword != confirmPassword)
             {
-                this.Reason = ExpiredPasswordReason.PasswordMisMatch;
+                return ExpiredPasswordReason.PasswordMisMatch;
             }
-            else if (!mailbox.IsPassword(userName, oldPassword))
+
+            if (!mailbox.IsPassword(userName, oldPassword))
             {
-                this.Reason = ExpiredPasswordReason.InvalidCredential;
+                return ExpiredPasswordReason.InvalidCredential;
             }
-            else if (!IsComplex(newPassword))
+
+            if (!IsComplex(newPassword))
             {
-                this.Reason = ExpiredPasswordReason.LackOfPasswordComplexity;
+                return ExpiredPasswordReason.LackOfPasswordComplexity;
             }
-            else
-            {
-                mailbox.SetPassword(newPassword);
-                this.PasswordChanged = true;
-            }
+
+            mailbox.SetPassword(newPassword);
+            return ExpiredPasswordReason.None;
         }
 
         private static bool IsComplex(string password)

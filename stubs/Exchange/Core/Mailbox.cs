@@ -222,5 +222,23 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             get { return this.Document.Root.Elements("mobileDevices").Elements("device").Select(device => new MobileDevice(this, device)); }
         }
+
+        // The items deleted from Deleted Items that the user can still recover (<recoverableItems>).
+        public IEnumerable<MailboxItem> RecoverableItems
+        {
+            get { return this.Document.Root.Elements("recoverableItems").Elements("item").Select(item => new MailboxItem(this, item)); }
+        }
+
+        // The Inbox rule of the given id (an unknown one fails).
+        public MailboxRule GetRule(string id)
+        {
+            MailboxRule rule = this.Rules.FirstOrDefault(candidate => candidate.Id == id);
+            if (rule == null)
+            {
+                throw new OwaException(LocalizedStrings.GetNonEncoded(Strings.IDs.RuleNotFound));
+            }
+
+            return rule;
+        }
     }
 }

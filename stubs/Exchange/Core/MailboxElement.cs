@@ -67,5 +67,11 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             get { return Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(this.Id ?? string.Empty)); }
         }
+
+        // A list of senders or recipients of the file ("Name <address>" entries separated by ';').
+        public IList<Participant> GetParticipants(string name)
+        {
+            return this.GetList(name).Select(Participant.Parse).ToList();
+        }
     }
 }

@@ -106,11 +106,6 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             get { return this.Element.Elements("attachment").Any(); }
         }
 
-        public IList<Participant> GetParticipants(string name)
-        {
-            return this.GetList(name).Select(Participant.Parse).ToList();
-        }
-
         // A distribution list's members (members, written as the recipients are).
         public IList<Participant> Members
         {

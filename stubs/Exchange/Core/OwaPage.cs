@@ -174,5 +174,12 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             get { return (int)StoreObjectType.Folder; }
         }
+
+        // The id of the mailbox's default folder of a kind, as a script string's text (empty where it has none).
+        protected void RenderJavascriptEncodedFolderId(string kind)
+        {
+            MailboxFolder folder = this.UserContext.Mailbox.GetDefaultFolder(kind);
+            this.Response.Write(folder == null ? string.Empty : Utilities.JavascriptEncode(folder.Base64Id));
+        }
     }
 }

@@ -26,5 +26,11 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             get { return false; }
         }
+
+        // Messages may be signed with any certificate the user has, not only a smart card's.
+        public static bool OnlyUseSmartCard
+        {
+            get { return false; }
+        }
     }
 }

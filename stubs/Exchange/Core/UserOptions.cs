@@ -266,5 +266,50 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         {
             get { return this.GetBool("spellingIgnoreMixedDigits", false); }
         }
+
+        // The calendar's first day of the week and first week of the year: the culture's where left out.
+        public DayOfWeek FirstDayOfWeek
+        {
+            get { return this.GetEnum("firstDayOfWeek", this.mailbox.Culture.DateTimeFormat.FirstDayOfWeek); }
+        }
+
+        public CalendarWeekRule FirstWeekOfYear
+        {
+            get { return this.GetEnum("firstWeekOfYear", this.mailbox.Culture.DateTimeFormat.CalendarWeekRule); }
+        }
+
+        // The days of the user's working week (days separated by ';'): Monday to Friday where left out.
+        public bool IsWorkDay(DayOfWeek day)
+        {
+            string days = this.Get("workDays");
+            return days == null ? day != DayOfWeek.Saturday && day != DayOfWeek.Sunday : Array.IndexOf(days.Split(';'), day.ToString()) >= 0;
+        }
+
+        // How many minutes before an appointment its reminder shows, for a new appointment.
+        public int ReminderMinutes
+        {
+            get { return this.GetInt("reminderMinutes", 15); }
+        }
+
+        // The calendar's automatic processing of meeting messages.
+        public bool AddNewRequestsTentatively
+        {
+            get { return this.GetBool("addNewRequestsTentatively", true); }
+        }
+
+        public bool DeclineConflictingRequests
+        {
+            get { return this.GetBool("declineConflictingRequests", false); }
+        }
+
+        public bool ProcessExternalMeetingMessages
+        {
+            get { return this.GetBool("processExternalMeetingMessages", false); }
+        }
+
+        public bool DeleteForwardNotifications
+        {
+            get { return this.GetBool("deleteForwardNotifications", false); }
+        }
     }
 }

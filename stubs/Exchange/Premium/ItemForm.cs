@@ -297,12 +297,6 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             }
         }
 
-        private void RenderJavascriptEncodedFolderId(string kind)
-        {
-            MailboxFolder folder = this.UserContext.Mailbox.GetDefaultFolder(kind);
-            this.Response.Write(folder == null ? string.Empty : Utilities.JavascriptEncode(folder.Base64Id));
-        }
-
         // The request names no item (?id=): an edit form then shows a new, empty one.
         protected bool IsItemNull
         {

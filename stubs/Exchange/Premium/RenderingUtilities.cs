@@ -48,11 +48,12 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             writer.Write("<div id=\"" + id + "\" class=\"ib ibErr\" style=\"display:none\"></div>");
         }
 
-        // The infobars of an options page: its errors and its notices.
+        // The infobars of an options page: its errors and its notices (the page's infobar).
         public static void RenderOptionsInfobars(TextWriter writer, UserContext userContext)
         {
             RenderErrorInfobar(userContext, writer, "divErr");
-            new Microsoft.Exchange.Clients.Owa.Core.Controls.Infobar().Render(writer);
+            OwaPage page = HttpContext.Current.CurrentHandler as OwaPage;
+            (page == null ? new Microsoft.Exchange.Clients.Owa.Core.Controls.Infobar() : page.Infobar).Render(writer);
         }
 
         // When an item was sent, in the user's date (with the day of the week) and time formats.

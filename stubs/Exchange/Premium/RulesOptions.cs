@@ -1,8 +1,10 @@
 // Stand-in: the code-behind of forms/premium/rulesoptions.aspx: the user's Inbox rules (<rules> of the
-// mailbox file), each on or off, in the order they run, with the toolbar that manages them. The rule
-// templates and the rules' conditions and actions come with the rules pages of the part.
+// mailbox file), each on or off, in the order they run, whether it stops the rules after it and its
+// actions in words, with the toolbar that manages them and the templates a new rule starts from.
 namespace Microsoft.Exchange.Clients.Owa.Premium
 {
+    using System.Linq;
+    using System.Xml.Linq;
     using Microsoft.Exchange.Clients.Owa.Core;
     using Microsoft.Exchange.Clients.Owa.Premium.Controls;
     using Microsoft.Exchange.Clients.Strings;
@@ -21,9 +23,13 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             }
         }
 
-        // The templates a new rule starts from, as the items of a script array: none yet.
+        // The templates a new rule starts from (a condition and an action), as the items of a script
+        // array: each its description, then the names of its parts.
         protected void RenderTemplateArray()
         {
+            string[][] templates = new string[][] { new string[] { "from", "moveTo" }, new string[] { "subjectContains", "moveTo" }, new string[] { "sentTo", "moveTo" }, new string[] { "from", "delete" }, new string[] { "from", "forwardTo" } };
+            MailboxRule empty = new MailboxRule(this.UserContext.Mailbox, new XElement("rule"));
+            this.Response.Write(string.Join(",", templates.Select(template => "new Array(\"" + Utilities.JavascriptEncode(string.Join(", ", template.Select(name => empty.Describe(RulePart.All.First(part => part.Name == name))))) + "\",\"" + string.Join("\",\"", template) + "\")")));
         }
 
         // A line for each rule, as the list's template lays it out: whether it is on, and its name.
@@ -33,7 +39,8 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             foreach (MailboxRule rule in this.UserContext.Mailbox.Rules)
             {
                 this.Response.Write("<tr id=\"" + rule.Base64Id + "\"><td class=\"rulChk rulCell\"><input type=\"checkbox\"" + (rule.IsEnabled ? " checked" : string.Empty) + " onclick=\"onClkRulChk(this);\"></td>");
-                this.Response.Write("<td class=\"rulName rulCell\"><span class=\"rulNm\">" + Utilities.HtmlEncode(rule.Name) + "</span></td><td class=\"rulActs rulCell\"></td></tr>");
+                this.Response.Write("<td class=\"rulName rulCell\"><span class=\"rulNm\">" + Utilities.HtmlEncode(rule.Name) + "</span>" + (rule.Has(RulePart.All.First(part => part.Name == "stop")) ? "&nbsp;" + LocalizedStrings.GetHtmlEncoded(IDs.RuleStopProcessingOtherRules) : string.Empty) + "</td>");
+                this.Response.Write("<td class=\"rulActs rulCell\">" + Utilities.HtmlEncode(string.Join(", ", RulePart.All.Where(part => part.Area == RuleArea.Action && part.Name != "stop" && rule.Has(part)).Select(rule.Describe))) + "</td></tr>");
             }
 
             this.Response.Write("</table>");

@@ -80,10 +80,10 @@ namespace ASP
             __w.Write("\r\n");
             __w.Write("<script language=\"javascript\">\r\n");
             __w.Write(" \t");
-            Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(base.Response.Output, "L_PwdDntMtch", LID.sPwdDntMtch);
+            Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(base.Response.Output, "L_PwdDntMtch", IDs.sPwdDntMtch);
             __w.Write("\r\n");
             __w.Write(" \t");
-            Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(base.Response.Output, "L_Changing", LID.sChanging);
+            Microsoft.Exchange.Clients.Owa.Premium.RenderingUtilities.RenderStringVariable(base.Response.Output, "L_Changing", IDs.sChanging);
             __w.Write("\r\n");
             __w.Write("</script>\r\n");
             __w.Write("\r\n");

@@ -155,5 +155,11 @@ namespace Microsoft.Exchange.Clients.Owa.Premium.Controls
             this.Render(writer, userContext, type, flags | RenderFlags.NoXmlData);
             writer.Write("</span>");
         }
+
+        // Fills a well of a form's own (the resource options' bookers).
+        public void SetRecipients(RecipientWellType type, IList<Participant> recipients)
+        {
+            this.wells[type] = recipients;
+        }
     }
 }

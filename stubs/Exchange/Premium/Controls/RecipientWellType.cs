@@ -10,5 +10,10 @@ namespace Microsoft.Exchange.Clients.Owa.Premium.Controls
         Required,
         Resources,
         Search,
+
+        // A resource's bookers (the resource options): who may book it, ask for it, or ask beyond its limits.
+        AutomaticBookings,
+        RequestsForApproval,
+        Both,
     }
 }
