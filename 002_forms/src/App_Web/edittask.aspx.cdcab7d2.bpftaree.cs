@@ -466,7 +466,7 @@ namespace ASP
             __w.Write(LocalizedStrings.GetHtmlEncoded(LID.Subject));
             
             #line 90 "..\..\forms\premium\edittask.aspx"
-            __w.Write("</td>\r\n\t\t\t<td><div class=h100><input type=\"text\" id=txtSubj maxlength=255 onky" +
+            __w.Write("</td>\r\n\t\t\t<td><div class=h100><input type=\"text\" id=txtSubj maxlength=255 onkey" +
                     "press=\"drty()\" class=edtSubj value=\"");
             
             #line 91 "..\..\forms\premium\edittask.aspx"
