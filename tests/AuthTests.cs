@@ -54,6 +54,14 @@ namespace Tests
         }
 
         [Fact]
+        public void TheErrorPageItselfShowsThatTheMailboxFileCantBeOpened()
+        {
+            System.Environment.SetEnvironmentVariable("MAILBOX_FILE", "/nonexistent/mailbox.xml");
+            string page = Site.Get("/auth/error.aspx");
+            Assert.Contains("<td id=\"errMsg\">The mailbox file /nonexistent/mailbox.xml couldn&#39;t be opened.</td>", page);
+        }
+
+        [Fact]
         public void ErrorPageOfABasicUserShowsTheBasicLayout()
         {
             Site.UseMailbox(User.Replace("culture=", "experience=\"Basic\" culture="));

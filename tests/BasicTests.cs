@@ -245,6 +245,7 @@ namespace Tests
             string page = Site.Get(Page + "basicautosaveinfo.aspx?id=d1");
             Assert.Contains("<b>Subject:</b> Crew list<br><b>To:</b> Lina Berg &lt;lina@west.example&gt;", page);
             Assert.Contains("&s=Draft&id=d1\">Open the saved draft</a>", page);
+            Assert.Contains("href=\"/forms/basic/basiceditmessage.aspx?id=d1\"", Site.Get(Page + "basicautosaveinfo.aspx?ae=Item&a=Open&t=IPM.Note&s=Draft&id=d1"));
         }
 
         [Fact]

@@ -25,6 +25,8 @@ namespace Tests
             string page = Site.Get("/default.aspx");
             Assert.Contains("<meta http-equiv=\"refresh\" content=\"0; url=forms/premium/startpage.aspx\">", page);
             Assert.Contains("<title>Outlook Web Access</title>", page);
+            Site.UseMailbox(Mailbox.Replace("culture=", "experience=\"Basic\" culture="));
+            Assert.Contains("href=\"/forms/basic/basicmessageview.aspx\"", Site.Get("/default.aspx"));
         }
 
         [Fact]

@@ -226,6 +226,14 @@ namespace Tests
         }
 
         [Fact]
+        public void AttachFileHostAnswersItsFramesQueryWithTheDialogThatUploadsToTheDraft()
+        {
+            Assert.Contains("<form id=\"frmAttch\" method=\"post\" action=\"?ae=Dialog&t=AttachFileDialog\"", Get("attachfilehost.aspx?ae=Dialog&t=AttachFileDialog"));
+            Site.PostFiles("/forms/premium/attachfilehost.aspx?ae=Dialog&t=AttachFileDialog", new[] { "mId", "d1" }, new[] { "file1", "knots.txt", "Bowline" });
+            Assert.Contains(">knots.txt</span>", Get("readmessage.aspx?id=d1"));
+        }
+
+        [Fact]
         public void ScriptPagesWriteTheIconAndStringTables()
         {
             string icons = Get("smallicons.aspx");

@@ -1,12 +1,23 @@
 // Stand-in: the code-behind of the Basic client's notice that a message being written was saved as a
-// draft (basicautosaveinfo.aspx): the draft the request names (?id=), by its subject and recipients.
+// draft (basicautosaveinfo.aspx): the draft the request names (?id=), by its subject and recipients. Its
+// link to the saved draft (?ae=Item&a=Open&t=IPM.Note&s=Draft&id=) is answered with the draft's edit form.
 namespace Microsoft.Exchange.Clients.Owa.Basic
 {
+    using System;
     using Microsoft.Exchange.Clients.Owa.Core;
     using Microsoft.Exchange.Clients.Strings;
 
     public class AutoSaveInfo : BasicPage
     {
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (this.Request.QueryString["ae"] == "Item" && this.Request.QueryString["a"] == "Open")
+            {
+                this.Response.Redirect("basiceditmessage.aspx?id=" + Utilities.UrlEncode(this.MessageIdString));
+            }
+        }
+
         protected string MessageIdString
         {
             get { return this.RequestedItem.Id; }

@@ -5,6 +5,19 @@ namespace Microsoft.Exchange.Clients.Owa.Core
 
     public class Error : OwaPage
     {
+        // Requested itself while the mailbox can't be opened, the page shows that error.
+        protected override void InitializeCulture()
+        {
+            try
+            {
+                base.InitializeCulture();
+            }
+            catch (OwaException exception)
+            {
+                this.OwaContext.ErrorInformation = new ErrorInformation(exception);
+            }
+        }
+
         protected ErrorInformation ErrorInformation
         {
             get
