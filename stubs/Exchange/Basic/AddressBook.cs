@@ -2,7 +2,8 @@
 // the organization's directory (&ab=Ad;) or of a contacts folder (&ab=Con;FOLDER-ID) whose name or
 // e-mail address holds the search text (&sch=), sorted by a column (&cid=, &so=) a page at a time.
 // Opened from a form (&ctx=EditMessage or EditCalendar, &mid=ITEM-ID) it also shows the recipients of
-// that item; opened from the top of a page (the status bar) it only shows the entries.
+// that item, and from a message's form adds the checked entries to its To, Cc or Bcc line; opened from the
+// top of a page (the status bar) it only shows the entries.
 namespace Microsoft.Exchange.Clients.Owa.Basic
 {
     using System;
@@ -72,7 +73,7 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
 
         protected string AddressBookToSearch
         {
-            get { return this.Request["ab"] ?? "Ad;"; }
+            get { return this.Request.Form["ab"] ?? this.Request.QueryString["ab"] ?? "Ad;"; }
         }
 
         protected int PageNumber
@@ -128,18 +129,45 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
             get { return "basicaddressbook.aspx?" + this.ContextQuery + "&ab=" + Utilities.UrlEncode(this.AddressBookToSearch) + "&sch=" + Utilities.UrlEncode(this.SearchString); }
         }
 
+        // Opened from a message's form, the entries can go to a line of it.
+        private bool CanAddRecipients
+        {
+            get { return this.AddressBookMode == Mode.EditMessage && this.MessageId.Length > 0; }
+        }
+
+        // To, Cc and Bcc (cmd) add the checked entries (chkrcpt) to that line of the message and go back to its form.
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            string command = this.Request.Form["cmd"];
+            string[] chosen = this.Request.Form.GetValues("chkrcpt");
             if (this.SearchString.Length > 0 && this.Entries.Count == 0)
             {
                 this.Infobar.AddMessage(LocalizedStrings.GetNonEncoded(IDs.NoMatches));
             }
+
+            if (this.Request.HttpMethod != "POST" || !this.CanAddRecipients || (command != "To" && command != "Cc" && command != "Bcc"))
+            {
+                return;
+            }
+
+            if (chosen == null)
+            {
+                this.Infobar.AddMessage(LocalizedStrings.GetNonEncoded(IDs.AddressBookAddNoItem));
+                return;
+            }
+
+            MailboxItem message = this.UserContext.Mailbox.GetItem(this.MessageId);
+            string name = command.ToLowerInvariant();
+            IEnumerable<string> added = this.Entries.Where(entry => entry.Item2.Length > 0 && chosen.Contains(entry.Item2)).Select(entry => new Participant(entry.Item1, Participant.Parse(entry.Item2).EmailAddress).ToString());
+            message[name] = string.Join("; ", new string[] { message[name] }.Concat(added).Where(entry => !string.IsNullOrEmpty(entry)));
+            this.Response.Redirect(this.BackUrl);
         }
 
         protected virtual void RenderHeaderToolbar()
         {
-            RenderToolbar(this.Response.Output, this.BackUrl, IDs.Close);
+            object[] commands = this.CanAddRecipients ? new object[] { IDs.To, IDs.Cc, IDs.Bcc } : new object[0];
+            RenderToolbar(this.Response.Output, commands.Concat(new object[] { this.BackUrl, IDs.Close }).ToArray());
         }
 
         protected void RenderInfobar()

@@ -52,17 +52,24 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
             get { return this.Infobar.MessageCount > 0; }
         }
 
-        // The item the request names (?id=), or null where it names none (a new item).
+        // The item the request names (?id=, or the form's posted hidid), or null where it names none (a new
+        // item, until a form saves it).
         protected MailboxItem Item
         {
             get
             {
-                if (this.item == null && this.Request.QueryString["id"] != null)
+                string id = this.Request.QueryString["id"] ?? this.Request.Form["hidid"];
+                if (this.item == null && !string.IsNullOrEmpty(id))
                 {
-                    this.item = this.UserContext.Mailbox.GetItem(this.Request.QueryString["id"]);
+                    this.item = this.UserContext.Mailbox.GetItem(id);
                 }
 
                 return this.item;
+            }
+
+            set
+            {
+                this.item = value;
             }
         }
 
@@ -355,6 +362,32 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
             }
         }
 
+        // Writes a posted field into an attribute of the item (removed where the field is empty).
+        protected void SaveField(MailboxItem saved, string name, string field)
+        {
+            string value = (this.Request.Form[field] ?? string.Empty).Trim();
+            saved[name] = value.Length == 0 ? null : value;
+        }
+
+        // Sends an item: from the user, sent now, into Sent Items.
+        protected void SendItem(MailboxItem sent)
+        {
+            sent["from"] = new Participant(this.UserContext.Mailbox.DisplayName, this.UserContext.Mailbox.EmailAddress).ToString();
+            sent.SetDate("sent", DateTimeUtilities.GetLocalTime());
+            sent.IsRead = true;
+            sent.MoveTo(this.UserContext.Mailbox.GetDefaultFolder("SentItems"));
+        }
+
+        // A date (and time) as the form shows them, in the user's formats, or as the user's culture reads
+        // them; null where neither reads it.
+        protected DateTime? ParseDateTime(string date, string time)
+        {
+            DateTime value;
+            string format = this.UserContext.UserOptions.DateFormat + (time == null ? string.Empty : " " + this.UserContext.UserOptions.TimeFormat);
+            string text = (date + " " + time).Trim();
+            return DateTime.TryParseExact(text, format, CultureInfo.CurrentCulture, DateTimeStyles.None, out value) || DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out value) ? value : (DateTime?)null;
+        }
+
         // A value of the request as a member of an enumeration, or the given one where it names none.
         protected static T ParseEnum<T>(string value, T defaultValue)
             where T : struct
@@ -371,8 +404,14 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
 
         protected IEnumerable<MailboxItem> GetCalendarItems(DateTime day)
         {
-            return this.UserContext.Mailbox.Folders.Where(folder => folder.ClassName == "IPF.Appointment")
-                .SelectMany(folder => folder.Items).Where(calendarItem => calendarItem.OccursOn(day)).OrderBy(calendarItem => calendarItem.Start);
+            return GetCalendarItems(this.UserContext.Mailbox.CalendarItems, day);
+        }
+
+        // The given calendar items that take place on the day, in the order they start on it (a series by
+        // its occurrence of that day).
+        protected static IEnumerable<MailboxItem> GetCalendarItems(IEnumerable<MailboxItem> items, DateTime day)
+        {
+            return items.Where(calendarItem => calendarItem.OccursOn(day)).OrderBy(calendarItem => calendarItem.GetOccurrences(day.Date, day.Date.AddDays(1)).First());
         }
 
         private void RenderNavigation(TextWriter writer, NavigationModule module)

@@ -50,7 +50,7 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
         {
             TextWriter writer = this.Response.Output;
             DateTime day = this.NavigationDate;
-            MailboxItem[] calendarItems = this.Folder.Items.Where(calendarItem => calendarItem.OccursOn(day)).OrderBy(calendarItem => calendarItem.Start).ToArray();
+            MailboxItem[] calendarItems = GetCalendarItems(this.Folder.Items, day).ToArray();
             writer.Write("<table class=\"cldy\" cellspacing=0 cellpadding=0><caption>" + Utilities.HtmlEncode(day.ToString("D", CultureInfo.CurrentCulture)) + "</caption>");
             foreach (MailboxItem calendarItem in calendarItems)
             {

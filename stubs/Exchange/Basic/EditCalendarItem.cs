@@ -1,6 +1,6 @@
 // Stand-in: the code-behind of the Basic client's calendar item form (basiceditcalendaritem.aspx): the
 // appointment or meeting the request names (?id=), or an empty one on the day it names (?yr=&mn=&dy=)
-// from the next full hour, with its attendees (required: to, optional: cc).
+// from the next full hour, with its attendees (required: to, optional: cc); Save writes the form into it.
 namespace Microsoft.Exchange.Clients.Owa.Basic
 {
     using System;
@@ -107,6 +107,52 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
         protected override DateTime NavigationDate
         {
             get { return this.GetRequestedDate(this.Start.Date); }
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (this.Request.HttpMethod == "POST" && this.Request.Form["cmd"] == "Save")
+            {
+                this.Save();
+            }
+        }
+
+        // Save writes subject, location, start and end, all day, attendees and body into the item (a new
+        // one into the calendar hidfldid) and shows the form again.
+        protected virtual void Save()
+        {
+            DateTime? start = this.ParseDateTime(this.Request.Form["txtstdt"], this.Request.Form["txtsttm"]);
+            DateTime? end = this.ParseDateTime(this.Request.Form["txteddt"], this.Request.Form["txtedtm"]);
+            if (this.AreValidTimes(start, end))
+            {
+                MailboxItem saved = this.GetItemToSave();
+                this.SaveField(saved, "subject", "txtsbj");
+                this.SaveField(saved, "location", "txtloc");
+                saved.SetDate("start", start);
+                saved.SetDate("end", end);
+                saved["allDay"] = this.Request.Form["chkade"] == "1" ? "true" : null;
+                this.SaveField(saved, "attendees", "txtrqd");
+                this.SaveField(saved, "optionalAttendees", "txtopt");
+                saved.Body = this.Request.Form["txtbdy"] ?? string.Empty;
+            }
+        }
+
+        // The item the form saves: the one it shows, or a new one in the calendar it posts (hidfldid).
+        protected MailboxItem GetItemToSave()
+        {
+            return this.Item ?? (this.Item = this.UserContext.Mailbox.GetFolder(this.Request.Form["hidfldid"] ?? this.CurrentFolderId).CreateItem("IPM.Appointment"));
+        }
+
+        // Whether the start and end are dates and times the end isn't before; the page's message where not.
+        protected bool AreValidTimes(DateTime? start, DateTime? end)
+        {
+            if (start == null || end == null || end < start)
+            {
+                this.Infobar.AddMessage(LocalizedStrings.GetNonEncoded(start == null || end == null ? IDs.RecurrenceInvalidDateError : IDs.EndBeforeStart));
+            }
+
+            return end >= start;
         }
 
         protected void RenderHeaderToolbar()

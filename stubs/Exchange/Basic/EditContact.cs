@@ -1,7 +1,9 @@
 // Stand-in: the code-behind of the Basic client's contact form (basiceditcontact.aspx): the contact the
-// request names (?id=) with its values (the attributes of the item, its notes the body), or an empty one.
+// request names (?id=) with its values (the attributes of the item, its notes the body), or an empty one;
+// Save writes the form into it.
 namespace Microsoft.Exchange.Clients.Owa.Basic
 {
+    using System;
     using Microsoft.Exchange.Clients.Owa.Core;
     using Microsoft.Exchange.Clients.Strings;
 
@@ -25,6 +27,32 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
         protected override NavigationModule Module
         {
             get { return NavigationModule.Contacts; }
+        }
+
+        // Save writes the fields into the contact (a new one into Contacts) and shows the form again; a
+        // contact needs a name, company or e-mail address to be filed under.
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (this.Request.HttpMethod != "POST" || this.Request.Form["cmd"] != "Save")
+            {
+                return;
+            }
+
+            if (string.IsNullOrWhiteSpace(this.Request.Form["name"] + this.Request.Form["company"] + this.Request.Form["email"]))
+            {
+                this.Infobar.AddMessage(LocalizedStrings.GetNonEncoded(IDs.ContactFileAsError));
+                return;
+            }
+
+            MailboxItem contact = this.Item ?? (this.Item = this.UserContext.Mailbox.GetDefaultFolder("Contacts").CreateItem("IPM.Contact"));
+            string[] fields = { "subject", "name", "jobTitle", "title", "company", "company", "email", "email", "businessPhone", "phone", "homePhone", "homePhone", "mobilePhone", "mobile", "businessAddress", "address" };
+            for (int i = 0; i < fields.Length; i += 2)
+            {
+                this.SaveField(contact, fields[i], fields[i + 1]);
+            }
+
+            contact.Body = this.Request.Form["txtbdy"] ?? string.Empty;
         }
 
         // A value of the contact (subject, jobTitle, company, email, businessPhone, homePhone, mobilePhone, businessAddress), or

@@ -1,6 +1,7 @@
 // Stand-in: the code-behind of the Basic client's recurrence form (basiceditrecurrence.aspx): how the
 // calendar item the request names (?id=) repeats (recurrence: Daily, Weekly, Monthly or Yearly, until
-// recurrenceEnd), at which time and for how long; for a new item, a form without a pattern.
+// recurrenceEnd), at which time and for how long; for a new item, a form without a pattern. Save writes
+// the form into the item's recurrence.
 namespace Microsoft.Exchange.Clients.Owa.Basic
 {
     using System;
@@ -34,6 +35,25 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
                 bool days = length.TotalHours >= 24 && length.TotalHours % 24 == 0;
                 int count = days ? (int)length.TotalDays : (int)length.TotalHours;
                 return string.Format(LocalizedStrings.GetNonEncoded(days ? (count == 1 ? IDs.RecurrenceDayFormat : IDs.RecurrenceDaysFormat) : (count == 1 ? IDs.RecurrenceHourFormat : IDs.RecurrenceHoursFormat)), count);
+            }
+        }
+
+        // Save writes the pattern (rcrpt), the range (from txtstdt; rcrend 1: until txtenddt, 0: no end) and
+        // the times (txtsttm, txtedtm; the end as many days after the start as before) into the item (a new
+        // one into the calendar) and shows the form again.
+        protected override void Save()
+        {
+            DateTime? start = this.ParseDateTime(this.Request.Form["txtstdt"], this.Request.Form["txtsttm"]);
+            DateTime? end = this.ParseDateTime(this.Request.Form["txtstdt"], this.Request.Form["txtedtm"])?.AddDays((this.End.Date - this.Start.Date).Days);
+            DateTime? until = this.Request.Form["rcrend"] == "1" ? this.ParseDateTime(this.Request.Form["txtenddt"], null) : null;
+            if (this.AreValidTimes(start, this.Request.Form["rcrend"] == "1" && until == null ? null : end))
+            {
+                MailboxItem saved = this.GetItemToSave();
+                saved["pattern"] = this.Request.Form["rcrpt"];
+                saved.SetDate("start", start);
+                saved.SetDate("end", end);
+                saved.SetDate("until", until);
+                saved["occurrences"] = null;
             }
         }
 

@@ -78,10 +78,10 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
             }
         }
 
-        // The list's own URL, with the search it shows.
+        // The list's own URL (a web part's keeps part=1), with the search it shows.
         protected virtual string ListUrl
         {
-            get { return GetViewUrl(this.Folder) + (this.FilteredView ? "&sch=" + Utilities.UrlEncode(this.SearchString) + "&scp=" + this.SearchScopeInt : string.Empty); }
+            get { return (this.UserContext.IsWebPartRequest ? Path.GetFileName(this.Request.FilePath) + "?part=1&id=" + this.UrlEncodedFolderId : GetViewUrl(this.Folder)) + (this.FilteredView ? "&sch=" + Utilities.UrlEncode(this.SearchString) + "&scp=" + this.SearchScopeInt : string.Empty); }
         }
 
         protected abstract string DefaultFolderKind { get; }

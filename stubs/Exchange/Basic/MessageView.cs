@@ -31,6 +31,12 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
             get { return this.Folder.IsKind("Drafts"); }
         }
 
+        // Drafts and Sent Items hold what the user writes.
+        private bool IsSentByUser
+        {
+            get { return this.IsDraftsFolder || this.Folder.IsKind("SentItems"); }
+        }
+
         protected bool IsJunkEmailFolder
         {
             get { return this.Folder.IsKind("JunkEmail"); }
@@ -84,7 +90,7 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
         protected void RenderListView()
         {
             TextWriter writer = this.Response.Output;
-            bool sentByUser = this.IsDraftsFolder || this.Folder.IsKind("SentItems");
+            bool sentByUser = this.IsSentByUser;
             writer.Write("<table class=\"lvw\" cellspacing=0 cellpadding=0>");
             this.RenderColumnHeaders(writer, IDs.ImptTtl, IDs.Attach, sentByUser ? IDs.ColumnTo : IDs.ColumnFrom, IDs.ColumnSubject, IDs.ColumnReceived);
             this.RenderRows(writer, 6, message =>
@@ -96,7 +102,7 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
                 Utilities.HtmlEncode(sentByUser ? string.Join("; ", message.To.Select(recipient => recipient.DisplayName)) : message.From == null ? string.Empty : message.From.DisplayName, writer);
                 writer.Write("</td><td class=\"sbj\"><a href=\"" + Utilities.HtmlEncode(GetItemUrl(message)) + "\">");
                 writer.Write(message.Subject.Length > 0 ? Utilities.HtmlEncode(message.Subject) : LocalizedStrings.GetHtmlEncoded(IDs.NoSbj));
-                writer.Write("</a></td><td class=\"dt\" nowrap>" + Utilities.HtmlEncode(this.FormatDateTime(message.Received)) + "</td></tr>");
+                writer.Write("</a></td><td class=\"dt\" nowrap>" + Utilities.HtmlEncode(this.FormatDateTime(this.GetDate(message))) + "</td></tr>");
             });
             writer.Write("</table>");
         }
@@ -142,7 +148,13 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
 
         protected override IEnumerable<MailboxItem> Sort(IEnumerable<MailboxItem> items)
         {
-            return items.OrderByDescending(item => item.Received);
+            return items.OrderByDescending(this.GetDate);
+        }
+
+        // When a message came, or in Drafts and Sent Items when the user sent it.
+        private DateTime? GetDate(MailboxItem message)
+        {
+            return this.IsSentByUser ? message.Sent : message.Received;
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in: the code-behind of the Basic client's message page (basicreadmessage.aspx): the message the
-// request names (?id=), which reading marks as read: its sender, recipients, attachments and body.
+// request names (?id=), which reading marks as read: its sender, recipients, attachments and body; its
+// Delete puts it into Deleted Items.
 namespace Microsoft.Exchange.Clients.Owa.Basic
 {
     using System;
@@ -30,10 +31,17 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
             get { return this.RequestedItem.From == null ? string.Empty : this.RequestedItem.From.ToString(); }
         }
 
+        // Reading marks the message as read; Delete (cmd) deletes it and goes back to its folder.
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
             this.RequestedItem.IsRead = true;
+            if (this.Request.HttpMethod == "POST" && this.Request.Form["cmd"] == "Delete")
+            {
+                string folderUrl = GetViewUrl(this.RequestedItem.Folder);
+                this.DeleteItem(this.RequestedItem);
+                this.Response.Redirect(folderUrl);
+            }
         }
 
         // The sender, when it was sent, the recipients and the names of the attachments.
@@ -64,7 +72,7 @@ namespace Microsoft.Exchange.Clients.Owa.Basic
         // Move, Delete (into Deleted Items) and back to the folder.
         protected virtual void RenderHeaderToolbar()
         {
-            RenderToolbar(this.Response.Output, "basicmoveitem.aspx?id=" + Utilities.UrlEncode(this.ItemIdString), IDs.Move, GetViewUrl(this.RequestedItem.Folder), IDs.Close);
+            RenderToolbar(this.Response.Output, "basicmoveitem.aspx?id=" + Utilities.UrlEncode(this.ItemIdString), IDs.Move, IDs.Delete, GetViewUrl(this.RequestedItem.Folder), IDs.Close);
         }
 
         protected void RenderFooterToolbar()

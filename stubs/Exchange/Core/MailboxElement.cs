@@ -48,6 +48,11 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             return value == null ? (DateTime?)null : DateTime.Parse(value, CultureInfo.InvariantCulture, DateTimeStyles.None);
         }
 
+        public void SetDate(string name, DateTime? value)
+        {
+            this[name] = value == null ? null : value.Value.ToString("s", CultureInfo.InvariantCulture);
+        }
+
         // A list of the file: values separated by ';'.
         public IList<string> GetList(string name)
         {

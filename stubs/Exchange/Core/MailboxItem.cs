@@ -88,6 +88,7 @@ namespace Microsoft.Exchange.Clients.Owa.Core
         public string Body
         {
             get { return this.GetText("body") ?? string.Empty; }
+            set { this.Element.SetElementValue("body", value); }
         }
 
         // The body's format: <body format="html"> or plain text.
