@@ -12,6 +12,7 @@ namespace Tests
             + "<item id=\"mr\" class=\"IPM.Schedule.Meeting.Request\" subject=\"Harbour review\" from=\"Olle Dahl &lt;olle@west.example&gt;\" to=\"Sara Nyman &lt;sara@west.example&gt;\" cc=\"Lina Berg &lt;lina@west.example&gt;\" received=\"2026-04-30T08:00:00\" start=\"2026-05-04T13:00:00\" end=\"2026-05-04T14:00:00\" location=\"Pier 3\" />"
             + "<folder id=\"arch\" name=\"Archive\" /></folder>"
             + "<folder id=\"dr\" kind=\"Drafts\" name=\"Drafts\"><item id=\"d1\" subject=\"Crew list\" to=\"Lina Berg &lt;lina@west.example&gt;\"><body>Draft text</body></item></folder>"
+            + "<folder id=\"sent\" kind=\"SentItems\" name=\"Sent Items\"><item id=\"s1\" subject=\"Crew roster\" to=\"Olle Dahl &lt;olle@west.example&gt;\" sent=\"2026-04-29T15:30:00\" read=\"true\" /></folder>"
             + "<folder id=\"del\" kind=\"DeletedItems\" name=\"Deleted Items\" />"
             + "<folder id=\"cal\" kind=\"Calendar\" name=\"Calendar\" class=\"IPF.Appointment\">"
             + "<item id=\"a1\" class=\"IPM.Appointment\" subject=\"Engine check\" attendees=\"Olle Dahl &lt;olle@west.example&gt;\" start=\"2026-05-04T09:00:00\" end=\"2026-05-04T10:00:00\" location=\"Dock\" />"
@@ -56,11 +57,19 @@ namespace Tests
         }
 
         [Fact]
-        public void MessageViewWebPartShowsTheListAlone()
+        public void MessageViewDatesSentItemsByWhenTheyWereSent()
         {
             Site.UseMailbox(Box);
+            Assert.Contains("<td class=\"dt\" nowrap>4/29/2026 3:30 PM</td>", Site.Get(Page + "basicmessageview.aspx?id=sent"));
+        }
+
+        [Fact]
+        public void MessageViewWebPartShowsTheListAlone()
+        {
+            Site.UseMailbox(Box.Replace("<folder id=\"in\"", "<options viewRowCount=\"2\" /><folder id=\"in\""));
             string page = Site.Get(Page + "basicmessageviewwebpart.aspx?part=1");
             Assert.Contains("var a_fWP = 1;", page);
+            Assert.Contains("<a href=\"basicmessageviewwebpart.aspx?part=1&amp;id=in&amp;pg=2\">Next page</a>", page);
             Assert.Contains("<body class=\"wp\">", page);
             Assert.Contains("Kayak prices", page);
             Assert.DoesNotContain("class=\"nvtp\"", page);
@@ -85,6 +94,9 @@ namespace Tests
             Assert.Contains("var a_iY = 2026;\r\n\tvar a_iM = 5;\r\n\tvar a_iD = 4;", monday);
             Assert.Contains("<td class=\"b\"><a href=\"basiccalendarview.aspx?yr=2026&amp;mn=5&amp;dy=5\">5</a>", monday);
             Assert.Contains("Sailing class", Site.Get(Page + "basiccalendarview.aspx?yr=2026&mn=5&dy=26"));
+            Site.UseMailbox(Box.Replace("<item id=\"a2\"", "<item id=\"a3\" class=\"IPM.Appointment\" subject=\"Harbour walk\" start=\"2026-05-05T09:00:00\" end=\"2026-05-05T10:00:00\" /><item id=\"a2\""));
+            string tuesday = Site.Get(Page + "basiccalendarview.aspx?yr=2026&mn=5&dy=5");
+            Assert.True(tuesday.IndexOf("Harbour walk") < tuesday.IndexOf("Sailing class"));
             Assert.Contains("There are no appointments on this day.", Site.Get(Page + "basiccalendarview.aspx?yr=2026&mn=7&dy=7"));
             Assert.Contains("&copy; Microsoft Corporation. All rights reserved.", monday);
         }
@@ -281,6 +293,47 @@ namespace Tests
         }
 
         [Fact]
+        public void EditMessageSavesTheDraftAndSendsIt()
+        {
+            Site.UseMailbox(Box);
+            Site.Post(Page + "basiceditmessage.aspx?id=d1", "cmd=Save&txtto=Lina+Berg+%3Clina%40west.example%3E&txtcc=olle%40west.example&txtsbj=Crew+list+v2&txtbdy=Two+more");
+            string draft = Site.Get(Page + "basiceditmessage.aspx?id=d1");
+            Assert.Contains("name=\"txtcc\" class=\"w100\" value=\"olle@west.example\"", draft);
+            Assert.Contains(">Two more</textarea>", draft);
+            string saved = Site.Post(Page + "basiceditmessage.aspx", "cmd=Save&hidid=&txtsbj=Dock+fees");
+            Assert.Contains("<title>Dock fees - Outlook Web Access</title>", saved);
+            Assert.Contains("Dock fees", Site.Get(Page + "basicmessageview.aspx?id=dr"));
+            Assert.Contains("There are no recipients. Add at least one name before you send.", Site.Post(Page + "basiceditmessage.aspx?id=d1", "cmd=Send&txtsbj=Crew+list"));
+            Assert.Contains("basicmessageview.aspx?id=dr\">here</a>", Site.Post(Page + "basiceditmessage.aspx?id=d1", "cmd=Send&txtto=Lina+Berg+%3Clina%40west.example%3E&txtsbj=Crew+list"));
+            Assert.DoesNotContain("Crew list", Site.Get(Page + "basicmessageview.aspx?id=dr"));
+            string sent = Site.Get(Page + "basicmessageview.aspx?id=sent");
+            Assert.Contains(">Crew list</a>", sent);
+            Assert.Contains("<td class=\"lbl\">From:</td><td class=\"txt\">Sara Nyman &lt;sara@west.example&gt;</td>", Site.Get(Page + "basicreadmessage.aspx?id=d1"));
+        }
+
+        [Fact]
+        public void ReadMessageDeletesTheMessage()
+        {
+            Site.UseMailbox(Box);
+            Assert.Contains("<button type=\"submit\" name=\"cmd\" value=\"Delete\">Delete</button>", Site.Get(Page + "basicreadmessage.aspx?id=m2"));
+            Assert.Contains("basicmessageview.aspx?id=in\">here</a>", Site.Post(Page + "basicreadmessage.aspx?id=m2", "cmd=Delete&hidid=m2"));
+            Assert.DoesNotContain("Kayak prices", Site.Get(Page + "basicmessageview.aspx"));
+            Assert.Contains("Kayak prices", Site.Get(Page + "basicmessageview.aspx?id=del"));
+        }
+
+        [Fact]
+        public void AddressBookAddsTheCheckedEntriesToTheMessage()
+        {
+            Site.UseMailbox(Box);
+            string page = Site.Get(Page + "basicaddressbook.aspx?ctx=2&mid=d1");
+            Assert.Contains("<button type=\"submit\" name=\"cmd\" value=\"Bcc\">Bcc:</button>", page);
+            Assert.Contains("No item was selected to add.", Site.Post(Page + "basicaddressbook.aspx?ctx=2&mid=d1", "cmd=Cc"));
+            Assert.Contains(">Olle Dahl</a>", Site.Post(Page + "basicaddressbook.aspx?ctx=2&mid=d1&ab=Ad%3b", "ab=Con%3bcon&sch="));
+            Assert.Contains("basiceditmessage.aspx?id=d1\">here</a>", Site.Post(Page + "basicaddressbook.aspx?ctx=2&mid=d1", "cmd=Cc&ab=Ad%3b&chkrcpt=lina%40west.example&chkrcpt=deck%40west.example"));
+            Assert.Contains("name=\"txtcc\" class=\"w100\" value=\"Deck crew &lt;deck@west.example&gt;; Lina Berg &lt;lina@west.example&gt;\"", Site.Get(Page + "basiceditmessage.aspx?id=d1"));
+        }
+
+        [Fact]
         public void MeetingPageShowsTheMeetingAndTheResponses()
         {
             Site.UseMailbox(Box);
@@ -302,6 +355,16 @@ namespace Tests
         }
 
         [Fact]
+        public void EditMeetingResponseSendsTheAnswer()
+        {
+            Site.UseMailbox(Box.Replace("location=\"Pier 3\"", "location=\"Pier 3\" calendarItem=\"a1\""));
+            Assert.Contains("There are no recipients.", Site.Post(Page + "basiceditmeetingresponse.aspx?id=mr&r=Decline", "cmd=Send&hidrsp=Decline&txtto="));
+            Assert.Contains("basicmessageview.aspx?id=in\">here</a>", Site.Post(Page + "basiceditmeetingresponse.aspx?id=mr&r=Decline", "cmd=Send&hidrsp=Decline&txtto=Olle+Dahl+%3Colle%40west.example%3E&txtsbj=Declined%3A+Harbour+review&txtbdy=Away"));
+            Assert.Contains("<a href=\"basicmeetingpage.aspx?id=", Site.Get(Page + "basicmessageview.aspx?id=sent"));
+            Assert.Contains("You have declined this meeting.", Site.Get("/forms/premium/meetingpage.aspx?id=mr"));
+        }
+
+        [Fact]
         public void EditContactShowsTheContactOrAnEmptyOne()
         {
             Site.UseMailbox(Box);
@@ -309,6 +372,19 @@ namespace Tests
             Assert.Contains("<input type=\"text\" name=\"title\" class=\"w100\" value=\"Skipper\">", page);
             Assert.Contains(">Has the keys.</textarea>", page);
             Assert.Contains("<title>Untitled Contact - Outlook Web Access</title>", Site.Get(Page + "basiceditcontact.aspx"));
+        }
+
+        [Fact]
+        public void EditContactSavesTheContact()
+        {
+            Site.UseMailbox(Box);
+            Site.Post(Page + "basiceditcontact.aspx?id=c1", "cmd=Save&name=Olle+Dahl&title=Harbour+master&email=olle%40west.example&txtbdy=Keys+returned");
+            string contact = Site.Get(Page + "basicreadcontact.aspx?id=c1");
+            Assert.Contains("<td class=\"pLT\">Harbour master</td>", contact);
+            Assert.Contains(">Keys returned</td>", contact);
+            Assert.Contains("Enter a name, company, or e-mail address to file this contact under.", Site.Post(Page + "basiceditcontact.aspx", "cmd=Save&hidid=&name=&phone=08+1"));
+            Site.Post(Page + "basiceditcontact.aspx", "cmd=Save&hidid=&name=Per+Ek&mobile=070+222");
+            Assert.Contains(">Per Ek</a>", Site.Get(Page + "basiccontactview.aspx"));
         }
 
         [Fact]
@@ -326,6 +402,18 @@ namespace Tests
         }
 
         [Fact]
+        public void EditCalendarItemSavesTheItem()
+        {
+            Site.UseMailbox(Box);
+            Assert.Contains("The end time can&#39;t be earlier than the start time.", Site.Post(Page + "basiceditcalendaritem.aspx?id=a1", "cmd=Save&txtstdt=5%2F4%2F2026&txtsttm=9%3A00+AM&txteddt=5%2F4%2F2026&txtedtm=8%3A00+AM"));
+            Site.Post(Page + "basiceditcalendaritem.aspx?id=a1", "cmd=Save&txtsbj=Engine+repair&txtloc=Yard&txtstdt=5%2F6%2F2026&txtsttm=1%3A00+PM&txteddt=5%2F6%2F2026&txtedtm=3%3A30+PM&txtrqd=&txtbdy=Bring+tools");
+            Assert.Contains("<td class=\"tm\" nowrap>1:00 PM - 3:30 PM</td><td class=\"sbj\"><a href=\"basiceditcalendaritem.aspx?id=a1\">Engine repair</a></td><td class=\"loc\">Yard</td>", Site.Get(Page + "basiccalendarview.aspx?yr=2026&mn=5&dy=6"));
+            string saved = Site.Post(Page + "basiceditcalendaritem.aspx", "cmd=Save&hidid=&hidfldid=cal&txtsbj=Regatta&txtstdt=5%2F9%2F2026&txtsttm=10%3A00+AM&txteddt=5%2F9%2F2026&txtedtm=4%3A00+PM&chkade=1");
+            Assert.Contains("name=\"chkade\" value=\"1\" checked>", saved);
+            Assert.Contains(">Regatta</a>", Site.Get(Page + "basiccalendarview.aspx?yr=2026&mn=5&dy=9"));
+        }
+
+        [Fact]
         public void EditRecurrenceShowsThePatternAndRange()
         {
             Site.UseMailbox(Box);
@@ -334,6 +422,17 @@ namespace Tests
             Assert.Contains("<td class=\"txt\">2 hours</td>", page);
             Assert.Contains("name=\"txtenddt\" value=\"6/30/2026\"", page);
             Assert.Contains("id=\"rcrnoend\" value=\"0\" checked>", Site.Get(Page + "basiceditrecurrence.aspx?id=a1"));
+        }
+
+        [Fact]
+        public void EditRecurrenceSavesThePattern()
+        {
+            Site.UseMailbox(Box);
+            Assert.Contains("The date you entered isn&#39;t valid.", Site.Post(Page + "basiceditrecurrence.aspx?id=a1", "cmd=Save&rcrpt=Daily&txtstdt=5%2F4%2F2026&txtsttm=9%3A00+AM&txtedtm=10%3A00+AM&rcrend=1&txtenddt=soon"));
+            string saved = Site.Post(Page + "basiceditrecurrence.aspx?id=a1", "cmd=Save&rcrpt=Daily&txtstdt=5%2F4%2F2026&txtsttm=8%3A00+AM&txtedtm=9%3A30+AM&rcrend=1&txtenddt=5%2F8%2F2026");
+            Assert.Contains("value=\"Daily\" checked>", saved);
+            Assert.Contains("8:00 AM - 9:30 AM</td><td class=\"sbj\"><a href=\"basiceditcalendaritem.aspx?id=a1\">Engine check", Site.Get(Page + "basiccalendarview.aspx?yr=2026&mn=5&dy=7"));
+            Assert.DoesNotContain("Engine check", Site.Get(Page + "basiccalendarview.aspx?yr=2026&mn=5&dy=9"));
         }
 
         [Fact]
