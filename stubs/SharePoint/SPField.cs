@@ -96,6 +96,26 @@ namespace Microsoft.SharePoint
             }
         }
 
+        // A value typed into a form in the site's language, as the file keeps it (null where empty).
+        internal string ParseFormValue(string text, CultureInfo culture)
+        {
+            if (string.IsNullOrEmpty(text))
+            {
+                return null;
+            }
+
+            switch (this.Type)
+            {
+                case "DateTime":
+                    return DateTime.Parse(text, culture).ToString("s", CultureInfo.InvariantCulture);
+                case "Number":
+                case "Currency":
+                    return decimal.Parse(text, NumberStyles.Number, culture).ToString(CultureInfo.InvariantCulture);
+                default:
+                    return text;
+            }
+        }
+
         // The value as plain text, in the site's language.
         public string GetFieldValueAsText(string value, CultureInfo culture)
         {

@@ -32,6 +32,10 @@ namespace Microsoft.SharePoint.ApplicationPages
         protected override void OnInit(EventArgs e)
         {
             this.EnableViewState = false;
+
+            // Mono's radio buttons fail event validation on a post in which no button of their group is checked
+            // (the recurrence pattern's of a repeating event).
+            this.EnableEventValidation = false;
             SPContext context = SPContext.Current;
             string title = context.List == null ? context.Web.Title : context.List.Title + (context.ListItem == null || context.ListItem.Title == null ? string.Empty : ": " + context.ListItem.Title);
             this.Controls.Add(new LiteralControl("<!DOCTYPE html>\r\n<html dir=\"" + HttpContext.GetGlobalResourceObject("wss", "multipages_direction_dir_value") + "\">\r\n"));

@@ -115,18 +115,7 @@ namespace Microsoft.SharePoint.MobileControls
             get
             {
                 string text = this.Page.Request.Form[this.UniqueID];
-                switch (this.ListField.Type)
-                {
-                    case "Boolean":
-                        return text == null ? "false" : "true";
-                    case "DateTime":
-                        return string.IsNullOrEmpty(text) ? null : DateTime.Parse(text, this.Culture).ToString("s", CultureInfo.InvariantCulture);
-                    case "Number":
-                    case "Currency":
-                        return string.IsNullOrEmpty(text) ? null : decimal.Parse(text, NumberStyles.Number, this.Culture).ToString(CultureInfo.InvariantCulture);
-                    default:
-                        return text;
-                }
+                return this.ListField.Type == "Boolean" ? (text == null ? "false" : "true") : this.ListField.ParseFormValue(text, this.Culture);
             }
         }
 

@@ -1,11 +1,14 @@
 // Stand-in: a control that shows one field of the item. In display mode, and for a field that forms do
 // not edit, it shows the value; in edit and new mode it shows the rendering template of the field's type
 // (TextField, NoteField, NumberField, DateTimeField, UserField, UrlField, ...) with the item's value in
-// the template's inputs, or where the site has no template of the type a plain input with the value.
+// the template's inputs, or where the site has no template of the type a plain input with the value; after
+// a post (a save, or a field posting back) the inputs show the values sent, and a save that found the field
+// required and empty adds the message saying so. Value: the value sent, as the file keeps values.
 // The item's attachments show in their template (AttachmentsField) in every mode.
 namespace Microsoft.SharePoint.WebControls
 {
     using System;
+    using System.Collections.Specialized;
     using System.Globalization;
     using System.IO;
     using System.Web;
@@ -43,6 +46,55 @@ namespace Microsoft.SharePoint.WebControls
             }
         }
 
+        // Whether the form edits the field here.
+        internal bool IsInput
+        {
+            get { return this.Visible && this.Field != null && !this.ShowsValue && this.Field.Type != "Attachments"; }
+        }
+
+        // Set where a save found the field required and empty.
+        internal bool IsMissing { get; set; }
+
+        // The value sent in the field's inputs (the template's, else the plain one), as the file keeps values;
+        // the item's where the template has no input of it.
+        public string Value
+        {
+            get
+            {
+                this.EnsureChildControls();
+                Control template = this.Controls.Count > 0 ? this.Controls[0] : this;
+                Control check = template.FindControl("BooleanField") ?? template.FindControl("RecurrenceField");
+                Control date = template.FindControl("DateTimeField");
+                Control url = template.FindControl("UrlFieldUrl");
+                Control file = template.FindControl("FileFieldEdit");
+                Control text = template == this ? this : template.FindControl("TextField") ?? template.FindControl("UserField");
+                NameValueCollection form = this.Page.Request.Form;
+                if (check != null)
+                {
+                    return form[check.UniqueID] == null ? "false" : "true";
+                }
+
+                if (date != null)
+                {
+                    return string.IsNullOrEmpty(form[date.UniqueID + "$Date"]) ? null : this.Field.ParseFormValue(form[date.UniqueID + "$Date"] + " " + form[date.UniqueID + "$Time"], this.Culture);
+                }
+
+                if (url != null)
+                {
+                    string address = form[url.UniqueID], description = form[template.FindControl("UrlFieldDescription").UniqueID];
+                    return string.IsNullOrEmpty(address) ? null : address + (string.IsNullOrEmpty(description) ? string.Empty : ", " + description);
+                }
+
+                return file != null ? form[file.UniqueID] + Path.GetExtension(this.ItemFieldValue) : text != null ? this.Field.ParseFormValue(form[text.UniqueID], this.Culture) : this.ItemFieldValue;
+            }
+        }
+
+        // The value the inputs show: after a post the one sent, else the item's.
+        private string ShownValue
+        {
+            get { return this.Page.IsPostBack ? this.Value : this.ItemFieldValue; }
+        }
+
         protected override void CreateChildControls()
         {
             if (this.Field != null && !this.ShowsValue)
@@ -55,10 +107,10 @@ namespace Microsoft.SharePoint.WebControls
             }
         }
 
-        // Puts the item's value into the inputs of the field's template.
+        // Puts the item's value into the inputs of the field's template, after a post the value sent.
         private void Fill(Control template)
         {
-            string value = this.ItemFieldValue ?? string.Empty;
+            string value = this.ShownValue ?? string.Empty;
             string[] link = value.Split(new[] { ", " }, 2, StringSplitOptions.None);
             TextBox text = template.FindControl("TextField") as TextBox;
             if (text != null)
@@ -146,14 +198,19 @@ namespace Microsoft.SharePoint.WebControls
                 writer.Write("<select name=\"" + this.UniqueID + "\">");
                 foreach (string choice in this.Field.Choices)
                 {
-                    writer.Write("<option" + (choice == this.ItemFieldValue ? " selected" : string.Empty) + ">" + HttpUtility.HtmlEncode(choice) + "</option>");
+                    writer.Write("<option" + (choice == this.ShownValue ? " selected" : string.Empty) + ">" + HttpUtility.HtmlEncode(choice) + "</option>");
                 }
 
                 writer.Write("</select>");
             }
             else
             {
-                writer.Write("<input type=\"text\" name=\"" + this.UniqueID + "\" value=\"" + HttpUtility.HtmlAttributeEncode(this.ItemFieldValue) + "\">");
+                writer.Write("<input type=\"text\" name=\"" + this.UniqueID + "\" value=\"" + HttpUtility.HtmlAttributeEncode(this.ShownValue) + "\">");
+            }
+
+            if (this.IsMissing)
+            {
+                writer.Write("<span class=\"ms-formvalidation\">" + HttpUtility.HtmlEncode(HttpContext.GetGlobalResourceObject("wss", "common_nofieldempty_TEXT")) + "</span><br>");
             }
         }
     }
