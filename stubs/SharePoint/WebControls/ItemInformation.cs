@@ -2,10 +2,12 @@
 // it applies: when and by whom it was created and last changed, the conversions of a document (the
 // site has no document converters: an empty table), the note on editing a web part page (a document
 // ending in .aspx) with the link to its maintenance page, and the source of an item that is a copy
-// (its _CopySource field).
+// (its _CopySource field), whose Unlink command makes the item no longer a copy (in memory) and goes on to
+// its display form.
 namespace Microsoft.SharePoint.WebControls
 {
     using System;
+    using System.Collections.Generic;
     using System.Web;
     using System.Web.UI;
     using System.Web.UI.WebControls;
@@ -54,6 +56,19 @@ namespace Microsoft.SharePoint.WebControls
         protected override bool Applies
         {
             get { return base.Applies && this.CopySource != null; }
+        }
+
+        protected override bool OnBubbleEvent(object source, EventArgs args)
+        {
+            CommandEventArgs command = args as CommandEventArgs;
+            if (command == null || command.CommandName != "UnlinkCopy")
+            {
+                return false;
+            }
+
+            this.ListItem.Update(new Dictionary<string, string> { { "_CopySource", null } });
+            this.Page.Response.Redirect(this.ListItem.DisplayFormUrl);
+            return true;
         }
     }
 
