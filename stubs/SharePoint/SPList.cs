@@ -46,7 +46,7 @@ namespace Microsoft.SharePoint
             get { return (string)this.list.Attribute("title"); }
         }
 
-        // The kind of list: GenericList, DocumentLibrary, WikiPageLibrary, PictureLibrary, Survey, Events,
+        // The kind of list: GenericList, DocumentLibrary, WebPageLibrary (a wiki), PictureLibrary, Survey, Events,
         // Tasks, Posts, Comments, UserInformation, WebPartCatalog, ...
         public string BaseTemplate
         {
