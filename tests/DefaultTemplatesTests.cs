@@ -1,5 +1,8 @@
 namespace Tests
 {
+    using System.Linq;
+    using System.Text.RegularExpressions;
+    using System.Web;
     using Xunit;
 
     // Part 005_controltemplates: the default templates, rendered by /_layouts/controltemplate.aspx.
@@ -22,12 +25,20 @@ namespace Tests
 
         private const string Calendar =
             "<list title=\"Events\" template=\"Events\"><field name=\"Title\" type=\"Text\" /><field name=\"Location\" type=\"Text\" />" +
+            "<field name=\"fRecurrence\" title=\"Recurrence\" type=\"Recurrence\" />" +
             "<item ID=\"1\" Title=\"Kick-off\" Location=\"Hall B\" EventDate=\"2027-05-03T09:00:00\" EndDate=\"2027-05-03T10:15:00\" />" +
             "<item ID=\"2\" Title=\"Stand-up\" EventDate=\"2027-05-04T08:45:00\" EndDate=\"2027-05-04T09:00:00\" fRecurrence=\"true\" /></list>";
 
+        private const string Blog =
+            "<list title=\"Posts\" template=\"Posts\" form=\"BlogForm\"><field name=\"Title\" type=\"Text\" required=\"true\" />" +
+            "<field name=\"Body\" type=\"Note\" richText=\"true\" /><item ID=\"1\" Title=\"Plans\" Body=\"&lt;p&gt;Soon.&lt;/p&gt;\" _ModerationStatus=\"Draft\" /></list>";
+
+        private const string Library =
+            "<list title=\"Docs\" template=\"DocumentLibrary\" form=\"DocumentLibraryForm\"><item ID=\"1\" FileLeafRef=\"Plan.docx\" _CopySource=\"/hq/Docs/Plan.docx\" /></list>";
+
         public DefaultTemplatesTests()
         {
-            Site.UseSharePoint("title=\"Ops\" user=\"Lena Holm\"", Tasks + Survey + Calendar);
+            Site.UseSharePoint("title=\"Ops\" user=\"Lena Holm\"", Tasks + Survey + Calendar + Blog + Library);
         }
 
         [Fact]
@@ -59,6 +70,66 @@ namespace Tests
             Assert.Contains("<td class=\"ms-formlabel\">Due Date</td><td class=\"ms-formbody\"></td>", display);
             Assert.DoesNotContain("When it is due.", display);
             Assert.Contains("value=\"Finish\"", Site.Get(Page + "List=Poll&ID=1&Mode=Edit"));
+        }
+
+        [Fact]
+        public void SaveWritesTheFormIntoTheItemOrANewItemAndGoesToItsDisplayForm()
+        {
+            string edit = Site.Get(Page + "List=Tasks&ID=7&Mode=Edit");
+            string saved = Site.PostBack(Page + "List=Tasks&ID=7&Mode=Edit", edit, Form(edit, "Order tables", "Open", "4/1/2027", "90"));
+            Assert.Contains("/_layouts/controltemplate.aspx?Template=ListForm&Mode=Display&ID=7&List=Tasks\">here</a>", saved);
+            string display = Site.Get(Page + "List=Tasks&ID=7");
+            Assert.Contains("Tasks: Order tables", display);
+            Assert.Contains("<td class=\"ms-formlabel\">Status</td><td class=\"ms-formbody\">Open</td>", display);
+            Assert.Contains("<td class=\"ms-formlabel\">Due Date</td><td class=\"ms-formbody\">4/1/2027</td>", display);
+            Assert.Contains("<td class=\"ms-formlabel\">% Complete</td><td class=\"ms-formbody\">90 %</td>", display);
+            Assert.Contains("by Lena Holm", display);
+            string form = Site.Get(Page + "List=Tasks&Mode=New");
+            Assert.Contains("ID=8&List=Tasks\">here</a>", Site.PostBack(Page + "List=Tasks&Mode=New", form, Form(form, "Rent chairs", "Done", string.Empty, string.Empty)));
+            Assert.Contains("<td class=\"ms-formlabel\">Status</td><td class=\"ms-formbody\">Done</td>", Site.Get(Page + "List=Tasks&ID=8"));
+        }
+
+        [Fact]
+        public void SaveShowsTheFormAgainWhereARequiredFieldIsEmpty()
+        {
+            string edit = Site.Get(Page + "List=Tasks&ID=7&Mode=Edit");
+            string again = Site.PostBack(Page + "List=Tasks&ID=7&Mode=Edit", edit, Form(edit, string.Empty, "Open", string.Empty, "90"));
+            Assert.Contains("<span class=\"ms-formvalidation\">You must specify a value for this required field.</span>", again);
+            Assert.Contains("<input type=\"text\" value=\"90\"", again);
+            Assert.Contains("<option selected>Open</option>", again);
+            Assert.Contains("Tasks: Order chairs", Site.Get(Page + "List=Tasks&ID=7"));
+        }
+
+        [Fact]
+        public void PublishSavesTheHtmlOfARichTextFieldAndPublishesThePost()
+        {
+            string edit = Site.Get(Page + "List=Posts&ID=1&Mode=Edit");
+            string body = "<p>Agenda: <b>9:00</b> start</p>";
+            string publish = Regex.Match(edit, "name=\"([^\"]+)\" value=\"Publish\"").Groups[1].Value;
+            string fields = publish + "=Publish&" + Names(edit, "$TextField")[0] + "=Plans&" + Names(edit, "$TextField")[1] + "=" + HttpUtility.UrlEncode(body);
+            Assert.Contains("ID=1&List=Posts\">here</a>", Site.PostBack(Page + "List=Posts&ID=1&Mode=Edit", edit, fields));
+            Assert.Contains("<td class=\"ms-formbody\">" + body + "</td>", Site.Get(Page + "List=Posts&ID=1"));
+            Assert.Contains(">Plans</a>", Site.Get("/_layouts/mobile/bloghome.aspx"));
+        }
+
+        [Fact]
+        public void ARepeatingEventsCheckBoxPostsBackAndShowsThePatternAsPosted()
+        {
+            string edit = Site.Get(Page + "List=Events&ID=2&Mode=Edit");
+            Assert.Contains("RecurrenceDataField", edit);
+            string off = Site.PostBack(Page + "List=Events&ID=2&Mode=Edit", edit, "__EVENTTARGET=" + Names(edit, "$RecurrenceField")[0] + "&" + Names(edit, "$TextField")[0] + "=Stand-up");
+            Assert.Contains("Make this a repeating event.", off);
+            Assert.DoesNotContain("RecurrenceDataField", off);
+        }
+
+        [Fact]
+        public void UnlinkMakesTheCopyNoLongerACopy()
+        {
+            string info = Site.Get(Page + "Template=CopySourceInfo&List=Docs&ID=1");
+            Assert.Contains("This item is a copy of /hq/Docs/Plan.docx", info);
+            string unlink = Regex.Match(info, "__doPostBack\\(&#39;([^&]+diidIOUnlinkCopy)&#39;").Groups[1].Value;
+            Assert.Contains("ID=1&List=Docs\">here</a>", Site.PostBack(Page + "Template=CopySourceInfo&List=Docs&ID=1", info, "__EVENTTARGET=" + unlink));
+            Assert.DoesNotContain("This item is a copy", Site.Get(Page + "Template=CopySourceInfo&List=Docs&ID=1"));
         }
 
         [Fact]
@@ -126,6 +197,19 @@ namespace Tests
             Assert.Contains("No control template of the site has a template with the id Nothing.", Site.Get(Page + "Template=Nothing"));
             Assert.Contains("No control template of the site has a template with the id FieldLabelDefault.", Site.Get(Page + "Template=FieldLabelDefault"));
             Assert.Contains("The list Tasks has no item with the ID 99.", Site.Get(Page + "List=Tasks&ID=99"));
+        }
+
+        // The names of a page's inputs that end in the given way, in the order of the form.
+        private static string[] Names(string page, string end)
+        {
+            return Regex.Matches(page, "name=\"([^\"]+" + Regex.Escape(end) + ")\"").Cast<Match>().Select(name => name.Groups[1].Value).ToArray();
+        }
+
+        // What a browser sends from the task form with its Save button: the title, status, due date and % complete.
+        private static string Form(string page, string title, string status, string dueDate, string percent)
+        {
+            return "__EVENTTARGET=" + Names(page, "diidIOSaveItem")[0] + "&" + Names(page, "$TextField")[0] + "=" + title + "&" + Regex.Match(page, "<select name=\"([^\"]+)\"").Groups[1].Value +
+                "=" + status + "&" + Names(page, "$Date")[0] + "=" + dueDate + "&" + Names(page, "$TextField")[1] + "=" + percent;
         }
     }
 }

@@ -1,6 +1,8 @@
 namespace Tests
 {
+    using System;
     using System.Collections.Generic;
+    using System.IO;
     using System.Linq;
     using System.Text.RegularExpressions;
     using System.Web;
@@ -54,6 +56,14 @@ namespace Tests
             Assert.Contains("bloghome.aspx\">here</a>", Get("default.aspx"));
             Site.UseSharePoint("title=\"Admin\" template=\"CENTRALADMIN\"", Lists);
             Assert.Contains("This site template is not supported on mobile devices.", Get("mbllists.aspx"));
+        }
+
+        [Fact]
+        public void HomePageShowsTheSampleSitesWikiLibraryByItsKind()
+        {
+            Environment.SetEnvironmentVariable("SHAREPOINT_FILE", Path.Combine(Site.Root, "App_Data", "sharepoint.xml"));
+            Assert.Contains("Document Libraries<br> - <a href=\"/_layouts/mobile/view.aspx?List=Shared+Documents\">Shared Documents</a><br> - <a href=\"/_layouts/mobile/view.aspx?List=Wiki+Pages\">Wiki Pages</a>", Get("mbllists.aspx"));
+            Assert.Contains("Name: Home.aspx<br>", Get("dispform.aspx?List=Wiki%20Pages&ID=1"));
         }
 
         [Fact]
