@@ -1,5 +1,8 @@
 namespace Tests
 {
+    using System;
+    using System.Globalization;
+    using System.Text.RegularExpressions;
     using Xunit;
 
     // Part 002_forms: the premium read, print and dialog forms, on items of a mailbox the tests write.
@@ -161,6 +164,7 @@ namespace Tests
             Assert.Contains("var a_sLstFID = \"Y28=\";", contacts);
             Assert.Contains("src=\"contactview.aspx?id=co&amp;ab=1\"", contacts);
             Assert.DoesNotContain("tblPkr", contacts);
+            Assert.Contains("src=\"contactview.aspx?id=co&amp;ab=1&amp;q=ulla\"", Get("addressbook.aspx?id=co&q=ulla"));
         }
 
         [Fact]
@@ -202,6 +206,21 @@ namespace Tests
             string draft = Get("getmime.aspx?id=d1");
             Assert.Contains("Sensitivity: Private\r\nMIME-Version: 1.0\r\nContent-Type: text/html; charset=\"utf-8\"\r\nContent-Transfer-Encoding: 8bit\r\n\r\n<b>Rope</b>", draft);
             Assert.DoesNotContain("From:", draft);
+        }
+
+        [Fact]
+        public void ReadTaskReadADOrgPersonAndGetMimeTellTheTimeInTheUsersTimeZone()
+        {
+            // A user whose day is not the server's (UTC): behind it in the server's morning, ahead of it after.
+            TimeZoneInfo zone = TimeZoneInfo.FindSystemTimeZoneById(DateTime.UtcNow.Hour < 12 ? "Etc/GMT+12" : "Pacific/Kiritimati");
+            Site.UseMailbox(Mailbox.Replace("culture=\"en-US\"", "culture=\"en-US\" timeZone=\"" + zone.Id + "\""));
+            DateTime now = TimeZoneInfo.ConvertTime(DateTime.UtcNow, zone);
+            Match shown = Regex.Match(Get("readtask.aspx?id=t1"), @"var a_dtCD = new Date\((\d+),(\d+),(\d+),(\d+),(\d+),(\d+)\);");
+            Assert.InRange(new DateTime(int.Parse(shown.Groups[1].Value), int.Parse(shown.Groups[2].Value) + 1, int.Parse(shown.Groups[3].Value), int.Parse(shown.Groups[4].Value), int.Parse(shown.Groups[5].Value), int.Parse(shown.Groups[6].Value)), now.AddMinutes(-1), now.AddMinutes(1));
+            string person = Get("readadorgperson.aspx?id=u");
+            Assert.Contains(string.Format(CultureInfo.InvariantCulture, "var a_dtSD = eval(\"new Date({0},{1},{2},0,0,0)\");", now.Year, now.Month - 1, now.Day), person);
+            Assert.Contains(string.Format(CultureInfo.InvariantCulture, "var a_dtED = eval(\"new Date({0},{1},{2},0,0,0)\");", now.AddDays(7).Year, now.AddDays(7).Month - 1, now.AddDays(7).Day), person);
+            Assert.Contains("Date: Sun, 3 May 2026 10:00:00 " + (zone.BaseUtcOffset > TimeSpan.Zero ? "+1400" : "-1200") + "\r\n", Get("getmime.aspx?id=s1"));
         }
 
         [Fact]

@@ -6,7 +6,7 @@ namespace Tests
     // Part 002_forms: the start page, the folder views and the edit forms, on a mailbox the tests write.
     public class Forms002ViewsTests
     {
-        private const string Mailbox = "<user name=\"Bjorn Ek\" logon=\"NORTH\\bjorn\" email=\"bjorn@north.example\" culture=\"en-US\" />"
+        private const string Mailbox = "<user name=\"Bjorn Ek\" logon=\"NORTH\\bjorn\" email=\"bjorn@north.example\" culture=\"en-US\" /><options workDays=\"Monday;Tuesday;Wednesday;Thursday\" />"
             + "<folder id=\"in\" kind=\"Inbox\" name=\"Inbox\"><item id=\"m1\" subject=\"Ropes\" />"
             + "<item id=\"mr1\" class=\"IPM.Schedule.Meeting.Request\" subject=\"Boat race\" from=\"Ulla Berg &lt;ulla@north.example&gt;\" organizer=\"Ulla Berg &lt;ulla@north.example&gt;\" start=\"2026-05-12T13:00:00\" end=\"2026-05-12T14:00:00\" location=\"Pier\" read=\"true\" />"
             + "<folder id=\"cl\" name=\"Club\"><item id=\"m2\" subject=\"Dues\" /></folder></folder>"
@@ -14,7 +14,8 @@ namespace Tests
             + "<folder id=\"ca\" kind=\"Calendar\" name=\"Calendar\" class=\"IPF.Appointment\">"
             + "<item id=\"a1\" subject=\"Regatta briefing\" organizer=\"Ulla Berg &lt;ulla@north.example&gt;\" attendees=\"Bjorn Ek &lt;bjorn@north.example&gt;;Per Lind &lt;per@north.example&gt;\" optionalAttendees=\"Sven &lt;sven@south.example&gt;\" resources=\"Boathouse &lt;boathouse@north.example&gt;\" start=\"2026-05-12T10:00:00\" end=\"2026-05-12T11:00:00\" location=\"Clubhouse\" />"
             + "<item id=\"a2\" subject=\"Practice\" attendees=\"Per Lind &lt;per@north.example&gt;\" start=\"2026-05-04T08:00:00\" end=\"2026-05-04T09:00:00\" pattern=\"Weekly\" days=\"Monday;Thursday\" until=\"2026-06-30\" />"
-            + "<item id=\"a3\" subject=\"Harbour visit\" attendees=\"Ulla Berg &lt;ulla@north.example&gt;\" start=\"2026-05-13T14:00:00\" end=\"2026-05-13T15:00:00\" busyType=\"Tentative\" /></folder>"
+            + "<item id=\"a3\" subject=\"Harbour visit\" attendees=\"Ulla Berg &lt;ulla@north.example&gt;\" start=\"2026-05-13T14:00:00\" end=\"2026-05-13T15:00:00\" busyType=\"Tentative\" />"
+            + "<item id=\"a4\" subject=\"Club night\" start=\"2026-05-25T19:00:00\" end=\"2026-05-25T21:00:00\" pattern=\"Monthly\" /></folder>"
             + "<folder id=\"ra\" name=\"Races\" class=\"IPF.Appointment\" />"
             + "<folder id=\"co\" kind=\"Contacts\" name=\"Contacts\" class=\"IPF.Contact\">"
             + "<item id=\"c1\" class=\"IPM.Contact\" subject=\"Ulla Berg\" givenName=\"Ulla\" surname=\"Berg\" fileAs=\"Berg, Ulla\" company=\"North Sailing\" email=\"Ulla Berg &lt;ulla@north.example&gt;\" />"
@@ -78,6 +79,18 @@ namespace Tests
         }
 
         [Fact]
+        public void CalendarViewAndDatePickerStartTheWeekOnTheUsersFirstDay()
+        {
+            Site.UseMailbox("<user name=\"Bjorn Ek\" email=\"bjorn@north.example\" culture=\"en-US\" /><options firstDayOfWeek=\"Monday\" firstWeekOfYear=\"FirstFullWeek\" />"
+                + "<folder id=\"ca\" kind=\"Calendar\" name=\"Calendar\" class=\"IPF.Appointment\"><item id=\"a1\" subject=\"Haul out\" start=\"2027-02-10T09:00:00\" end=\"2027-02-10T10:00:00\" /></folder>");
+            Assert.Contains("a_sFTtl = \"2/8/2027 - 2/14/2027\";", Get("calendarview.aspx?vt=Weekly&d=2027-02-10"));
+            Assert.Contains("a_rgWkNm = new Array(5,6,7,8);", Get("calendarview.aspx?vt=Monthly&d=2027-02-10"));
+            string picker = Get("calendaritemschedulingtab.aspx?id=a1");
+            Assert.Contains("<tr class=\"dpDyNm\"><td>M</td><td>T</td>", picker);
+            Assert.Contains("</tr><tr><td class=\"dpDy\" _d=\"2027-02-01\">1</td>", picker);
+        }
+
+        [Fact]
         public void ContactAndTaskViewsListTheFolderItems()
         {
             string contacts = Get("contactview.aspx");
@@ -86,6 +99,7 @@ namespace Tests
             string found = Get("contactview.aspx?q=sailing&ab=1");
             Assert.DoesNotContain(">Crew</a>", found);
             Assert.DoesNotContain("tdFN", found);
+            Assert.Contains("<input type=\"hidden\" name=\"ab\" value=\"1\">", found);
             Assert.Contains("There are no items to show in this view.", Get("contactview.aspx?id=oc"));
             Assert.Contains("target=\"_blank\">Berg, Ulla</a>", Get("contactviewwebpart.aspx"));
             string tasks = Get("taskview.aspx");
@@ -106,6 +120,8 @@ namespace Tests
             Assert.Contains("<div id=\"divDD\" class=\"dp\" _dt=\"2026-05-10\">Sun, 5/10/2026</div>", task);
             Assert.Contains("value=\"2\"></div></td>\r\n\t\t\t\t\t<td></td>\r\n\t\t\t\t\t<td><select id=selTWU><option value=\"1\">minutes</option><option value=\"60\" selected>hours</option>", task);
             Assert.Contains("<td class=ln id=tdOwn>Bjorn Ek</td>", task);
+            Assert.Contains("var a_MinInWk = 2160;", task);
+            Assert.Contains("var a_iRO = 2;", task);
             string recurring = Get("edittask.aspx?id=t2");
             Assert.Contains("var a_iRT = 4;\r\n\tvar a_iRI = 1;", recurring);
             Assert.Contains("var a_iRDys = 4;", recurring);
@@ -192,6 +208,8 @@ namespace Tests
             Assert.DoesNotContain("id=chkRcrW1 value=2 checked", single);
             Assert.Contains("<div id=\"dpRngE\" class=\"dp\" _dt=\"2026-05-12\">", single);
             Assert.Contains("<option value=\"600\" selected>10:00 AM</option>", single);
+            Assert.Contains("<option value=\"2\" selected>second</option>", single);
+            Assert.Contains("<option value=\"4\" selected>fourth</option>", Get("calendaritemrecurrence.aspx?id=a4"));
         }
 
         [Fact]

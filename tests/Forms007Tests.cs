@@ -6,7 +6,7 @@ namespace Tests
     public class Forms007Tests
     {
         private const string Mailbox = "<user name=\"Bjorn Ek\" logon=\"NORTH\\bjorn\" email=\"bjorn@north.example\" culture=\"en-US\" phone=\"+46 31 777\" />"
-            + "<options viewRowCount=\"2\" autoAddSignature=\"true\" spellingIgnoreMixedDigits=\"true\"><signature>&lt;i&gt;Bjorn&lt;/i&gt;</signature></options>"
+            + "<options viewRowCount=\"2\" reminderMinutes=\"45\" autoAddSignature=\"true\" spellingIgnoreMixedDigits=\"true\"><signature>&lt;i&gt;Bjorn&lt;/i&gt;</signature></options>"
             + "<folder id=\"in\" kind=\"Inbox\" name=\"Inbox\">"
             + "<item id=\"m1\" subject=\"Boat trip\" from=\"Ulla Berg &lt;ulla@north.example&gt;\" received=\"2026-05-04T08:30:00\"><body>Meet at the pier.</body></item>"
             + "<item id=\"m2\" subject=\"Anchor\" from=\"Per Lind &lt;per@north.example&gt;\" received=\"2026-05-02T09:00:00\" read=\"true\" />"
@@ -100,6 +100,8 @@ namespace Tests
             Assert.Contains("var a_dtET = new Date(2026,4,22,15,0,0);", blank);
             Assert.Contains("var a_fMR = 0;", blank);
             Assert.Contains("var a_sFldId = \"Y2E=\";", blank);
+            Assert.Contains("onclick=\"onClkRmS();\" checked >", blank);
+            Assert.Contains("<option value=\"45\" selected>45 minutes</option>", blank);
         }
 
         [Fact]
@@ -122,6 +124,20 @@ namespace Tests
         }
 
         [Fact]
+        public void MessageViewAsksToTurnOffAutomaticRepliesOrShowsWhenTheyAreScheduled()
+        {
+            Site.UseMailbox(Mailbox + "<oof enabled=\"true\" />");
+            string on = Get("messageview.aspx");
+            Assert.Contains("var a_fOof = 1;", on);
+            Assert.Contains("var L_OofOn = \"Automatic replies are turned on for your account.", on);
+            Assert.DoesNotContain("trOofIB", on);
+            Site.UseMailbox(Mailbox + "<oof enabled=\"true\" start=\"2020-01-01T00:00:00\" end=\"2099-01-01T00:00:00\" />");
+            string scheduled = Get("messageview.aspx");
+            Assert.Contains("var a_fOof = 0;", scheduled);
+            Assert.Contains("<tr id=trOofIB><td id=tdOofIB class=mvIB>Automatic replies are turned on for your account. 1/1/2020 12:00 AM - 1/1/2099 12:00 AM</td></tr>", scheduled);
+        }
+
+        [Fact]
         public void MeetingPageShowsTheMeetingAndWhereItStands()
         {
             string request = Get("meetingpage.aspx?id=rq");
@@ -129,6 +145,7 @@ namespace Tests
             Assert.Contains("<div class=\"ibMsg\">You have tentatively accepted this meeting.</div>", request);
             Assert.Contains("<td id=\"tdLoc\">Club house</td>", request);
             Assert.Contains("id=\"accept\"", request);
+            Assert.Contains("<option value=\"45\" selected>45 minutes</option>", request);
             string own = Get("meetingpage.aspx?id=mt");
             Assert.Contains("var a_fAtnRsp = 1;", own);
             Assert.Contains("<span id=\"spnAccept\"><span class=\"rwRO\" title=\"ulla@north.example\"", own);

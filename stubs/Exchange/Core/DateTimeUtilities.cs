@@ -1,9 +1,8 @@
 // Stand-in: the web client's date and time helpers: the time now in the signed-in user's time zone, and
-// where the weeks of the user's culture start.
+// where the user's weeks start (their calendar option, the culture's where left out).
 namespace Microsoft.Exchange.Clients.Owa.Core
 {
     using System;
-    using System.Globalization;
 
     public static class DateTimeUtilities
     {
@@ -12,10 +11,10 @@ namespace Microsoft.Exchange.Clients.Owa.Core
             return TimeZoneInfo.ConvertTime(DateTime.UtcNow, OwaContext.Current.UserContext.Mailbox.TimeZone);
         }
 
-        // The first day of the week the date lies in, as the user's culture starts weeks.
+        // The first day of the week the date lies in, as the user starts weeks.
         public static DateTime GetWeekStart(DateTime date)
         {
-            return date.Date.AddDays(-(((int)date.DayOfWeek - (int)CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek + 7) % 7));
+            return date.Date.AddDays(-(((int)date.DayOfWeek - (int)OwaContext.Current.UserContext.UserOptions.FirstDayOfWeek + 7) % 7));
         }
     }
 }

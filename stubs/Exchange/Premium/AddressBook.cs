@@ -61,7 +61,8 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         // The view of the list shown: the directory's, or the contacts folder's.
         protected void RenderIframe(TextWriter writer)
         {
-            string source = this.Folder == null ? "directoryview.aspx" + (string.IsNullOrEmpty(this.Request.QueryString["q"]) ? string.Empty : "?q=" + Utilities.UrlEncode(this.Request.QueryString["q"])) : "contactview.aspx?id=" + Utilities.UrlEncode(this.Folder.Id) + "&ab=1";
+            string search = string.IsNullOrEmpty(this.Request.QueryString["q"]) ? string.Empty : "q=" + Utilities.UrlEncode(this.Request.QueryString["q"]);
+            string source = this.Folder == null ? "directoryview.aspx" + (search.Length == 0 ? string.Empty : "?" + search) : "contactview.aspx?id=" + Utilities.UrlEncode(this.Folder.Id) + "&ab=1" + (search.Length == 0 ? string.Empty : "&" + search);
             writer.Write("<iframe id=\"ifVw\" name=\"ifVw\" class=\"wh100\" frameborder=\"0\" src=\"" + Utilities.HtmlEncode(source) + "\"></iframe>");
         }
 

@@ -109,7 +109,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             if (this.ViewType == CalendarViewType.Monthly)
             {
                 this.Response.Write("\ta_sMthNm = \"" + Utilities.JavascriptEncode(format.GetMonthName(this.SelectedDate.Month)) + "\";\r\n\ta_rgWkNm = new Array(");
-                this.RenderList(Enumerable.Range(0, days.Count / 7).ToArray(), week => this.Response.Write(format.Calendar.GetWeekOfYear(days[week * 7], format.CalendarWeekRule, format.FirstDayOfWeek)));
+                this.RenderList(Enumerable.Range(0, days.Count / 7).ToArray(), week => this.Response.Write(format.Calendar.GetWeekOfYear(days[week * 7], this.UserContext.UserOptions.FirstWeekOfYear, this.UserContext.UserOptions.FirstDayOfWeek)));
                 this.Response.Write(");\r\n");
             }
         }

@@ -128,7 +128,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         }
 
         // A new appointment starts at the time the request gives (?st=) or at the next step of the user's
-        // hour increment, and lasts one step.
+        // hour increment, and lasts one step; where reminders are on, its reminder is the user's.
         protected override void InitializeNewItem(MailboxItem item)
         {
             int increment = this.UserContext.UserOptions.HourIncrement;
@@ -136,6 +136,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             DateTime start = this.Request.QueryString["st"] != null ? DateTime.Parse(this.Request.QueryString["st"], CultureInfo.InvariantCulture) : now.Date.AddMinutes((((int)now.TimeOfDay.TotalMinutes / increment) + 1) * increment);
             item["start"] = start.ToString("s", CultureInfo.InvariantCulture);
             item["end"] = start.AddMinutes(increment).ToString("s", CultureInfo.InvariantCulture);
+            item["reminder"] = this.UserContext.UserOptions.EnableReminders ? start.AddMinutes(-this.UserContext.UserOptions.ReminderMinutes).ToString("s", CultureInfo.InvariantCulture) : null;
         }
 
         protected void RenderStartTime()
@@ -174,10 +175,10 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             RenderingUtilities.RenderTimeDropDownList(this.Response.Output, this.UserContext, "selET", this.EndTime, true);
         }
 
-        // How long before the start the reminder shows (a new one: 15 minutes).
+        // How long before the start the reminder shows (none set: the user's reminderMinutes).
         protected void RenderReminderDropdownList()
         {
-            RenderingUtilities.RenderDurationDropDownList(this.Response.Output, "selRm", this.ReminderIsSet ? (int)(this.StartTime - this.Item.Reminder.Value).TotalMinutes : 15, !this.ReminderIsSet);
+            RenderingUtilities.RenderDurationDropDownList(this.Response.Output, "selRm", this.ReminderIsSet ? (int)(this.StartTime - this.Item.Reminder.Value).TotalMinutes : this.UserContext.UserOptions.ReminderMinutes, !this.ReminderIsSet);
         }
 
         protected void RenderBusyTypeDropdownList()

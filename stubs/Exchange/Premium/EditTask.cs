@@ -50,7 +50,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             get { return (int)TaskStatus.Deferred; }
         }
 
-        // The user's working day, and a working week of five such days, in minutes.
+        // The user's working day, and a working week of such days on their working days, in minutes.
         protected int WorkMinutesInDay
         {
             get { return (this.UserContext.UserOptions.WorkDayEndHour - this.UserContext.UserOptions.WorkDayStartHour) * 60; }
@@ -58,7 +58,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
 
         protected int WorkMinutesInWeek
         {
-            get { return this.WorkMinutesInDay * 5; }
+            get { return this.WorkMinutesInDay * Enum.GetValues(typeof(DayOfWeek)).Cast<DayOfWeek>().Count(this.UserContext.UserOptions.IsWorkDay); }
         }
 
         // The most work a task holds: 1,500,000 hours (IDs.MxTtlWrk).

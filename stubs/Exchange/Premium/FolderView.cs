@@ -203,7 +203,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         // The search bar, which opens the view on what it finds.
         protected void RenderFind(ReadingPanePosition position)
         {
-            this.Response.Write("<tr><td class=\"fnd\"><form method=\"get\" action=\"\"><input type=\"hidden\" name=\"id\" value=\"" + Utilities.HtmlEncode(this.Folder.Id) + "\">");
+            this.Response.Write("<tr><td class=\"fnd\"><form method=\"get\" action=\"\"><input type=\"hidden\" name=\"id\" value=\"" + Utilities.HtmlEncode(this.Folder.Id) + "\">" + (this.Request.QueryString["ab"] == "1" ? "<input type=\"hidden\" name=\"ab\" value=\"1\">" : string.Empty));
             this.Response.Write("<input type=\"text\" name=\"q\" id=\"txtFnd" + position + "\" value=\"" + Utilities.HtmlEncode(this.SearchString) + "\"> <input type=\"submit\" class=\"btn\" value=\"" + LocalizedStrings.GetHtmlEncoded(IDs.Find) + "\"></form></td></tr>");
         }
 

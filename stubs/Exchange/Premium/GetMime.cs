@@ -28,7 +28,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             WriteHeader(writer, "Subject", EncodeWord(item.Subject));
             if (item.Sent != null)
             {
-                DateTimeOffset sent = new DateTimeOffset(item.Sent.Value, TimeZoneInfo.Local.GetUtcOffset(item.Sent.Value));
+                DateTimeOffset sent = new DateTimeOffset(item.Sent.Value, this.UserContext.Mailbox.TimeZone.GetUtcOffset(item.Sent.Value));
                 WriteHeader(writer, "Date", sent.ToString("ddd, d MMM yyyy HH:mm:ss ", CultureInfo.InvariantCulture) + sent.ToString("zzz", CultureInfo.InvariantCulture).Replace(":", string.Empty));
             }
 

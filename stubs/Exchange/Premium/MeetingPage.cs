@@ -97,11 +97,11 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             Utilities.JavascriptEncode(this.Item.IsRecurring ? this.Item.Id : string.Empty, this.Response.Output);
         }
 
-        // How long before the start the reminder shows (none set: 15 minutes).
+        // How long before the start the reminder shows (none set: the user's reminderMinutes).
         protected void RenderReminderDropdownList()
         {
             DateTime start = this.Item.Start ?? DateTime.Today;
-            RenderingUtilities.RenderDurationDropDownList(this.Response.Output, "selRm", this.Item.Reminder == null ? 15 : (int)(start - this.Item.Reminder.Value).TotalMinutes, this.Item.Reminder == null);
+            RenderingUtilities.RenderDurationDropDownList(this.Response.Output, "selRm", this.Item.Reminder == null ? this.UserContext.UserOptions.ReminderMinutes : (int)(start - this.Item.Reminder.Value).TotalMinutes, this.Item.Reminder == null);
         }
 
         protected void RenderBusyTypeDropdownList()

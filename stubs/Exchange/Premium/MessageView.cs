@@ -3,8 +3,9 @@
 // them (?pg=, from 1; as many a page as the user's option viewRowCount), arranged as the request says
 // (?srt=Received, From, Subject or Size; ?so=Asc or Desc, newest or largest first where left out),
 // those whose sender or subject holds the text searched for (?q=); each with its sender, subject, when
-// it was received, its size and whether it was read, opening in the reading pane. This server keeps no
-// retention (ELC) settings or automatic replies.
+// it was received, its size and whether it was read, opening in the reading pane; where the user's
+// automatic replies are on, it asks whether to turn them off, or, where they are on for a scheduled
+// time, shows that time. This server keeps no retention (ELC) settings.
 namespace Microsoft.Exchange.Clients.Owa.Premium
 {
     using System;
@@ -120,14 +121,27 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             }
         }
 
+        private OofSettings Oof
+        {
+            get { return new OofSettings(this.UserContext.Mailbox); }
+        }
+
+        // The user's automatic replies: turned on by hand, the view asks whether to turn them off; on for a
+        // scheduled time, it shows that time.
         protected bool ShouldShowOofDialog()
         {
-            return false;
+            return this.Oof.IsOn && !this.Oof.IsTimeBased && !this.UserContext.IsWebPartRequest;
         }
 
         protected bool ShouldShowScheduledOofInfobar()
         {
-            return false;
+            return this.Oof.IsOn && this.Oof.IsTimeBased && !this.UserContext.IsWebPartRequest;
+        }
+
+        protected void RenderOofNotificationInfobar()
+        {
+            string format = this.UserContext.UserOptions.DateFormat + " " + this.UserContext.UserOptions.TimeFormat;
+            this.Response.Write(LocalizedStrings.GetHtmlEncoded(IDs.OofIsOn) + " " + Utilities.HtmlEncode(this.Oof.Start.Value.ToString(format) + " - " + this.Oof.End.Value.ToString(format)));
         }
 
         // The folder's unread messages, where it has any.
@@ -149,16 +163,12 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             this.RenderJavascriptEncodedFolderId("JunkEmail");
         }
 
-        // What this server has none of: retention settings, automatic replies, an expiring password, S/MIME.
+        // What this server has none of: retention settings, an expiring password, S/MIME.
         protected void RenderShowELCCommentAndQuotaLink()
         {
         }
 
         protected void RenderELCCommentAndQuota()
-        {
-        }
-
-        protected void RenderOofNotificationInfobar()
         {
         }
 

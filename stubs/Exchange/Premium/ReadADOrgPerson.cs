@@ -66,12 +66,12 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
 
         protected void GetStartDate()
         {
-            RenderingUtilities.RenderDateTimeScriptObject(this.Response.Output, DateTime.Today);
+            RenderingUtilities.RenderDateTimeScriptObject(this.Response.Output, DateTimeUtilities.GetLocalTime().Date);
         }
 
         protected void GetEndDate()
         {
-            RenderingUtilities.RenderDateTimeScriptObject(this.Response.Output, DateTime.Today.AddDays(7));
+            RenderingUtilities.RenderDateTimeScriptObject(this.Response.Output, DateTimeUtilities.GetLocalTime().Date.AddDays(7));
         }
 
         protected void GetRecipientPrimarySmtpAddress()

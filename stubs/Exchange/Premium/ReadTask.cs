@@ -41,7 +41,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
 
         protected void RenderCurrentTimeScriptObject()
         {
-            RenderingUtilities.RenderDateTimeScriptObject(this.Response.Output, DateTime.Now);
+            RenderingUtilities.RenderDateTimeScriptObject(this.Response.Output, DateTimeUtilities.GetLocalTime());
         }
 
         protected void RenderReminderTimeScriptObject()

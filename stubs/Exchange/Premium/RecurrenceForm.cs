@@ -31,7 +31,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         // When the item starts (a task: when it is due); a new item: today.
         protected DateTime Start
         {
-            get { return this.Item.Start ?? this.Item.GetDate("due") ?? DateTime.Today; }
+            get { return this.Item.Start ?? this.Item.GetDate("due") ?? DateTimeUtilities.GetLocalTime().Date; }
         }
 
         protected RecurrenceUtilities Recurrence
@@ -162,7 +162,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
 
         private string OrderList(string id)
         {
-            return this.List(id, Enumerable.Range(1, 5).Select(order => RecurrenceUtilities.GetOrderName(order)).ToArray(), Math.Max(this.Recurrence.RecurrenceOrder(), 1));
+            return this.List(id, Enumerable.Range(1, 5).Select(order => RecurrenceUtilities.GetOrderName(order)).ToArray(), new MailboxRecurrence(this.Item).Order);
         }
 
         private string DayList(string id)

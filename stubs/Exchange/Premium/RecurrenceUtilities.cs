@@ -95,10 +95,10 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
             return this.recurrence.RangeStart.Month;
         }
 
-        // The week of the month it falls in (1-4, 5 the last), 0 where it falls on a date.
+        // The week of the month its start falls in (1-4, 5 the last), 0 where it falls on a date.
         public int RecurrenceOrder()
         {
-            return this.IsOnWeekdayOfMonth ? this.recurrence.Order : 0;
+            return this.item.IsRecurring && !this.IsOnWeekdayOfMonth ? 0 : this.recurrence.Order;
         }
 
         public RecurrenceRangeType ItemRecurrenceRangeType()

@@ -35,13 +35,13 @@ namespace Microsoft.Exchange.Clients.Owa.Premium.Controls
             writer.Write("<table id=\"" + this.id + "\" class=\"dpMnth\" cellpadding=\"0\" cellspacing=\"0\"><tr class=\"dpHdr\"><td colspan=\"7\">" + Utilities.HtmlEncode(selected.ToString(format.YearMonthPattern)) + "</td></tr><tr class=\"dpDyNm\">");
             for (int day = 0; day < 7; day++)
             {
-                writer.Write("<td>" + Utilities.HtmlEncode(format.GetShortestDayName((DayOfWeek)(((int)format.FirstDayOfWeek + day) % 7))) + "</td>");
+                writer.Write("<td>" + Utilities.HtmlEncode(format.GetShortestDayName((DayOfWeek)(((int)userContext.UserOptions.FirstDayOfWeek + day) % 7))) + "</td>");
             }
 
             DateTime end = DateTimeUtilities.GetWeekStart(first.AddMonths(1).AddDays(-1)).AddDays(7);
             for (DateTime day = DateTimeUtilities.GetWeekStart(first); day < end; day = day.AddDays(1))
             {
-                writer.Write((day.DayOfWeek == format.FirstDayOfWeek ? "</tr><tr>" : string.Empty) + "<td class=\"dpDy" + (day == selected ? " dpSel" : string.Empty) + (day.Month != selected.Month ? " dpOut" : string.Empty) + "\" _d=\"" + day.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "\">" + day.Day + "</td>");
+                writer.Write((day.DayOfWeek == userContext.UserOptions.FirstDayOfWeek ? "</tr><tr>" : string.Empty) + "<td class=\"dpDy" + (day == selected ? " dpSel" : string.Empty) + (day.Month != selected.Month ? " dpOut" : string.Empty) + "\" _d=\"" + day.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "\">" + day.Day + "</td>");
             }
 
             writer.Write("</tr></table>");
