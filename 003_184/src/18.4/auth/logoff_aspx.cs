@@ -46,7 +46,7 @@ namespace ASP {
         [DebuggerNonUserCode]
         private void __BuildControlTree(auth_logoff_aspx __ctrl) {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new RenderMethod(this.__Render__control1));
         }
