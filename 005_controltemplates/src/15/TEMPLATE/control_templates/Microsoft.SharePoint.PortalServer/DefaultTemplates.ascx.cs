@@ -190,6 +190,7 @@ namespace ASP {
 
             __button.Attributes.Add("class", ((string)(System.Convert.ChangeType("ms-ButtonHeightWidth", typeof(string), System.Globalization.CultureInfo.CurrentCulture))));
             __button.Attributes.Add("target", ((string)(System.Convert.ChangeType("_self", typeof(string), System.Globalization.CultureInfo.CurrentCulture))));
+            __button.Text = System.Convert.ToString(this.GetGlobalResourceObject("wss", "tb_Cancel"), System.Globalization.CultureInfo.CurrentCulture);
             __button.AccessKey = System.Convert.ToString(this.GetGlobalResourceObject("wss", "tb_Cancel_AK"), System.Globalization.CultureInfo.CurrentCulture);
 
             return __button;
