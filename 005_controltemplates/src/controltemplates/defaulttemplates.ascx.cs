@@ -381,7 +381,7 @@ namespace ASP {
             Microsoft.SharePoint.WebControls.FormField @__ctrl;
             @__ctrl = new Microsoft.SharePoint.WebControls.FormField();
             @__ctrl.ControlMode = Microsoft.SharePoint.WebControls.SPControlMode.Display;
-            @__ctrl.FieldName = "Modified";
+            @__ctrl.FieldName = "Created";
             return @__ctrl;
         }
         
@@ -390,7 +390,7 @@ namespace ASP {
             Microsoft.SharePoint.WebControls.FormField @__ctrl;
             @__ctrl = new Microsoft.SharePoint.WebControls.FormField();
             @__ctrl.ControlMode = Microsoft.SharePoint.WebControls.SPControlMode.Display;
-            @__ctrl.FieldName = "Editor";
+            @__ctrl.FieldName = "Author";
             return @__ctrl;
         }
         
