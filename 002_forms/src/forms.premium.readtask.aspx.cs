@@ -46,7 +46,7 @@ namespace ASP
 		private void __BuildControlTree(ASP.forms_premium_readtask_aspx __ctrl)
 		{
 			__ctrl.EnableViewState = false;
-			EnableViewStateMac = false;
+			EnableViewStateMac = true;
 			InitializeCulture();
 			__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__Render__control1));
 		}

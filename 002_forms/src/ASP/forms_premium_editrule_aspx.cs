@@ -65,7 +65,7 @@ namespace ASP
             
             __ctrl.EnableViewState = false;
             
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             
             this.InitializeCulture();
             

@@ -65,7 +65,7 @@ namespace ASP
         [System.Diagnostics.DebuggerNonUserCode()]
         private void @__BuildControlTree(global::ASP.forms_premium_edittask_aspx @__ctrl) {
             @__ctrl.EnableViewState = false;
-            @__ctrl.EnableViewStateMac = false;
+            @__ctrl.EnableViewStateMac = true;
             #line 2 "..\..\forms\premium\edittask.aspx"
             this.InitializeCulture();
             #line default

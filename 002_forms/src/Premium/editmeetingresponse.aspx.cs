@@ -71,7 +71,7 @@ protected global::ASP.global_asax ApplicationInstance
 private void @__BuildControlTree(ASP.forms_premium_editmeetingresponse_aspx @__ctrl)
 {
 		@__ctrl.@EnableViewState = false;
-		((global::System.Web.UI.Page)(@__ctrl)).@EnableViewStateMac = false;
+		((global::System.Web.UI.Page)(@__ctrl)).@EnableViewStateMac = true;
 		global::System.Web.UI.RenderMethod @__renderMethod1 = new System.Web.UI.RenderMethod(this.@__Render__control1);
 		this.InitializeCulture();
 		@__ctrl.@SetRenderMethodDelegate(@__renderMethod1);

@@ -52,7 +52,7 @@ public class forms_premium_calendarview_aspx : Microsoft.Exchange.Clients.Owa.Pr
         #line hidden
         
         #line 1 "forms/premium/calendarview.aspx"
-        __ctrl.EnableViewStateMac = false;
+        __ctrl.EnableViewStateMac = true;
         
         #line default
         #line hidden

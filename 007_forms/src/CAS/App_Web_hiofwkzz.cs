@@ -58,7 +58,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControlTree(ASP.forms_premium_readaddistributionlist_aspx __ctrl) {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__Render__control1));
         }
@@ -217,7 +217,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControlTree(ASP.forms_premium_taskrecurrence_aspx __ctrl) {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__Render__control1));
         }

@@ -62,7 +62,7 @@ namespace ASP
         [System.Diagnostics.DebuggerNonUserCode()]
         private void @__BuildControlTree(global::ASP.forms_basic_basicreadaddistributionlist_aspx @__ctrl) {
             this.EnableViewState = false;
-            this.EnableViewStateMac = false;
+            this.EnableViewStateMac = true;
             this.InitializeCulture();
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control1));
         }

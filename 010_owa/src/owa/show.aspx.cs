@@ -35,7 +35,7 @@ namespace ASP
         private void __BuildControlTree(forms_basic_basicreadadorgperson_aspx __ctrl)
         {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new RenderMethod(__Render__control1));
         }
@@ -175,7 +175,7 @@ namespace ASP
         private void __BuildControlTree(forms_basic_basicoptions_aspx __ctrl)
         {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new RenderMethod(__Render__control1));
         }
@@ -280,7 +280,7 @@ namespace ASP
         private void __BuildControlTree(forms_basic_basiccalendarview_aspx __ctrl)
         {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new RenderMethod(__Render__control1));
         }

@@ -68,7 +68,7 @@ namespace ASP
         private void __BuildControlTree(default_aspx __ctrl)
         {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             System.Web.UI.IParserAccessor parser;
             parser = ((System.Web.UI.IParserAccessor)(__ctrl));

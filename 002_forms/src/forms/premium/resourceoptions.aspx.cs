@@ -48,7 +48,7 @@ namespace ASP
         private void __BuildControlTree(forms_premium_resourceoptions_aspx __ctrl)
         {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new RenderMethod(this.__Render__control1));
         }

@@ -48,7 +48,7 @@ namespace ASP
         [DebuggerNonUserCode]
         private void __BuildControlTree(auth_error_aspx __ctrl) {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new RenderMethod(this.__Render__control1));
         }

@@ -23,7 +23,7 @@ namespace Microsoft.Exchange.Clients.Owa.Premium
         {
             base.FrameworkInitialize();
             this.EnableViewState = false;
-            this.EnableViewStateMac = false;
+            this.EnableViewStateMac = true;
             this.InitializeCulture();
         }
 

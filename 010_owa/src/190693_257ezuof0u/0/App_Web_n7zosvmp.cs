@@ -40,7 +40,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void @__BuildControlTree(global::ASP.forms_basic_basicattachmentmanager_aspx @__ctrl) {
             @__ctrl.EnableViewState = false;
-            @__ctrl.EnableViewStateMac = false;
+            @__ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control1));
         }
@@ -180,7 +180,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void @__BuildControlTree(global::ASP.forms_basic_basicfoldermanagement_aspx @__ctrl) {
             @__ctrl.EnableViewState = false;
-            @__ctrl.EnableViewStateMac = false;
+            @__ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control1));
         }

@@ -61,7 +61,7 @@ namespace ASP {
         private void __BuildControlTree(forms_basic_basicclientstrings_aspx __ctrl) {
             __ctrl.ContentType = "application/x-javascript";
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__Render__control1));
         }

@@ -51,7 +51,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void @__BuildControlTree(ASP.forms_basic_basicmeetingpage_aspx @__ctrl) {
             @__ctrl.EnableViewState = false;
-            @__ctrl.EnableViewStateMac = false;
+            @__ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control1));
         }

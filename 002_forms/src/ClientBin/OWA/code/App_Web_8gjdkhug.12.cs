@@ -42,7 +42,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(forms_premium_contactviewwebpart_aspx @__ctrl) {
             @__ctrl.EnableViewState = false;
-            @__ctrl.EnableViewStateMac = false;
+            @__ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control1));
         }
@@ -159,7 +159,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(forms_premium_regionaloptions_aspx @__ctrl) {
             @__ctrl.EnableViewState = false;
-            @__ctrl.EnableViewStateMac = false;
+            @__ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control1));
         }
@@ -292,7 +292,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(forms_premium_editcontact_aspx @__ctrl) {
             @__ctrl.EnableViewState = false;
-            @__ctrl.EnableViewStateMac = false;
+            @__ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.@__Render__control1));
         }

@@ -78,7 +78,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControlTree(global::ASP.forms_premium_closewindow_aspx __ctrl) {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n<html>\r\n<head>\r\n<script language=\"javascript\">\r\nfunction window.onload()\r\n{\r\n\twindow." +

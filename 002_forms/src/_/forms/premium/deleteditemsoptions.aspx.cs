@@ -78,7 +78,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControlTree(global::ASP.forms_premium_deleteditemsoptions_aspx __ctrl) {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new global::System.Web.UI.RenderMethod(this.__Render__control1));
         }

@@ -44,7 +44,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControlTree(forms_premium_addressbook_aspx __ctrl) {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__Render__control1));
         }

@@ -58,7 +58,7 @@ namespace ASP {
         [DebuggerNonUserCode()]
         private void __BuildControlTree(forms_premium_editmessage_aspx __ctrl) {
             __ctrl.EnableViewState = false;
-            ((System.Web.UI.Page)(__ctrl)).EnableViewStateMac = false;
+            ((System.Web.UI.Page)(__ctrl)).EnableViewStateMac = true;
             this.InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new RenderMethod(this.__Render__control1));
         }

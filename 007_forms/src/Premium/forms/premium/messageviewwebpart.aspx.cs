@@ -13,7 +13,7 @@ namespace ASP
         void __BuildControlTree(forms_premium_messageviewwebpart_aspx __ctrl)
 {
     __ctrl.EnableViewState = false;
-    __ctrl.EnableViewStateMac = false;
+    __ctrl.EnableViewStateMac = true;
     this.InitializeCulture();
     __ctrl.SetRenderMethodDelegate(new RenderMethod(__Render__control1));
 } 

@@ -46,7 +46,7 @@ namespace ASP
         private void __BuildControlTree(forms_premium_taskviewwebpart_aspx __ctrl)
         {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__Render__control1));
         }
@@ -246,7 +246,7 @@ namespace ASP
         private void __BuildControlTree(forms_premium_oofoptions_aspx __ctrl)
         {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__Render__control1));
         }

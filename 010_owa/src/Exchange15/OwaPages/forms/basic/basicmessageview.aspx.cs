@@ -57,7 +57,7 @@ namespace ASP
         private void __BuildControlTree(forms_basic_basicmessageview_aspx __ctrl)
         {
             ((System.Web.UI.Control)(__ctrl)).EnableViewState = false;
-            ((System.Web.UI.Page)(__ctrl)).EnableViewStateMac = false;
+            ((System.Web.UI.Page)(__ctrl)).EnableViewStateMac = true;
             this.InitializeCulture();
             ((System.Web.UI.Control)(__ctrl)).SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__Render__control1));
         }

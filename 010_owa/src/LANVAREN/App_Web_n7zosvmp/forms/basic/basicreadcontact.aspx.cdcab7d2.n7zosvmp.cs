@@ -61,7 +61,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private void @__BuildControlTree(ASP.forms_basic_basicreadcontact_aspx @__ctrl) {
             @__ctrl.EnableViewState = false;
-            @__ctrl.EnableViewStateMac = false;
+            @__ctrl.EnableViewStateMac = true;
             
             #line 1 "LANVAREN/forms/basic/basicreadcontact.aspx"
 

@@ -50,7 +50,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCode()]
         private void __BuildControlTree(forms_basic_basicautosaveinfo_aspx __ctrl) {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(this.__Render__control1));
         }

@@ -57,7 +57,7 @@ namespace ASP
         private void __BuildControlTree(forms_premium_readcontact_aspx __ctrl)
         {
             __ctrl.EnableViewState = false;
-            __ctrl.EnableViewStateMac = false;
+            __ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             __ctrl.SetRenderMethodDelegate(new RenderMethod(this.__Render__control1));
         }

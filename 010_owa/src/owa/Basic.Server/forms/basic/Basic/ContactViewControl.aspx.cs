@@ -38,7 +38,7 @@ namespace ASP
         {
             base.FrameworkInitialize();
             this.EnableViewState = false;
-            this.EnableViewStateMac = false;
+            this.EnableViewStateMac = true;
             this.InitializeCulture();
             this.SetRenderMethodDelegate(new RenderMethod(this.RenderPage));
         }

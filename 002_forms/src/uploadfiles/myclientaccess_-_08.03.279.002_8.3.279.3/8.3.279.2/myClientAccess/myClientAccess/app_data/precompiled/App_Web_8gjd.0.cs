@@ -57,7 +57,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(forms_premium_readvoicemailmessage_aspx @__ctrl) {
             @__ctrl.EnableViewState = false;
-            @__ctrl.EnableViewStateMac = false;
+            @__ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(@__Render__control1));
         }
@@ -342,7 +342,7 @@ namespace ASP {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(forms_premium_rulesoptions_aspx @__ctrl) {
             @__ctrl.EnableViewState = false;
-            @__ctrl.EnableViewStateMac = false;
+            @__ctrl.EnableViewStateMac = true;
             this.InitializeCulture();
             @__ctrl.SetRenderMethodDelegate(new System.Web.UI.RenderMethod(@__Render__control1));
         }
