@@ -66,6 +66,7 @@ namespace Tests
             Assert.Contains("DateTimeField$Date\" value=\"\">", edit);
             Assert.Contains("value=\"Save\"", edit);
             Assert.Contains(">Attach File</a>", edit);
+            Assert.Contains("value=\"Cancel\"", Site.Get(Page + "Template=CancelCloseButton&List=Tasks&ID=7&Mode=Edit"));
             string display = Site.Get(Page + "List=Tasks&ID=7");
             Assert.Contains("<td class=\"ms-formlabel\">Due Date</td><td class=\"ms-formbody\"></td>", display);
             Assert.DoesNotContain("When it is due.", display);
@@ -185,6 +186,7 @@ namespace Tests
             string info = Site.Get(Page + "Template=CreatedModifiedVersionInfo&List=Tasks&ID=7&Version=1.0");
             Assert.Contains("1.0", info);
             Assert.Contains("Last modified at 3/1/2027 8:30 AM by Lena Holm", info);
+            Assert.Contains("Created at 3/1/2027 8:30 AM by Lena Holm", Site.Get(Page + "Template=CreatedVersionInfo&List=Tasks&ID=7"));
             string rows = Site.Get(Page + "Template=PropertyIterator&List=Tasks&ID=7");
             Assert.Contains("Status &nbsp;", rows);
             Assert.Contains("Done", rows);
