@@ -1,551 +1,561 @@
-using System;
-using System.Web;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using System.Web.UI.HtmlControls;
-using System.Globalization;
-using Microsoft.SharePoint;
-using Microsoft.SharePoint.WebControls;
-using Microsoft.SharePoint.Utilities;
-namespace ASP
-{
-    public partial class _controltemplates_defaulttemplates_ascx : System.Web.UI.UserControl
-    {
+namespace ASP {
+    using System.Diagnostics;
+    using System.Resources;
+    using System.Web;
+    using System.Web.Security;
+    using System.Web.SessionState;
+    using System.Web.UI;
+    using System.Web.UI.HtmlControls;
+    using System.Web.UI.WebControls;
+    
+    
+    
+    
+    using System.Web;
+    
+    
+    
+    
+    using System.Web.UI;
+    
+    
+    using System.Web.UI.WebControls;
+    
+    
+    using System.Web.UI.WebControls.WebParts;
+    
+    
+    
+    using Microsoft.SharePoint;
+    using Microsoft.SharePoint.ApplicationRuntime;
+    using Microsoft.SharePoint.WebControls;
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.ApprovalStatus __BuildControl__control75() {
-            Microsoft.SharePoint.WebControls.ApprovalStatus __ctrl = new Microsoft.SharePoint.WebControls.ApprovalStatus();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
+    
+    public partial class _controltemplates_defaulttemplates_ascx : global::System.Web.UI.UserControl {
+        
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        private void @__BuildControlTree(_controltemplates_defaulttemplates_ascx @__ctrl) {
+            
+            Microsoft.SharePoint.WebControls.RenderingTemplate t0;
+            t0 = this.@__BuildControlFieldLabelDefault();
+            global::System.Web.UI.IParserAccessor @__parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            @__parser.AddParsedSubObject(t0);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t1;
+            t1 = this.@__BuildControlFieldLabelRequired();
+            @__parser.AddParsedSubObject(t1);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t2;
+            t2 = this.@__BuildControlFieldLabelForDisplay();
+            @__parser.AddParsedSubObject(t2);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t3;
+            t3 = this.@__BuildControlCompositeField();
+            @__parser.AddParsedSubObject(t3);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t4;
+            t4 = this.@__BuildControlDisplayCompositeField();
+            @__parser.AddParsedSubObject(t4);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t5;
+            t5 = this.@__BuildControlListFieldIterator();
+            @__parser.AddParsedSubObject(t5);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t6;
+            t6 = this.@__BuildControlTwoRowCompositeField();
+            @__parser.AddParsedSubObject(t6);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t7;
+            t7 = this.@__BuildControlTwoRowFieldIterator();
+            @__parser.AddParsedSubObject(t7);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t8;
+            t8 = this.@__BuildControlPropertyIterator();
+            @__parser.AddParsedSubObject(t8);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t9;
+            t9 = this.@__BuildControlGenericForm();
+            @__parser.AddParsedSubObject(t9);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t10;
+            t10 = this.@__BuildControlListForm();
+            @__parser.AddParsedSubObject(t10);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t11;
+            t11 = this.@__BuildControlBlogCommentsForm();
+            @__parser.AddParsedSubObject(t11);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t12;
+            t12 = this.@__BuildControlBlogForm();
+            @__parser.AddParsedSubObject(t12);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t13;
+            t13 = this.@__BuildControlSurveyForm();
+            @__parser.AddParsedSubObject(t13);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t14;
+            t14 = this.@__BuildControlAttendeesEditForm();
+            @__parser.AddParsedSubObject(t14);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t15;
+            t15 = this.@__BuildControlAttendeeEmailResponse();
+            @__parser.AddParsedSubObject(t15);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t16;
+            t16 = this.@__BuildControlAttachmentRows();
+            @__parser.AddParsedSubObject(t16);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t17;
+            t17 = this.@__BuildControlAttachmentUpload();
+            @__parser.AddParsedSubObject(t17);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t18;
+            t18 = this.@__BuildControlRequiredFieldMessage();
+            @__parser.AddParsedSubObject(t18);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t19;
+            t19 = this.@__BuildControlCreatedModifiedInfo();
+            @__parser.AddParsedSubObject(t19);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t20;
+            t20 = this.@__BuildControlCreatedModifiedVersionInfo();
+            @__parser.AddParsedSubObject(t20);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t21;
+            t21 = this.@__BuildControlCreatedVersionInfo();
+            @__parser.AddParsedSubObject(t21);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t22;
+            t22 = this.@__BuildControlDocumentTransformersInfo();
+            @__parser.AddParsedSubObject(t22);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t23;
+            t23 = this.@__BuildControlInformationBar();
+            @__parser.AddParsedSubObject(t23);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t24;
+            t24 = this.@__BuildControlApprovalStatus();
+            @__parser.AddParsedSubObject(t24);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t25;
+            t25 = this.@__BuildControlChangeContentType();
+            @__parser.AddParsedSubObject(t25);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t26;
+            t26 = this.@__BuildControlInitContentType();
+            @__parser.AddParsedSubObject(t26);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t27;
+            t27 = this.@__BuildControlItemHiddenVersion();
+            @__parser.AddParsedSubObject(t27);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t28;
+            t28 = this.@__BuildControlWikiMiniConsole();
+            @__parser.AddParsedSubObject(t28);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t29;
+            t29 = this.@__BuildControlBackLinksDisplay();
+            @__parser.AddParsedSubObject(t29);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t30;
+            t30 = this.@__BuildControlBackLinksIterator();
+            @__parser.AddParsedSubObject(t30);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t31;
+            t31 = this.@__BuildControlRecentChangesMenu();
+            @__parser.AddParsedSubObject(t31);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t32;
+            t32 = this.@__BuildControlRecentChangesIterator();
+            @__parser.AddParsedSubObject(t32);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t33;
+            t33 = this.@__BuildControlDiffSelectorMenu();
+            @__parser.AddParsedSubObject(t33);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t34;
+            t34 = this.@__BuildControlDiffSelectorIterator();
+            @__parser.AddParsedSubObject(t34);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t35;
+            t35 = this.@__BuildControlVersionDiffIterator();
+            @__parser.AddParsedSubObject(t35);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t36;
+            t36 = this.@__BuildControlDocumentLibraryFormCore();
+            @__parser.AddParsedSubObject(t36);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t37;
+            t37 = this.@__BuildControlDocumentLibraryForm();
+            @__parser.AddParsedSubObject(t37);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t38;
+            t38 = this.@__BuildControlWebPartPageMaintenanceMessage();
+            @__parser.AddParsedSubObject(t38);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t39;
+            t39 = this.@__BuildControlFileFormFields();
+            @__parser.AddParsedSubObject(t39);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t40;
+            t40 = this.@__BuildControlFolderFormFields();
+            @__parser.AddParsedSubObject(t40);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t41;
+            t41 = this.@__BuildControlUploadFormToolBar();
+            @__parser.AddParsedSubObject(t41);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t42;
+            t42 = this.@__BuildControlDocLibEditFormToolBar();
+            @__parser.AddParsedSubObject(t42);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t43;
+            t43 = this.@__BuildControlDocLibDisplayFormToolBar();
+            @__parser.AddParsedSubObject(t43);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t44;
+            t44 = this.@__BuildControlDocLibDisplayFormVersionToolBar();
+            @__parser.AddParsedSubObject(t44);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t45;
+            t45 = this.@__BuildControlTemplateGalleryEditForm();
+            @__parser.AddParsedSubObject(t45);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t46;
+            t46 = this.@__BuildControlWebPartGalleryEditForm();
+            @__parser.AddParsedSubObject(t46);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t47;
+            t47 = this.@__BuildControlWikiEditForm();
+            @__parser.AddParsedSubObject(t47);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t48;
+            t48 = this.@__BuildControlWideFieldListIterator();
+            @__parser.AddParsedSubObject(t48);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t49;
+            t49 = this.@__BuildControlTextField();
+            @__parser.AddParsedSubObject(t49);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t50;
+            t50 = this.@__BuildControlNoteField();
+            @__parser.AddParsedSubObject(t50);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t51;
+            t51 = this.@__BuildControlRichTextField();
+            @__parser.AddParsedSubObject(t51);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t52;
+            t52 = this.@__BuildControlNumberField();
+            @__parser.AddParsedSubObject(t52);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t53;
+            t53 = this.@__BuildControlPercentageNumberField();
+            @__parser.AddParsedSubObject(t53);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t54;
+            t54 = this.@__BuildControlCurrencyField();
+            @__parser.AddParsedSubObject(t54);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t55;
+            t55 = this.@__BuildControlDateTimeField();
+            @__parser.AddParsedSubObject(t55);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t56;
+            t56 = this.@__BuildControlBooleanField();
+            @__parser.AddParsedSubObject(t56);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t57;
+            t57 = this.@__BuildControlUserField();
+            @__parser.AddParsedSubObject(t57);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t58;
+            t58 = this.@__BuildControlUrlField();
+            @__parser.AddParsedSubObject(t58);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t59;
+            t59 = this.@__BuildControlFileFieldNew();
+            @__parser.AddParsedSubObject(t59);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t60;
+            t60 = this.@__BuildControlFileFieldEdit();
+            @__parser.AddParsedSubObject(t60);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t61;
+            t61 = this.@__BuildControlFileFieldEditNoExtension();
+            @__parser.AddParsedSubObject(t61);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t62;
+            t62 = this.@__BuildControlAttachmentsField();
+            @__parser.AddParsedSubObject(t62);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t63;
+            t63 = this.@__BuildControlCrossProjectLinkField();
+            @__parser.AddParsedSubObject(t63);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t64;
+            t64 = this.@__BuildControlRecurrenceField();
+            @__parser.AddParsedSubObject(t64);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t65;
+            t65 = this.@__BuildControlRecurrenceData();
+            @__parser.AddParsedSubObject(t65);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t66;
+            t66 = this.@__BuildControlMultipleLookupField();
+            @__parser.AddParsedSubObject(t66);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t67;
+            t67 = this.@__BuildControlAllDayEventField();
+            @__parser.AddParsedSubObject(t67);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t68;
+            t68 = this.@__BuildControlFormButton();
+            @__parser.AddParsedSubObject(t68);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t69;
+            t69 = this.@__BuildControlNewFormToolBar();
+            @__parser.AddParsedSubObject(t69);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t70;
+            t70 = this.@__BuildControlBlogNewFormToolBar();
+            @__parser.AddParsedSubObject(t70);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t71;
+            t71 = this.@__BuildControlBlogEditFormToolBar();
+            @__parser.AddParsedSubObject(t71);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t72;
+            t72 = this.@__BuildControlBlogCommentDisplayFormToolBar();
+            @__parser.AddParsedSubObject(t72);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t73;
+            t73 = this.@__BuildControlEditFormToolBar();
+            @__parser.AddParsedSubObject(t73);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t74;
+            t74 = this.@__BuildControlWorkflowEditFormToolBar();
+            @__parser.AddParsedSubObject(t74);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t75;
+            t75 = this.@__BuildControlDisplayFormToolBar();
+            @__parser.AddParsedSubObject(t75);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t76;
+            t76 = this.@__BuildControlDisplayFormVersionToolBar();
+            @__parser.AddParsedSubObject(t76);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t77;
+            t77 = this.@__BuildControlUnlinkCopyButton();
+            @__parser.AddParsedSubObject(t77);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t78;
+            t78 = this.@__BuildControlCopySourceInfo();
+            @__parser.AddParsedSubObject(t78);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t79;
+            t79 = this.@__BuildControlNextPageButton();
+            @__parser.AddParsedSubObject(t79);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t80;
+            t80 = this.@__BuildControlSaveButton();
+            @__parser.AddParsedSubObject(t80);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t81;
+            t81 = this.@__BuildControlSaveAsDraftButton();
+            @__parser.AddParsedSubObject(t81);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t82;
+            t82 = this.@__BuildControlCancelCloseButton();
+            @__parser.AddParsedSubObject(t82);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t83;
+            t83 = this.@__BuildControlViewToolBar();
+            @__parser.AddParsedSubObject(t83);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t84;
+            t84 = this.@__BuildControlMWSViewToolBar();
+            @__parser.AddParsedSubObject(t84);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t85;
+            t85 = this.@__BuildControlMWSAttendeeViewToolBar();
+            @__parser.AddParsedSubObject(t85);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t86;
+            t86 = this.@__BuildControlDocumentLibraryViewToolBar();
+            @__parser.AddParsedSubObject(t86);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t87;
+            t87 = this.@__BuildControlWikiLibraryViewToolBar();
+            @__parser.AddParsedSubObject(t87);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t88;
+            t88 = this.@__BuildControlPictureLibraryViewToolBar();
+            @__parser.AddParsedSubObject(t88);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t89;
+            t89 = this.@__BuildControlWebPartGalleryViewToolBar();
+            @__parser.AddParsedSubObject(t89);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t90;
+            t90 = this.@__BuildControlRelinkToolBar();
+            @__parser.AddParsedSubObject(t90);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t91;
+            t91 = this.@__BuildControlMergeToolBar();
+            @__parser.AddParsedSubObject(t91);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t92;
+            t92 = this.@__BuildControlSiteListGalleryViewToolBar();
+            @__parser.AddParsedSubObject(t92);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t93;
+            t93 = this.@__BuildControlToolbarUploadMenu();
+            @__parser.AddParsedSubObject(t93);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t94;
+            t94 = this.@__BuildControlToolbarActionsMenu();
+            @__parser.AddParsedSubObject(t94);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t95;
+            t95 = this.@__BuildControlToolbarActionsMenuForPictureLibrary();
+            @__parser.AddParsedSubObject(t95);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t96;
+            t96 = this.@__BuildControlToolbarActionsMenuForSurvey();
+            @__parser.AddParsedSubObject(t96);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t97;
+            t97 = this.@__BuildControlToolbarSettingsMenu();
+            @__parser.AddParsedSubObject(t97);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t98;
+            t98 = this.@__BuildControlToolbarSettingsMenuForSurvey();
+            @__parser.AddParsedSubObject(t98);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t99;
+            t99 = this.@__BuildControlPagingButton();
+            @__parser.AddParsedSubObject(t99);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t100;
+            t100 = this.@__BuildControlViewSelector();
+            @__parser.AddParsedSubObject(t100);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t101;
+            t101 = this.@__BuildControlAllContentViewSelector();
+            @__parser.AddParsedSubObject(t101);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t102;
+            t102 = this.@__BuildControlMWSViewSelector();
+            @__parser.AddParsedSubObject(t102);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t103;
+            t103 = this.@__BuildControlDistributionListsDisplayFormToolBar();
+            @__parser.AddParsedSubObject(t103);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t104;
+            t104 = this.@__BuildControlDistributionListsEditFormToolBar();
+            @__parser.AddParsedSubObject(t104);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t105;
+            t105 = this.@__BuildControlCalendarViewmonthChrome();
+            @__parser.AddParsedSubObject(t105);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t106;
+            t106 = this.@__BuildControlCalendarViewweekChrome();
+            @__parser.AddParsedSubObject(t106);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t107;
+            t107 = this.@__BuildControlCalendarViewdayChrome();
+            @__parser.AddParsedSubObject(t107);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t108;
+            t108 = this.@__BuildControlCalendarViewcustomChrome();
+            @__parser.AddParsedSubObject(t108);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t109;
+            t109 = this.@__BuildControlCalendarViewItemTemplate();
+            @__parser.AddParsedSubObject(t109);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t110;
+            t110 = this.@__BuildControlCalendarViewMonthItemTemplate();
+            @__parser.AddParsedSubObject(t110);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t111;
+            t111 = this.@__BuildControlCalendarViewMonthItemAllDayTemplate();
+            @__parser.AddParsedSubObject(t111);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t112;
+            t112 = this.@__BuildControlCalendarViewMonthItemMultiDayTemplate();
+            @__parser.AddParsedSubObject(t112);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t113;
+            t113 = this.@__BuildControlCalendarViewDayItemTemplate();
+            @__parser.AddParsedSubObject(t113);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t114;
+            t114 = this.@__BuildControlCalendarViewDayItemAllDayTemplate();
+            @__parser.AddParsedSubObject(t114);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t115;
+            t115 = this.@__BuildControlCalendarViewDayItemMultiDayTemplate();
+            @__parser.AddParsedSubObject(t115);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t116;
+            t116 = this.@__BuildControlCalendarViewWeekItemTemplate();
+            @__parser.AddParsedSubObject(t116);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t117;
+            t117 = this.@__BuildControlCalendarViewWeekItemAllDayTemplate();
+            @__parser.AddParsedSubObject(t117);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t118;
+            t118 = this.@__BuildControlCalendarViewWeekItemMultiDayTemplate();
+            @__parser.AddParsedSubObject(t118);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t119;
+            t119 = this.@__BuildControlCalendarViewTabTemplate();
+            @__parser.AddParsedSubObject(t119);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t120;
+            t120 = this.@__BuildControlCalendarViewTabSelectedTemplate();
+            @__parser.AddParsedSubObject(t120);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t121;
+            t121 = this.@__BuildControlUserListForm();
+            @__parser.AddParsedSubObject(t121);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t122;
+            t122 = this.@__BuildControlUserInfoListEditFormToolBar();
+            @__parser.AddParsedSubObject(t122);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
+            Microsoft.SharePoint.WebControls.RenderingTemplate t123;
+            t123 = this.@__BuildControlUserInfoListDisplayFormToolBar();
+            @__parser.AddParsedSubObject(t123);
+            @__parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n"));
         }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.FormComponent __BuildControl__control76() {
-            Microsoft.SharePoint.WebControls.FormComponent __ctrl = new Microsoft.SharePoint.WebControls.FormComponent();
-            __ctrl.TemplateControl = this;
-            __ctrl.TemplateName = "AttachmentRows";
-            return __ctrl;
+        
+        [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCode()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.SetStringResourcePointer(@__stringResource, 0);
+            this.@__BuildControlTree(this);
         }
+    }
+}
 
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.SubmitCommentButton __BuildControl__control79() {
-            Microsoft.SharePoint.WebControls.SubmitCommentButton __ctrl = new Microsoft.SharePoint.WebControls.SubmitCommentButton();
-            __ctrl.TemplateControl = this;
-            __ctrl.CssClass = "ms-ButtonHeightWidth2";
-            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("wss","tb_submitcomment"), System.Globalization.CultureInfo.CurrentCulture);
-            return __ctrl;
+
+namespace __ASP {
+    // Factory class to help expedite instantiations of the requested type.
+    internal class FastObjectFactory_app_web_defaulttemplates_ascx_5f1d2a77_rj1eaeqb {
+        
+        private FastObjectFactory_app_web_defaulttemplates_ascx_5f1d2a77_rj1eaeqb() {
         }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private void __BuildControl__control78(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.SubmitCommentButton __ctrl1 = __BuildControl__control79();
-            __parser.AddParsedSubObject(__ctrl1);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t"));
-
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private _controltemplates_toolbar_ascx __BuildControl__control77() {
-            _controltemplates_toolbar_ascx __ctrl = new _controltemplates_toolbar_ascx();
-            __ctrl.Template_RightButtons = new CompiledTemplateBuilder(new BuildTemplateMethod(__BuildControl__control78));
-            __ctrl.InitializeAsUserControl(this.Page);
-            __ctrl.CssClass = "ms-formtoolbar";
-            __ctrl.ID = "toolBarTbl";
-            __ctrl.RightButtonSeparator = "\u00A0";
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.InitContentType __BuildControl__control80() {
-            Microsoft.SharePoint.WebControls.InitContentType __ctrl = new Microsoft.SharePoint.WebControls.InitContentType();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.ItemHiddenVersion __BuildControl__control81() {
-            Microsoft.SharePoint.WebControls.ItemHiddenVersion __ctrl = new Microsoft.SharePoint.WebControls.ItemHiddenVersion();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.AttachmentUpload __BuildControl__control82() {
-            Microsoft.SharePoint.WebControls.AttachmentUpload __ctrl = new Microsoft.SharePoint.WebControls.AttachmentUpload();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private void __BuildControl__control70(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t<table width=275 cellpadding=0 cellspacing=0 border=0><tr><td>\r\n\t\t<SPAN id=\'part1\'>\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.InformationBar __ctrl1 = __BuildControl__control71();
-            __parser.AddParsedSubObject(__ctrl1);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t<TABLE class=\"ms-formtable\" border=0 cellpadding=0 cellspacing=0 width=100%>\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.ChangeContentType __ctrl2 = __BuildControl__control72();
-            __parser.AddParsedSubObject(__ctrl2);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.FolderFormFields __ctrl3 = __BuildControl__control73();
-            __parser.AddParsedSubObject(__ctrl3);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.ListFieldIterator __ctrl4 = __BuildControl__control74();
-            __parser.AddParsedSubObject(__ctrl4);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.ApprovalStatus __ctrl5 = __BuildControl__control75();
-            __parser.AddParsedSubObject(__ctrl5);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.FormComponent __ctrl6 = __BuildControl__control76();
-            __parser.AddParsedSubObject(__ctrl6);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t</TABLE>\r\n\t\t\t<TABLE cellpadding=0 cellspacing=0 width=100% style=\"padding-top: 10px\"><tr><td width=100%>\r\n\t\t\t"));
-
-            _controltemplates_toolbar_ascx __ctrl7 = __BuildControl__control77();
-            __parser.AddParsedSubObject(__ctrl7);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.InitContentType __ctrl8 = __BuildControl__control80();
-            __parser.AddParsedSubObject(__ctrl8);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.ItemHiddenVersion __ctrl9 = __BuildControl__control81();
-            __parser.AddParsedSubObject(__ctrl9);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t</td></tr></TABLE>\r\n\t\t</SPAN>\r\n\t\t</tr></td></table>\r\n\t\t"));
-
-            Microsoft.SharePoint.WebControls.AttachmentUpload __ctrl10 = __BuildControl__control82();
-            __parser.AddParsedSubObject(__ctrl10);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t</div>\r\n\t"));
-
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.RenderingTemplate __BuildControlBlogCommentsForm() {
-            Microsoft.SharePoint.WebControls.RenderingTemplate __ctrl = new Microsoft.SharePoint.WebControls.RenderingTemplate();
-            this.BlogCommentsForm = __ctrl;
-            __ctrl.Template = new CompiledTemplateBuilder(new BuildTemplateMethod(__BuildControl__control70));
-            __ctrl.ID = "BlogCommentsForm";
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.InformationBar __BuildControl__control84() {
-            Microsoft.SharePoint.WebControls.InformationBar __ctrl = new Microsoft.SharePoint.WebControls.InformationBar();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.SaveAsDraftButton __BuildControl__control87() {
-            Microsoft.SharePoint.WebControls.SaveAsDraftButton __ctrl = new Microsoft.SharePoint.WebControls.SaveAsDraftButton();
-            __ctrl.TemplateControl = this;
-            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("wss","tb_saveasdraft"), System.Globalization.CultureInfo.CurrentCulture);
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.PublishButton __BuildControl__control88() {
-            Microsoft.SharePoint.WebControls.PublishButton __ctrl = new Microsoft.SharePoint.WebControls.PublishButton();
-            __ctrl.TemplateControl = this;
-            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("wss","tb_publish"), System.Globalization.CultureInfo.CurrentCulture);
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.GoBackButton __BuildControl__control89() {
-            Microsoft.SharePoint.WebControls.GoBackButton __ctrl = new Microsoft.SharePoint.WebControls.GoBackButton();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private void __BuildControl__control86(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.SaveAsDraftButton __ctrl1 = __BuildControl__control87();
-            __parser.AddParsedSubObject(__ctrl1);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.PublishButton __ctrl2 = __BuildControl__control88();
-            __parser.AddParsedSubObject(__ctrl2);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.GoBackButton __ctrl3 = __BuildControl__control89();
-            __parser.AddParsedSubObject(__ctrl3);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t"));
-
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private _controltemplates_toolbar_ascx __BuildControl__control85() {
-            _controltemplates_toolbar_ascx __ctrl = new _controltemplates_toolbar_ascx();
-            __ctrl.Template_RightButtons = new CompiledTemplateBuilder(new BuildTemplateMethod(__BuildControl__control86));
-            __ctrl.InitializeAsUserControl(this.Page);
-            __ctrl.CssClass = "ms-formtoolbar";
-            __ctrl.ID = "toolBarTbltop";
-            __ctrl.RightButtonSeparator = "\u00A0";
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.FormToolBar __BuildControl__control90() {
-            Microsoft.SharePoint.WebControls.FormToolBar __ctrl = new Microsoft.SharePoint.WebControls.FormToolBar();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.ChangeContentType __BuildControl__control91() {
-            Microsoft.SharePoint.WebControls.ChangeContentType __ctrl = new Microsoft.SharePoint.WebControls.ChangeContentType();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.FolderFormFields __BuildControl__control92() {
-            Microsoft.SharePoint.WebControls.FolderFormFields __ctrl = new Microsoft.SharePoint.WebControls.FolderFormFields();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.ListFieldIterator __BuildControl__control93() {
-            Microsoft.SharePoint.WebControls.ListFieldIterator __ctrl = new Microsoft.SharePoint.WebControls.ListFieldIterator();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.ApprovalStatus __BuildControl__control94() {
-            Microsoft.SharePoint.WebControls.ApprovalStatus __ctrl = new Microsoft.SharePoint.WebControls.ApprovalStatus();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.FormComponent __BuildControl__control95() {
-            Microsoft.SharePoint.WebControls.FormComponent __ctrl = new Microsoft.SharePoint.WebControls.FormComponent();
-            __ctrl.TemplateControl = this;
-            __ctrl.TemplateName = "AttachmentRows";
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.ItemHiddenVersion __BuildControl__control96() {
-            Microsoft.SharePoint.WebControls.ItemHiddenVersion __ctrl = new Microsoft.SharePoint.WebControls.ItemHiddenVersion();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.InitContentType __BuildControl__control99() {
-            Microsoft.SharePoint.WebControls.InitContentType __ctrl = new Microsoft.SharePoint.WebControls.InitContentType();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.CreatedModifiedInfo __BuildControl__control100() {
-            Microsoft.SharePoint.WebControls.CreatedModifiedInfo __ctrl = new Microsoft.SharePoint.WebControls.CreatedModifiedInfo();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private void __BuildControl__control98(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.InitContentType __ctrl1 = __BuildControl__control99();
-            __parser.AddParsedSubObject(__ctrl1);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.CreatedModifiedInfo __ctrl2 = __BuildControl__control100();
-            __parser.AddParsedSubObject(__ctrl2);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t"));
-
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.SaveAsDraftButton __BuildControl__control102() {
-            Microsoft.SharePoint.WebControls.SaveAsDraftButton __ctrl = new Microsoft.SharePoint.WebControls.SaveAsDraftButton();
-            __ctrl.TemplateControl = this;
-            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("wss","tb_saveasdraft"), System.Globalization.CultureInfo.CurrentCulture);
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.PublishButton __BuildControl__control103() {
-            Microsoft.SharePoint.WebControls.PublishButton __ctrl = new Microsoft.SharePoint.WebControls.PublishButton();
-            __ctrl.TemplateControl = this;
-            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("wss","tb_publish"), System.Globalization.CultureInfo.CurrentCulture);
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.GoBackButton __BuildControl__control104() {
-            Microsoft.SharePoint.WebControls.GoBackButton __ctrl = new Microsoft.SharePoint.WebControls.GoBackButton();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private void __BuildControl__control101(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.SaveAsDraftButton __ctrl1 = __BuildControl__control102();
-            __parser.AddParsedSubObject(__ctrl1);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.PublishButton __ctrl2 = __BuildControl__control103();
-            __parser.AddParsedSubObject(__ctrl2);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.GoBackButton __ctrl3 = __BuildControl__control104();
-            __parser.AddParsedSubObject(__ctrl3);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t"));
-
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private _controltemplates_toolbar_ascx __BuildControl__control97() {
-            _controltemplates_toolbar_ascx __ctrl = new _controltemplates_toolbar_ascx();
-            __ctrl.Template_Buttons = new CompiledTemplateBuilder(new BuildTemplateMethod(__BuildControl__control98));
-            __ctrl.Template_RightButtons = new CompiledTemplateBuilder(new BuildTemplateMethod(__BuildControl__control101));
-            __ctrl.InitializeAsUserControl(this.Page);
-            __ctrl.CssClass = "ms-formtoolbar";
-            __ctrl.ID = "toolBarTbl";
-            __ctrl.RightButtonSeparator = "\u00A0";
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.AttachmentUpload __BuildControl__control105() {
-            Microsoft.SharePoint.WebControls.AttachmentUpload __ctrl = new Microsoft.SharePoint.WebControls.AttachmentUpload();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private void __BuildControl__control83(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t<SPAN id=\'part1\'>\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.InformationBar __ctrl1 = __BuildControl__control84();
-            __parser.AddParsedSubObject(__ctrl1);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t"));
-
-            _controltemplates_toolbar_ascx __ctrl2 = __BuildControl__control85();
-            __parser.AddParsedSubObject(__ctrl2);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.FormToolBar __ctrl3 = __BuildControl__control90();
-            __parser.AddParsedSubObject(__ctrl3);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t<TABLE class=\"ms-formtable\" style=\"margin-top: 8px;\" border=0 cellpadding=0 cellspacing=0 width=100%>\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.ChangeContentType __ctrl4 = __BuildControl__control91();
-            __parser.AddParsedSubObject(__ctrl4);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.FolderFormFields __ctrl5 = __BuildControl__control92();
-            __parser.AddParsedSubObject(__ctrl5);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.ListFieldIterator __ctrl6 = __BuildControl__control93();
-            __parser.AddParsedSubObject(__ctrl6);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.ApprovalStatus __ctrl7 = __BuildControl__control94();
-            __parser.AddParsedSubObject(__ctrl7);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.FormComponent __ctrl8 = __BuildControl__control95();
-            __parser.AddParsedSubObject(__ctrl8);
-
-            __parser.AddParsedSubObject(CreateResourceBasedLiteralControl(272, 298, true));
-
-            Microsoft.SharePoint.WebControls.ItemHiddenVersion __ctrl9 = __BuildControl__control96();
-            __parser.AddParsedSubObject(__ctrl9);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t"));
-
-            _controltemplates_toolbar_ascx __ctrl10 = __BuildControl__control97();
-            __parser.AddParsedSubObject(__ctrl10);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t</td></tr></TABLE>\r\n\t\t</SPAN>\r\n\t\t"));
-
-            Microsoft.SharePoint.WebControls.AttachmentUpload __ctrl11 = __BuildControl__control105();
-            __parser.AddParsedSubObject(__ctrl11);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t"));
-
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.RenderingTemplate __BuildControlBlogForm() {
-            Microsoft.SharePoint.WebControls.RenderingTemplate __ctrl = new Microsoft.SharePoint.WebControls.RenderingTemplate();
-            this.BlogForm = __ctrl;
-            __ctrl.Template = new CompiledTemplateBuilder(new BuildTemplateMethod(__BuildControl__control83));
-            __ctrl.ID = "BlogForm";
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.NextPageButton __BuildControl__control109() {
-            Microsoft.SharePoint.WebControls.NextPageButton __ctrl = new Microsoft.SharePoint.WebControls.NextPageButton();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.SaveButton __BuildControl__control110() {
-            Microsoft.SharePoint.WebControls.SaveButton __ctrl = new Microsoft.SharePoint.WebControls.SaveButton();
-            __ctrl.TemplateControl = this;
-            __ctrl.Text = Convert.ToString(GetGlobalResourceObject("wss","tb_survey_save"), System.Globalization.CultureInfo.CurrentCulture);
-            __ctrl.AccessKey = Convert.ToString(GetGlobalResourceObject("wss","tb_survey_save_AK"), System.Globalization.CultureInfo.CurrentCulture);
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.MultiPageGoBackButton __BuildControl__control111() {
-            Microsoft.SharePoint.WebControls.MultiPageGoBackButton __ctrl = new Microsoft.SharePoint.WebControls.MultiPageGoBackButton();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private void __BuildControl__control108(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.NextPageButton __ctrl1 = __BuildControl__control109();
-            __parser.AddParsedSubObject(__ctrl1);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.SaveButton __ctrl2 = __BuildControl__control110();
-            __parser.AddParsedSubObject(__ctrl2);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.MultiPageGoBackButton __ctrl3 = __BuildControl__control111();
-            __parser.AddParsedSubObject(__ctrl3);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t "));
-
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private _controltemplates_toolbar_ascx __BuildControl__control107() {
-            _controltemplates_toolbar_ascx __ctrl = new _controltemplates_toolbar_ascx();
-            __ctrl.Template_RightButtons = new CompiledTemplateBuilder(new BuildTemplateMethod(__BuildControl__control108));
-            __ctrl.InitializeAsUserControl(this.Page);
-            __ctrl.CssClass = "ms-formtoolbar";
-            __ctrl.ID = "toolBarTbltop";
-            __ctrl.RightButtonSeparator = "\u00A0";
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.FormToolBar __BuildControl__control112() {
-            Microsoft.SharePoint.WebControls.FormToolBar __ctrl = new Microsoft.SharePoint.WebControls.FormToolBar();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.SurveyFieldIterator __BuildControl__control113() {
-            Microsoft.SharePoint.WebControls.SurveyFieldIterator __ctrl = new Microsoft.SharePoint.WebControls.SurveyFieldIterator();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.ItemHiddenVersion __BuildControl__control114() {
-            Microsoft.SharePoint.WebControls.ItemHiddenVersion __ctrl = new Microsoft.SharePoint.WebControls.ItemHiddenVersion();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.InitContentType __BuildControl__control117() {
-            Microsoft.SharePoint.WebControls.InitContentType __ctrl = new Microsoft.SharePoint.WebControls.InitContentType();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.CreatedModifiedInfo __BuildControl__control118() {
-            Microsoft.SharePoint.WebControls.CreatedModifiedInfo __ctrl = new Microsoft.SharePoint.WebControls.CreatedModifiedInfo();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private void __BuildControl__control116(System.Web.UI.Control __ctrl) {
-            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.InitContentType __ctrl1 = __BuildControl__control117();
-            __parser.AddParsedSubObject(__ctrl1);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t"));
-
-            Microsoft.SharePoint.WebControls.CreatedModifiedInfo __ctrl2 = __BuildControl__control118();
-            __parser.AddParsedSubObject(__ctrl2);
-
-            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n\t\t\t\t"));
-
-        }
-
-        [System.Diagnostics.DebuggerNonUserCode]
-        private Microsoft.SharePoint.WebControls.NextPageButton __BuildControl__control120() {
-            Microsoft.SharePoint.WebControls.NextPageButton __ctrl = new Microsoft.SharePoint.WebControls.NextPageButton();
-            __ctrl.TemplateControl = this;
-            return __ctrl;
+        
+        private static object Create_ASP__controltemplates_defaulttemplates_ascx() {
+            return new global::ASP._controltemplates_defaulttemplates_ascx();
         }
     }
 }
