@@ -1,257 +1,377 @@
-using System;
-using System.Globalization;
-using System.Web.UI;
-using System.Web.UI.MobileControls;
-using Microsoft.SharePoint.MobileControls;
-using Microsoft.SharePoint.WebControls;
-
 namespace ASP
 {
+    using Microsoft.SharePoint.WebControls;
+    using System.Diagnostics;
+    using System.Resources;
+    using System.Runtime.CompilerServices;
+    using System.Security.Cryptography;
+    using System.Web;
+    using System.Web.Caching;
+    using System.Web.Configuration;
+    using System.Web.Security;
+    using System.Web.SessionState;
+    using System.Web.UI;
+    using System.Web.UI.WebControls;
+    using System.Web.UI.WebControls.WebParts;
+
     public partial class _controltemplates_mobiledefaulttemplates_ascx : UserControl
     {
-        private const string ChildIndent = "\r\n\t\t";
-        private const string ClosingIndent = "\r\n\t";
-
-        private string WssResource(string key)
+        [DebuggerNonUserCode]
+        private void __BuildControlTree(_controltemplates_mobiledefaulttemplates_ascx __ctrl)
         {
-            return Convert.ToString(GetGlobalResourceObject("wss", key), CultureInfo.CurrentCulture);
+            RenderingTemplate template = this.__BuildControlMobileDefaultSeparator();
+            IParserAccessor accessor = __ctrl;
+            accessor.AddParsedSubObject(template);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template2 = this.__BuildControlMobileListItemSeparator();
+            accessor.AddParsedSubObject(template2);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template3 = this.__BuildControlMobileViewFieldSeparator();
+            accessor.AddParsedSubObject(template3);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template4 = this.__BuildControlMobileFormFieldSeparator();
+            accessor.AddParsedSubObject(template4);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template5 = this.__BuildControlMobileHomePageTitle();
+            accessor.AddParsedSubObject(template5);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template6 = this.__BuildControlMobile_Default_HomePage_Title();
+            accessor.AddParsedSubObject(template6);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template7 = this.__BuildControlMobileDeletePageTitle();
+            accessor.AddParsedSubObject(template7);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template8 = this.__BuildControlMobile_Default_DeletePage_Title();
+            accessor.AddParsedSubObject(template8);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template9 = this.__BuildControlMobileViewTitle();
+            accessor.AddParsedSubObject(template9);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template10 = this.__BuildControlMobile_Default_View_Title();
+            accessor.AddParsedSubObject(template10);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template11 = this.__BuildControlMobileViewTitleWithFolder();
+            accessor.AddParsedSubObject(template11);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template12 = this.__BuildControlMobileFolder_Default_View_Title();
+            accessor.AddParsedSubObject(template12);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template13 = this.__BuildControlMobileNewFormTitle();
+            accessor.AddParsedSubObject(template13);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template14 = this.__BuildControlMobile_Default_NewForm_Title();
+            accessor.AddParsedSubObject(template14);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template15 = this.__BuildControlMobileEditFormTitle();
+            accessor.AddParsedSubObject(template15);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template16 = this.__BuildControlMobile_Default_EditForm_Title();
+            accessor.AddParsedSubObject(template16);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template17 = this.__BuildControlMobileDispFormTitle();
+            accessor.AddParsedSubObject(template17);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template18 = this.__BuildControlMobile_Default_DispForm_Title();
+            accessor.AddParsedSubObject(template18);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template19 = this.__BuildControlMobileHomePageContents();
+            accessor.AddParsedSubObject(template19);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template20 = this.__BuildControlMobile_Default_HomePage_Contents();
+            accessor.AddParsedSubObject(template20);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template21 = this.__BuildControlMobile_STS_HomePage_Contents();
+            accessor.AddParsedSubObject(template21);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template22 = this.__BuildControlMobile_CENTRALADMIN_HomePage_Contents();
+            accessor.AddParsedSubObject(template22);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template23 = this.__BuildControlMobile_MPS_HomePage_Contents();
+            accessor.AddParsedSubObject(template23);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template24 = this.__BuildControlMobileListIterator();
+            accessor.AddParsedSubObject(template24);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template25 = this.__BuildControlMobileDeletePageContents();
+            accessor.AddParsedSubObject(template25);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template26 = this.__BuildControlMobile_Default_DeletePage_Contents();
+            accessor.AddParsedSubObject(template26);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template27 = this.__BuildControlMobileViewContents();
+            accessor.AddParsedSubObject(template27);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template28 = this.__BuildControlMobile_Default_View_Contents();
+            accessor.AddParsedSubObject(template28);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template29 = this.__BuildControlMobile_Events_View_Contents();
+            accessor.AddParsedSubObject(template29);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template30 = this.__BuildControlMobileViewPicker();
+            accessor.AddParsedSubObject(template30);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template31 = this.__BuildControlMobileNewFormContents();
+            accessor.AddParsedSubObject(template31);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template32 = this.__BuildControlMobile_Default_NewForm_Contents();
+            accessor.AddParsedSubObject(template32);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template33 = this.__BuildControlMobileEditFormContents();
+            accessor.AddParsedSubObject(template33);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template34 = this.__BuildControlMobile_Default_EditForm_Contents();
+            accessor.AddParsedSubObject(template34);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template35 = this.__BuildControlMobile_DiscussionBoard_EditForm_Contents();
+            accessor.AddParsedSubObject(template35);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template36 = this.__BuildControlMobileDispFormContents();
+            accessor.AddParsedSubObject(template36);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template37 = this.__BuildControlMobile_Default_DispForm_Contents();
+            accessor.AddParsedSubObject(template37);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template38 = this.__BuildControlMobile_WebPageLibrary_DispForm_Contents();
+            accessor.AddParsedSubObject(template38);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template39 = this.__BuildControlMobile_DiscussionBoard_DispForm_Contents();
+            accessor.AddParsedSubObject(template39);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template40 = this.__BuildControlMobileItemContents();
+            accessor.AddParsedSubObject(template40);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template41 = this.__BuildControlMobileFolderContents();
+            accessor.AddParsedSubObject(template41);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template42 = this.__BuildControlMobileDisplayItemContents();
+            accessor.AddParsedSubObject(template42);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template43 = this.__BuildControlMobileDisplayFolderContents();
+            accessor.AddParsedSubObject(template43);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template44 = this.__BuildControlMobileCreatedModifiedInfo();
+            accessor.AddParsedSubObject(template44);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template45 = this.__BuildControlMobileHomePageNavigation();
+            accessor.AddParsedSubObject(template45);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template46 = this.__BuildControlMobile_Default_HomePage_Navigation();
+            accessor.AddParsedSubObject(template46);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template47 = this.__BuildControlMobile_BLOG_HomePage_Navigation();
+            accessor.AddParsedSubObject(template47);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template48 = this.__BuildControlMobileDeleteNavigation();
+            accessor.AddParsedSubObject(template48);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template49 = this.__BuildControlMobile_Default_DeletePage_Navigation();
+            accessor.AddParsedSubObject(template49);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template50 = this.__BuildControlMobile_Comments_DeletePage_Navigation();
+            accessor.AddParsedSubObject(template50);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template51 = this.__BuildControlMobile_Posts_DeletePage_Navigation();
+            accessor.AddParsedSubObject(template51);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template52 = this.__BuildControlMobileViewNavigation();
+            accessor.AddParsedSubObject(template52);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template53 = this.__BuildControlMobile_Default_View_Navigation();
+            accessor.AddParsedSubObject(template53);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template54 = this.__BuildControlMobile_DocumentLibrary_View_Navigation();
+            accessor.AddParsedSubObject(template54);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template55 = this.__BuildControlMobile_Comments_View_Navigation();
+            accessor.AddParsedSubObject(template55);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template56 = this.__BuildControlMobileViewNavigationWithFolder();
+            accessor.AddParsedSubObject(template56);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template57 = this.__BuildControlMobileFolder_Default_View_Navigation();
+            accessor.AddParsedSubObject(template57);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template58 = this.__BuildControlMobileFolder_DocumentLibrary_View_Navigation();
+            accessor.AddParsedSubObject(template58);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template59 = this.__BuildControlMobileNewFormNavigation();
+            accessor.AddParsedSubObject(template59);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template60 = this.__BuildControlMobile_Default_NewForm_Navigation();
+            accessor.AddParsedSubObject(template60);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template61 = this.__BuildControlMobile_Events_NewForm_Navigation();
+            accessor.AddParsedSubObject(template61);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template62 = this.__BuildControlMobile_DiscussionBoard_NewForm_Navigation();
+            accessor.AddParsedSubObject(template62);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template63 = this.__BuildControlMobileEditFormNavigation();
+            accessor.AddParsedSubObject(template63);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template64 = this.__BuildControlMobile_Default_EditForm_Navigation();
+            accessor.AddParsedSubObject(template64);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template65 = this.__BuildControlMobile_Events_EditForm_Navigation();
+            accessor.AddParsedSubObject(template65);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template66 = this.__BuildControlMobile_DiscussionBoard_EditForm_Navigation();
+            accessor.AddParsedSubObject(template66);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template67 = this.__BuildControlMobileDispFormNavigation();
+            accessor.AddParsedSubObject(template67);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template68 = this.__BuildControlMobile_Default_DispForm_Navigation();
+            accessor.AddParsedSubObject(template68);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template69 = this.__BuildControlMobile_Events_DispForm_Navigation();
+            accessor.AddParsedSubObject(template69);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template70 = this.__BuildControlMobile_WebPageLibrary_DispForm_Navigation();
+            accessor.AddParsedSubObject(template70);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template71 = this.__BuildControlMobilePaginateNavigation();
+            accessor.AddParsedSubObject(template71);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template72 = this.__BuildControlMobileHomePageRedirect();
+            accessor.AddParsedSubObject(template72);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template73 = this.__BuildControlMobile_Default_HomePage_Redirect();
+            accessor.AddParsedSubObject(template73);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template74 = this.__BuildControlMobile_BLOG_HomePage_Redirect();
+            accessor.AddParsedSubObject(template74);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template75 = this.__BuildControlMobileListViewIterator();
+            accessor.AddParsedSubObject(template75);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template76 = this.__BuildControlMobileListItemIterator();
+            accessor.AddParsedSubObject(template76);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template77 = this.__BuildControlMobileEventsListItemIterator();
+            accessor.AddParsedSubObject(template77);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template78 = this.__BuildControlMobileFolderIterator();
+            accessor.AddParsedSubObject(template78);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template79 = this.__BuildControlMobileItemIterator();
+            accessor.AddParsedSubObject(template79);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template80 = this.__BuildControlMobileListFieldIterator();
+            accessor.AddParsedSubObject(template80);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template81 = this.__BuildControlMobileListFieldViewRendering();
+            accessor.AddParsedSubObject(template81);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template82 = this.__BuildControlMobileListFieldFormRendering();
+            accessor.AddParsedSubObject(template82);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template83 = this.__BuildControlMobileCompositeField();
+            accessor.AddParsedSubObject(template83);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template84 = this.__BuildControlMobileMultiValueCompositeField();
+            accessor.AddParsedSubObject(template84);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template85 = this.__BuildControlMobileListField();
+            accessor.AddParsedSubObject(template85);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template86 = this.__BuildControlMobileDefaultListField();
+            accessor.AddParsedSubObject(template86);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template87 = this.__BuildControlMobileCustomListField_Contacts_Text_WorkPhone();
+            accessor.AddParsedSubObject(template87);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template88 = this.__BuildControlMobileCustomListField_Contacts_Text_HomePhone();
+            accessor.AddParsedSubObject(template88);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template89 = this.__BuildControlMobileCustomListField_Contacts_Text_CellPhone();
+            accessor.AddParsedSubObject(template89);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template90 = this.__BuildControlMobileCustomListField_Contacts_Text_Email();
+            accessor.AddParsedSubObject(template90);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template91 = this.__BuildControlMobileCustomListField_PictureLibrary_Computed_ImageSize();
+            accessor.AddParsedSubObject(template91);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template92 = this.__BuildControlMobileCustomListField_Posts_DateTime_PublishedDate();
+            accessor.AddParsedSubObject(template92);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template93 = this.__BuildControlMobileDefaultFieldLabel();
+            accessor.AddParsedSubObject(template93);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template94 = this.__BuildControlMobileRequiredFieldLabel();
+            accessor.AddParsedSubObject(template94);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template95 = this.__BuildControlMoblogCommentsViewTitle();
+            accessor.AddParsedSubObject(template95);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template96 = this.__BuildControlMoblogPostsViewTitle();
+            accessor.AddParsedSubObject(template96);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template97 = this.__BuildControlMoblog_MyPosts_Title();
+            accessor.AddParsedSubObject(template97);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template98 = this.__BuildControlMoblog_AllPosts_Title();
+            accessor.AddParsedSubObject(template98);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template99 = this.__BuildControlMoblogCommentsNewFormTitle();
+            accessor.AddParsedSubObject(template99);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template100 = this.__BuildControlMoblogPostsNewFormTitle();
+            accessor.AddParsedSubObject(template100);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template101 = this.__BuildControlMoblogPostsDispFormTitle();
+            accessor.AddParsedSubObject(template101);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template102 = this.__BuildControlMoblogCommentsViewContents();
+            accessor.AddParsedSubObject(template102);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template103 = this.__BuildControlMoblogPostsViewContents();
+            accessor.AddParsedSubObject(template103);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template104 = this.__BuildControlMoblogCommentsNewFormContents();
+            accessor.AddParsedSubObject(template104);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template105 = this.__BuildControlMoblogPostsNewFormContents();
+            accessor.AddParsedSubObject(template105);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template106 = this.__BuildControlMoblogPostsDispFormContents();
+            accessor.AddParsedSubObject(template106);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template107 = this.__BuildControlMoblogCommentsViewNavigation();
+            accessor.AddParsedSubObject(template107);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template108 = this.__BuildControlMoblogPostsViewNavigation();
+            accessor.AddParsedSubObject(template108);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template109 = this.__BuildControlMoblog_MyPosts_Navigation();
+            accessor.AddParsedSubObject(template109);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template110 = this.__BuildControlMoblog_AllPosts_Navigation();
+            accessor.AddParsedSubObject(template110);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template111 = this.__BuildControlMoblogCommentsNewFormNavigation();
+            accessor.AddParsedSubObject(template111);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template112 = this.__BuildControlMoblogPostsNewFormNavigation();
+            accessor.AddParsedSubObject(template112);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template113 = this.__BuildControlMoblogPostsDispFormNavigation();
+            accessor.AddParsedSubObject(template113);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template114 = this.__BuildControlMobileCommentsListItemIterator();
+            accessor.AddParsedSubObject(template114);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
+            RenderingTemplate template115 = this.__BuildControlMobilePostsListItemIterator();
+            accessor.AddParsedSubObject(template115);
+            accessor.AddParsedSubObject(new LiteralControl("\r\n"));
         }
 
-        private static RenderingTemplate CreateRenderingTemplate(string id, BuildTemplateMethod build)
+        [DebuggerNonUserCode]
+        protected override void FrameworkInitialize()
         {
-            RenderingTemplate template = new RenderingTemplate();
-            template.Template = new CompiledTemplateBuilder(build);
-            template.ID = id;
-            return template;
-        }
-
-        private T Attach<T>(T control) where T : Control
-        {
-            control.TemplateControl = this;
-            return control;
-        }
-
-        private SPMobileNavigation PrepareNavigation(SPMobileNavigation navigation, string accessKey, string resourceKey)
-        {
-            navigation.TemplateControl = this;
-            if (accessKey != null)
-            {
-                navigation.AccessKey = accessKey;
-            }
-            navigation.Text = WssResource(resourceKey);
-            return navigation;
-        }
-
-        private static SPMobileListField CreateListField(string fieldName)
-        {
-            SPMobileListField field = new SPMobileListField();
-            field.FieldName = fieldName;
-            field.BreakAfter = false;
-            return field;
-        }
-
-        // Created / modified information
-
-        private SPMobileFormattedString BuildCreatedByString()
-        {
-            SPMobileFormattedString createdBy = Attach(new SPMobileFormattedString());
-            IParserAccessor parser = createdBy;
-            parser.AddParsedSubObject(__BuildControl__control164());
-            parser.AddParsedSubObject(CreateListField("Author"));
-            parser.AddParsedSubObject(new SPMobileCreationType());
-            createdBy.FormatText = WssResource("form_createdby");
-            return createdBy;
-        }
-
-        private SPMobileFormattedString BuildModifiedByString()
-        {
-            SPMobileFormattedString modifiedBy = Attach(new SPMobileFormattedString());
-            IParserAccessor parser = modifiedBy;
-            parser.AddParsedSubObject(CreateListField("Modified"));
-            parser.AddParsedSubObject(CreateListField("Editor"));
-            modifiedBy.FormatText = WssResource("form_modifiedby");
-            return modifiedBy;
-        }
-
-        private void BuildCreatedModifiedInfoContent(Control container)
-        {
-            IParserAccessor parser = container;
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(BuildCreatedByString());
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            LiteralText lineBreak = Attach(new LiteralText());
-            lineBreak.Text = "";
-            lineBreak.BreakAfter = true;
-            parser.AddParsedSubObject(lineBreak);
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(BuildModifiedByString());
-            parser.AddParsedSubObject(new LiteralControl(ClosingIndent));
-        }
-
-        private RenderingTemplate __BuildControlMobileCreatedModifiedInfo()
-        {
-            MobileCreatedModifiedInfo = CreateRenderingTemplate("MobileCreatedModifiedInfo", BuildCreatedModifiedInfoContent);
-            return MobileCreatedModifiedInfo;
-        }
-
-        // Home page navigation
-
-        private void BuildHomePageNavigationContent(Control container)
-        {
-            IParserAccessor parser = container;
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(Attach(new SPMobileWebNavigation()));
-            parser.AddParsedSubObject(new LiteralControl(ClosingIndent));
-        }
-
-        private RenderingTemplate __BuildControlMobileHomePageNavigation()
-        {
-            MobileHomePageNavigation = CreateRenderingTemplate("MobileHomePageNavigation", BuildHomePageNavigationContent);
-            return MobileHomePageNavigation;
-        }
-
-        private void BuildDefaultHomePageNavigationContent(Control container)
-        {
-            IParserAccessor parser = container;
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(PrepareNavigation(new SPMobileHomePageNavigation(), "0", "mobile_navigation_home_text"));
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(PrepareNavigation(new SPMobileLogoutPageNavigation(), "*", "personalactions_logout"));
-            parser.AddParsedSubObject(new LiteralControl(ClosingIndent));
-        }
-
-        private RenderingTemplate __BuildControlMobile_Default_HomePage_Navigation()
-        {
-            Mobile_Default_HomePage_Navigation = CreateRenderingTemplate("Mobile_Default_HomePage_Navigation", BuildDefaultHomePageNavigationContent);
-            return Mobile_Default_HomePage_Navigation;
-        }
-
-        private void BuildBlogHomePageNavigationContent(Control container)
-        {
-            IParserAccessor parser = container;
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(PrepareNavigation(new SPMobilePostsHomePageNavigation(), "0", "moblog_navigation_home_text"));
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(PrepareNavigation(new SPMobileLogoutPageNavigation(), "*", "personalactions_logout"));
-            parser.AddParsedSubObject(new LiteralControl(ClosingIndent));
-        }
-
-        private RenderingTemplate __BuildControlMobile_BLOG_HomePage_Navigation()
-        {
-            Mobile_BLOG_HomePage_Navigation = CreateRenderingTemplate("Mobile_BLOG_HomePage_Navigation", BuildBlogHomePageNavigationContent);
-            return Mobile_BLOG_HomePage_Navigation;
-        }
-
-        // Delete page navigation
-
-        private void BuildDeleteNavigationContent(Control container)
-        {
-            IParserAccessor parser = container;
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(Attach(new SPMobileListNavigation()));
-            parser.AddParsedSubObject(new LiteralControl(ClosingIndent));
-        }
-
-        private RenderingTemplate __BuildControlMobileDeleteNavigation()
-        {
-            MobileDeleteNavigation = CreateRenderingTemplate("MobileDeleteNavigation", BuildDeleteNavigationContent);
-            return MobileDeleteNavigation;
-        }
-
-        private void BuildDefaultDeletePageNavigationContent(Control container)
-        {
-            IParserAccessor parser = container;
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(Attach(new SPMobileFormDigest()));
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            SPMobileDeleteNavigation deleteNavigation = new SPMobileDeleteNavigation();
-            deleteNavigation.BreakAfter = false;
-            parser.AddParsedSubObject(PrepareNavigation(deleteNavigation, null, "mobile_button_delete_text"));
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            SPMobileCancelNavigation cancelNavigation = new SPMobileCancelNavigation();
-            cancelNavigation.BreakAfter = true;
-            parser.AddParsedSubObject(PrepareNavigation(cancelNavigation, null, "mobile_button_cancel_text"));
-            parser.AddParsedSubObject(new LiteralControl(ClosingIndent));
-        }
-
-        private RenderingTemplate __BuildControlMobile_Default_DeletePage_Navigation()
-        {
-            Mobile_Default_DeletePage_Navigation = CreateRenderingTemplate("Mobile_Default_DeletePage_Navigation", BuildDefaultDeletePageNavigationContent);
-            return Mobile_Default_DeletePage_Navigation;
-        }
-
-        private void BuildCommentsDeletePageNavigationContent(Control container)
-        {
-            IParserAccessor parser = container;
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(Attach(new SPMobileFormDigest()));
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            SPMobileCommentsDeleteNavigation deleteNavigation = new SPMobileCommentsDeleteNavigation();
-            deleteNavigation.BreakAfter = false;
-            parser.AddParsedSubObject(PrepareNavigation(deleteNavigation, null, "mobile_button_delete_text"));
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            SPMobileCommentsCancelNavigation cancelNavigation = new SPMobileCommentsCancelNavigation();
-            cancelNavigation.BreakAfter = true;
-            parser.AddParsedSubObject(PrepareNavigation(cancelNavigation, null, "mobile_button_cancel_text"));
-            parser.AddParsedSubObject(new LiteralControl(ClosingIndent));
-        }
-
-        private RenderingTemplate __BuildControlMobile_Comments_DeletePage_Navigation()
-        {
-            Mobile_Comments_DeletePage_Navigation = CreateRenderingTemplate("Mobile_Comments_DeletePage_Navigation", BuildCommentsDeletePageNavigationContent);
-            return Mobile_Comments_DeletePage_Navigation;
-        }
-
-        private void BuildPostsDeletePageNavigationContent(Control container)
-        {
-            IParserAccessor parser = container;
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(Attach(new SPMobileFormDigest()));
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            SPMobilePostsDeleteNavigation deleteNavigation = new SPMobilePostsDeleteNavigation();
-            deleteNavigation.BreakAfter = false;
-            parser.AddParsedSubObject(PrepareNavigation(deleteNavigation, null, "mobile_button_delete_text"));
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(PrepareNavigation(new SPMobilePostsCancelNavigation(), null, "mobile_button_cancel_text"));
-            parser.AddParsedSubObject(new LiteralControl(ClosingIndent));
-        }
-
-        private RenderingTemplate __BuildControlMobile_Posts_DeletePage_Navigation()
-        {
-            Mobile_Posts_DeletePage_Navigation = CreateRenderingTemplate("Mobile_Posts_DeletePage_Navigation", BuildPostsDeletePageNavigationContent);
-            return Mobile_Posts_DeletePage_Navigation;
-        }
-
-        // View navigation
-
-        private void BuildViewNavigationContent(Control container)
-        {
-            IParserAccessor parser = container;
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(Attach(new SPMobileListNavigation()));
-            parser.AddParsedSubObject(new LiteralControl(ClosingIndent));
-        }
-
-        private RenderingTemplate __BuildControlMobileViewNavigation()
-        {
-            MobileViewNavigation = CreateRenderingTemplate("MobileViewNavigation", BuildViewNavigationContent);
-            return MobileViewNavigation;
-        }
-
-        private void BuildDefaultViewNavigationContent(Control container)
-        {
-            IParserAccessor parser = container;
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(PrepareNavigation(new SPMobileNewFormNavigation(), "7", "mobile_newitem_text"));
-            parser.AddParsedSubObject(new LiteralControl(ChildIndent));
-            parser.AddParsedSubObject(PrepareNavigation(new SPMobileHomePageNavigation(), "0", "mobile_navigation_home_text"));
-            parser.AddParsedSubObject(new LiteralControl(ClosingIndent));
-        }
-
-        private RenderingTemplate __BuildControlMobile_Default_View_Navigation()
-        {
-            Mobile_Default_View_Navigation = CreateRenderingTemplate("Mobile_Default_View_Navigation", BuildDefaultViewNavigationContent);
-            return Mobile_Default_View_Navigation;
+            base.FrameworkInitialize();
+            this.__BuildControlTree(this);
         }
     }
 }
